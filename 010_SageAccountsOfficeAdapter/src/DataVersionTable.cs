@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+
+/// <summary>
+/// Maps a data version name to its number; the table is static and shared, so any change affects
+/// every caller.
+/// </summary>
+class DataVersionTable
+{
+  /// <summary>
+  /// Keys are compared case-sensitively, since the default comparer is ordinal, so "Sri" and "sri"
+  /// are different keys. Several keys map to the same number, e.g. far through far5 all give 4. The
+  /// numbers never decrease in list order, but far31 and far33 are not keys, so lookups need
+  /// TryGetValue or ContainsKey.
+  /// </summary>
+  internal static Dictionary<String, int> Versions = new Dictionary<String, int>
+  {
+    { "far", 4 },
+    { "far2", 4 },
+    { "far3", 4 },
+    { "far4", 4 },
+    { "far5", 4 },
+    { "pim", 5 },
+    { "pim2", 6 },
+    { "far6", 7 },
+    { "far7", 7 },
+    { "far8", 7 },
+    { "far9", 8 },
+    { "far10", 8 },
+    { "far11", 8 },
+    { "far12", 8 },
+    { "far13", 8 },
+    { "far14", 8 },
+    { "far15", 9 },
+    { "far16", 9 },
+    { "far17", 9 },
+    { "Sri", 9 },
+    { "far18", 9 },
+    { "far19", 9 },
+    { "far20", 10 },
+    { "far21", 10 },
+    { "far22", 10 },
+    { "far23", 11 },
+    { "far24", 12 },
+    { "far25", 13 },
+    { "far26", 14 },
+    { "far27", 15 },
+    { "far28", 17 },
+    { "far29", 18 },
+    { "far30", 19 },
+    { "far32", 21 },
+    { "far35", 22 },
+    { "far40", 22 },
+    { "far45", 22 },
+    { "far50", 23 },
+    { "far9999", 23 },
+    { "RetailPro*.10", 25 },
+    { "RetailPro*.11", 26 },
+    { "far60", 27 },
+    { "far70", 28 },
+    { "far140", 35 },
+    { "far210", 43 },
+    { "Sage_3.5_a1", 44 },
+    { "Sage_4.0_a1", 50 },
+    { "Sage_5.0_a1", 51 },
+    { "Sage_6.0_a1", 53 },
+    { "Sage_7.0_a1", 54 },
+    { "Sage_8.0_a1", 55 },
+    { "Sage_9.0_a1", 57 },
+    { "Sage_10.0_a1", 59 },
+    { "Sage_11.0_a1", 60 },
+    { "Sage_11.1_a1", 61 },
+    { "Sage_12.0_a1", 67 },
+    { "Sage_13.0_a1", 70 },
+    { "Sage_14.0_a1", 74 },
+    { "Sage_15.0_a1", 75 },
+    { "Sage_16.0_a1", 78 },
+    { "Sage_17.0_a1", 79 },
+    { "Sage_18.0_a1", 81 },
+    { "Sage_19.0_a1", 83 },
+    { "Sage_20.0_a1", 86 },
+    { "Sage_21.0_a1", 88 },
+    { "Sage_21.0_a2", 89 },
+    { "Sage_22.0_a1", 90 },
+    { "Sage_23.0_a1", 92 },
+    { "Sage_24.0_a1", 95 },
+    { "Sage_25.0_a1", 99 },
+    { "Sage_26.0_a1", 101 },
+    { "Sage_27.0_a1", 102 },
+    { "Sage_27.1_a1", 103 },
+    { "Sage_28.0_a1", 105 },
+    { "Sage_29.0_a1", 110 },
+    { "Sage_30.0_a1", 112 },
+    { "Sage_31.0_a1", 113 },
+    { "Sage_32.0_a1", 115 },
+    { "Sage_33.0_a1", 123 },
+    { "Sage_34.0_a1", 130 },
+    { "Sage_34.1_a1", 131 },
+    { "Sage_35.0_a1", 132 },
+    { "Sage_35.1_a1", 133 },
+    { "Sage_37.0_a1", 141 },
+  };
+}

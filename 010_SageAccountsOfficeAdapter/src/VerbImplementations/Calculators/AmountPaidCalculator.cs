@@ -1,0 +1,27 @@
+using Newtonsoft.Json.Linq;
+using Sage.Accounts.Office.Adapter.Sdo;
+
+namespace Sage.Accounts.Office.Adapter.VerbImplementations.Calculators
+{
+    public class AmountPaidCalculator : VerbPropertyCalculator
+    {
+        const string _amountFieldName = "amount";
+        const string _netAmountFieldName = "netAmount";
+        /// <summary>
+        /// The JObject string indexer treats this key as one literal property name, not as a path
+        /// into the taxAmounts array.
+        /// </summary>
+        const string _taxAmountFieldName = "taxAmounts[0].amount";
+        const string _outstandingBalanceFieldName = "outstandingBalance";
+
+        protected override object OnGetCalculatedValue(JObject json, JSonSdoVerbType.JSonVerbPropertyDetails property)
+        {
+            float netAmount = json[_netAmountFieldName].Value<float>();
+            float taxAmount = json[_taxAmountFieldName].Value<float>();
+            float outstandingBalance = json[_outstandingBalanceFieldName].Value<float>();
+
+            // Float arithmetic. Example: net 100, tax 20 and outstanding 30 give 90 paid.
+            return netAmount + taxAmount - outstandingBalance;
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Sage.PI.Client.Models.Integration
+{
+    /// <summary>
+    /// Selects which screen the integration opens with.
+    /// </summary>
+    public enum IntegrationInitialView
+    {
+        login,
+        signup
+    }
+}

@@ -1,0 +1,11 @@
+namespace Sage.PI.Client.Models.Mandate
+{
+    /// <summary>
+    /// Names are lower case and must match the service's values exactly.
+    /// </summary>
+    public enum MandateScheme
+    {
+        bacs,
+        sepaCore
+    }
+}

@@ -1,0 +1,66 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    public unsafe partial class BankWeb : global::DalbeZa.CDPersistentBANKWWW
+    {
+        /// <summary>
+        /// The pointer is recast to the base native type so the persistent base class manages it.
+        /// </summary>
+        public BankWeb(global::CBBANKWWW* native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool ownNativeInstance) : base((global::CDPersistentBANKWWW*) native, ownNativeInstance)
+        {
+        }
+
+        public BankWeb(global::CBBANKWWW* native) : base((global::CDPersistentBANKWWW*) native)
+        {
+        }
+
+        public static new global::DalbeZa.BankWeb __CreateInstance(global::System.IntPtr native, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool __ownsNativeInstance)
+        {
+            return new BankWeb((global::CBBANKWWW*) native, __ownsNativeInstance);
+        }
+
+        public static new global::DalbeZa.BankWeb __CreateInstance(global::System.IntPtr native)
+        {
+            return new BankWeb((global::CBBANKWWW*) native);
+        }
+
+        private void DestroyWrapper()
+        {
+            this.ReleaseNativeInstance();
+        }
+
+        /// <summary>
+        /// The native instance is released before the base class disposes, and the try/finally runs
+        /// base Dispose even if the release throws.
+        /// </summary>
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    this.ReleaseNativeInstance();
+                    // The return skips the finalizer branch below, but finally still calls base
+                    // Dispose with true.
+                    return;
+                }
+                finally
+                {
+                    base.Dispose(disposing: true);
+                }
+            }
+
+            try
+            {
+                this.ReleaseNativeInstance();
+            }
+            finally
+            {
+                base.Dispose(disposing: false);
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace DalbeZa
+{
+    /// <summary>
+    /// Holds no state; the constructor does nothing.
+    /// </summary>
+    public class BusContextFactory : IBusContextFactory
+    {
+        public BusContextFactory()
+        {
+        }
+
+    }
+
+}

@@ -1,0 +1,64 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+    public unsafe partial class CBAccLinkChangeMemo : DalbeZa.CBMemo
+    {
+        /// <summary>
+        /// A change memo adds nothing to CBMemo; only the native type of the pointer differs.
+        /// </summary>
+        public CBAccLinkChangeMemo(global::CBAccLinkChangeMemo* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
+            : base((global::CBMemo*) native, ownNativeInstance)
+        {
+        }
+
+        public CBAccLinkChangeMemo(global::CBAccLinkChangeMemo* native)
+            : base((global::CBMemo*) native)
+        {
+        }
+
+        public static new DalbeZa.CBAccLinkChangeMemo __CreateInstance(global::System.IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+        {
+            return new DalbeZa.CBAccLinkChangeMemo((global::CBAccLinkChangeMemo*) native.ToPointer(), __ownsNativeInstance);
+        }
+
+        public static new DalbeZa.CBAccLinkChangeMemo __CreateInstance(global::System.IntPtr native)
+        {
+            return new DalbeZa.CBAccLinkChangeMemo((global::CBAccLinkChangeMemo*) native.ToPointer());
+        }
+
+        private void __MarshalFree()
+        {
+            __MarshalFree0();
+        }
+
+        /// <summary>
+        /// Same dispose order as CBMemo.
+        /// </summary>
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    __MarshalFree();
+                    return;
+                }
+                finally
+                {
+                    base.Dispose(disposing);
+                }
+            }
+            try
+            {
+                __MarshalFree0();
+            }
+            finally
+            {
+                base.Dispose(disposing);
+            }
+        }
+    }
+}

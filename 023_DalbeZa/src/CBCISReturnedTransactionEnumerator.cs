@@ -1,0 +1,64 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace DalbeZa
+{
+    internal unsafe partial class CBCISReturnedTransactionEnumerator : IEnumerator<global::DalbeZa.CBCISReturnedTransaction>
+    {
+        /// <summary>
+        /// Raw pointer to the native enumerator, which the enumerator's cleanup call releases.
+        /// </summary>
+        public global::DalbeZa.CBCISReturnedTransactionNativeEnumerator* NativePtr;
+
+        private void Destroy()
+        {
+            atsi();
+        }
+
+        /// <summary>
+        /// Typed element for the generic interface, and the non-generic Current below returns the
+        /// same value.
+        /// </summary>
+        public virtual global::DalbeZa.CBCISReturnedTransaction Current
+        {
+            get;
+        }
+
+        object global::System.Collections.IEnumerator.Current
+        {
+            get
+            {
+                return Current;
+            }
+        }
+
+        /// <summary>
+        /// Both branches run the same native cleanup, so the result is the same whether called from
+        /// Dispose or from finalisation.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                atsi();
+            }
+            else
+            {
+                atsi();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            // The native cleanup has already run, so the finalizer is skipped to avoid releasing
+            // the enumerator a second time.
+            GC.SuppressFinalize(this);
+        }
+    }
+}

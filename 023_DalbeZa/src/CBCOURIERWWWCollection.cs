@@ -1,0 +1,113 @@
+#pragma warning disable CS0109
+
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace DalbeZa
+{
+    public unsafe partial class CBCOURIERWWWCollection : ICppInstance, IDisposable
+    {
+        /// <summary>
+        /// Address of the native collection; every method below passes it on unchecked, so it must
+        /// stay valid.
+        /// </summary>
+        private global::CBCOURIERWWWCollection* nativePtr;
+
+        protected bool __ownsNativeInstance;
+
+        public global::CBCOURIERWWWCollection* NativePtr
+        {
+            get { return nativePtr; }
+            set { nativePtr = value; }
+        }
+
+        /// <summary>
+        /// Assigning here only swaps the stored address; the old native object is not released.
+        /// </summary>
+        public virtual nint __Instance
+        {
+            get { return new IntPtr(nativePtr); }
+            set { nativePtr = (global::CBCOURIERWWWCollection*) ((IntPtr) value).ToPointer(); }
+        }
+
+        /// <summary>
+        /// Passes the caller's ownership flag straight through to the constructor.
+        /// </summary>
+        public static CBCOURIERWWWCollection __CreateInstance(global::System.IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+        {
+            return new CBCOURIERWWWCollection((global::CBCOURIERWWWCollection*) native, __ownsNativeInstance);
+        }
+
+        public static CBCOURIERWWWCollection __CreateInstance(global::System.IntPtr native)
+        {
+            return new CBCOURIERWWWCollection((global::CBCOURIERWWWCollection*) native);
+        }
+
+
+        void
+        __Cleanup()
+        {
+            ReleaseNativeInstance();
+        }
+
+        public uint GetPageSize()
+        {
+            var __ret = __Internal.CBCOURIERWWWCollection_GetPageSize((NativeCourierWwwCollection*) nativePtr);
+            // Keeps the wrapper reachable until the native call returns, so it cannot be finalized
+            // mid-call.
+            GC.KeepAlive(this);
+            return __ret;
+        }
+        public void SetPageSize(uint uiPageSize)
+        {
+            // Any uint, zero included, reaches native code with no range check.
+            __Internal.CBCOURIERWWWCollection_SetPageSize((NativeCourierWwwCollection*) nativePtr, uiPageSize);
+            GC.KeepAlive(this);
+        }
+        public void SetIndexHint(uint uiIndexNo)
+        {
+            __Internal.CBCOURIERWWWCollection_SetIndexHint((NativeCourierWwwCollection*) nativePtr, uiIndexNo);
+            GC.KeepAlive(this);
+        }
+        public void SetPageStart(uint uiPageStart)
+        {
+            __Internal.CBCOURIERWWWCollection_SetPageStart((NativeCourierWwwCollection*) nativePtr, uiPageStart);
+            GC.KeepAlive(this);
+        }
+        public uint GetPageStart()
+        {
+            var __ret = __Internal.CBCOURIERWWWCollection_GetPageStart((NativeCourierWwwCollection*) nativePtr);
+            GC.KeepAlive(this);
+            return __ret;
+        }
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool Delete()
+        {
+            var __ret = __Internal.CBCOURIERWWWCollection_Delete((NativeCourierWwwCollection*) nativePtr);
+            GC.KeepAlive(this);
+            return __ret;
+        }
+        public void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
+        {
+            __Internal.CBCOURIERWWWCollection_UpdateProgressOnMoveNext((NativeCourierWwwCollection*) nativePtr, updateIt);
+            GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// The disposing flag is ignored; both paths release the native instance.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            ReleaseNativeInstance();
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            // Done after release so the runtime skips finalizing an already released instance.
+            GC.SuppressFinalize(this);
+        }
+    }
+}

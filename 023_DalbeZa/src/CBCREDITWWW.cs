@@ -1,0 +1,66 @@
+namespace DalbeZa
+{
+    using System;
+
+    public unsafe partial class CBCREDITWWW : CDPersistentCREDITWWW
+    {
+        /// <summary>
+        /// The pointer is cast to the base native type so the base wrapper holds the instance and
+        /// its ownership flag.
+        /// </summary>
+        public unsafe CBCREDITWWW(global::CBCREDITWWW* native, bool ownNativeInstance)
+            : base((global::CDPersistentCREDITWWW*)native, ownNativeInstance)
+        {
+        }
+
+        public unsafe CBCREDITWWW(global::CBCREDITWWW* native)
+            : base((global::CDPersistentCREDITWWW*)native)
+        {
+        }
+
+        public static unsafe CBCREDITWWW __CreateInstance(global::System.IntPtr native, bool __ownsNativeInstance)
+        {
+            return new CBCREDITWWW((global::CBCREDITWWW*) native.ToPointer(), __ownsNativeInstance);
+        }
+
+        /// <summary>
+        /// Leaves ownership to the base constructor overload that takes no flag.
+        /// </summary>
+        public static unsafe CBCREDITWWW __CreateInstance(global::System.IntPtr native)
+        {
+            return new CBCREDITWWW((global::CBCREDITWWW*) native.ToPointer());
+        }
+
+        private void ReleaseNative()
+        {
+            this.auak();
+        }
+
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    this.ReleaseNative();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    this.ReleaseNative();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+    }
+}

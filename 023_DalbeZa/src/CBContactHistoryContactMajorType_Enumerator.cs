@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.Security;
+
+namespace DalbeZa
+{
+    // Enumerator class
+    internal unsafe partial class CBContactHistoryContactMajorTypeEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBContactHistoryContactMajorType>
+    {
+        /// <summary>
+        /// Raw pointer to the native enumerator state for contact major types.
+        /// </summary>
+        public CBContactHistoryContactMajorTypeEnumeratorNative* NativePtr;
+
+        private void Destruct()
+        {
+            this.DisposeNative();
+        }
+
+        /// <summary>
+        /// Both branches release the native side the same way, whether called from Dispose or from
+        /// a finalizer.
+        /// </summary>
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing) {
+                this.DisposeNative();
+            }
+            else
+            {
+                this.DisposeNative();
+            }
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(disposing: true);
+            // Stops the finalizer from releasing native state a second time after an explicit
+            // dispose.
+            global::System.GC.SuppressFinalize(this);
+        }
+
+        public virtual global::DalbeZa.CBContactHistoryContactMajorType Current { get; }
+        object global::System.Collections.IEnumerator.Current => Current;
+    }
+
+    public static class CBContactHistoryContactMajorTypeMarshaler
+    {
+        /// <summary>
+        /// The factory delegate is compiled once, on first use, and then reused by every Create
+        /// call.
+        /// </summary>
+        private static readonly System.Lazy<System.Func<System.IntPtr, global::DalbeZa.CBContactHistoryContactMajorType>> _creator = new System.Lazy<System.Func<System.IntPtr, global::DalbeZa.CBContactHistoryContactMajorType>>(Create);
+        private static System.Func<System.IntPtr, global::DalbeZa.CBContactHistoryContactMajorType> Create()
+        {
+            var native = System.Linq.Expressions.Expression.Parameter(typeof(System.IntPtr), "native");
+            var advanceMethod = typeof(global::DalbeZa.CBContactHistoryContactMajorType).GetMethod("__CreateInstance",
+                new[] { typeof(System.IntPtr) });
+            // The lookup needs an exact match on the parameter type; without a single-IntPtr
+            // overload the first Create throws.
+            if (advanceMethod == null)
+                throw new System.InvalidOperationException("No __CreateInstance method");
+            var call = System.Linq.Expressions.Expression.Call(advanceMethod, native);
+            return System.Linq.Expressions.Expression.Lambda<System.Func<System.IntPtr, global::DalbeZa.CBContactHistoryContactMajorType>>(call, native)
+                .Compile();
+        }
+
+        /// <summary>
+        /// A null native pointer becomes IntPtr.Zero and is passed straight to the factory.
+        /// </summary>
+        public unsafe static global::DalbeZa.CBContactHistoryContactMajorType Create(global::CBContactHistoryContactMajorType* native)
+        {
+            var ret = new System.IntPtr(native);
+            return _creator.Value(ret);
+        }
+
+        private static global::System.Lazy<global::System.Func<global::DalbeZa.CBContactHistoryContactMajorType, System.IntPtr>> _getter =
+            new System.Lazy<System.Func<global::DalbeZa.CBContactHistoryContactMajorType, System.IntPtr>>(Get);
+        private static System.Func<global::DalbeZa.CBContactHistoryContactMajorType, System.IntPtr> Get()
+        {
+            var managed = System.Linq.Expressions.Expression.Parameter(typeof(global::DalbeZa.CBContactHistoryContactMajorType),
+                "managed");
+            // The getter reads __Instance through a compiled expression, so a renamed member only
+            // fails when first used.
+            var get = System.Linq.Expressions.Expression.PropertyOrField(managed, "__Instance");
+            return System.Linq.Expressions.Expression.Lambda<System.Func<global::DalbeZa.CBContactHistoryContactMajorType, System.IntPtr>>(get, managed).Compile();
+        }
+    }
+}

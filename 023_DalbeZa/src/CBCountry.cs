@@ -1,0 +1,71 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+    
+    using __CBB = global::DalbeZa;
+    
+    
+    public partial class CBCountry : global::DalbeZa.CDPersistentCountry
+    {
+        /// <summary>
+        /// The ownNativeInstance flag decides whether disposing this wrapper may destroy the native
+        /// record.
+        /// </summary>
+        public unsafe CBCountry(global::CBCountry* native, bool ownNativeInstance) : 
+                base(((global::CDPersistentCountry*)(native)), ownNativeInstance)
+        {
+        }
+        
+        public unsafe CBCountry(global::CBCountry* native) : 
+                base(((global::CDPersistentCountry*)(native)))
+        {
+        }
+        
+        public static unsafe new global::DalbeZa.CBCountry __CreateInstance(global::System.IntPtr native, bool __ownsNativeInstance)
+        {
+            return new global::DalbeZa.CBCountry(((global::CBCountry*)(native.ToPointer())), __ownsNativeInstance);
+        }
+        
+        public static unsafe new global::DalbeZa.CBCountry __CreateInstance(global::System.IntPtr native)
+        {
+            return new global::DalbeZa.CBCountry(((global::CBCountry*)(native.ToPointer())));
+        }
+        
+        private void DisposeManaged()
+        {
+            this.DisposeNative();
+        }
+        
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptionsAttribute()]
+        protected override void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool A_0)
+        {
+            // Explicit disposal routes through DisposeManaged and finalization through
+            // DisposeNative; the base Dispose always follows.
+            if (A_0)
+            {
+                try
+                {
+                    this.DisposeManaged();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    this.DisposeNative();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,71 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+    
+    using __CBB = global::DalbeZa;
+    
+    
+    public partial class CBLetterType : global::DalbeZa.CDPersistentLetterType
+    {
+        /// <summary>
+        /// The ownNativeInstance flag decides whether disposing this wrapper may destroy the native
+        /// record.
+        /// </summary>
+        public unsafe CBLetterType(global::CBLetterType* native, bool ownNativeInstance) : 
+                base(((global::CDPersistentLetterType*)(native)), ownNativeInstance)
+        {
+        }
+        
+        public unsafe CBLetterType(global::CBLetterType* native) : 
+                base(((global::CDPersistentLetterType*)(native)))
+        {
+        }
+        
+        public static unsafe new global::DalbeZa.CBLetterType __CreateInstance(global::System.IntPtr native, bool __ownsNativeInstance)
+        {
+            return new global::DalbeZa.CBLetterType(((global::CBLetterType*)(native.ToPointer())), __ownsNativeInstance);
+        }
+        
+        public static unsafe new global::DalbeZa.CBLetterType __CreateInstance(global::System.IntPtr native)
+        {
+            return new global::DalbeZa.CBLetterType(((global::CBLetterType*)(native.ToPointer())));
+        }
+        
+        private void DisposeManaged()
+        {
+            this.DisposeNative();
+        }
+        
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptionsAttribute()]
+        protected override void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool A_0)
+        {
+            // Explicit disposal goes through DisposeManaged, and the finalizer goes straight to
+            // DisposeNative; both end in base Dispose.
+            if (A_0)
+            {
+                try
+                {
+                    this.DisposeManaged();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                try
+                {
+                    this.DisposeNative();
+                }
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace DalbeZa {
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.ExceptionServices;
+    using System.Runtime.InteropServices;
+    using System.Security;
+    using System.Security.Permissions;
+public partial class CBPrice : CDPersistentPrice
+{
+public unsafe CBPrice(global::CBPrice* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance) : 
+        base((global::CDPersistentPrice*) native, ownNativeInstance)
+    {
+    }
+
+    public unsafe CBPrice(global::CBPrice* native) : 
+        base((global::CDPersistentPrice*) native)
+    {
+    }
+
+    public static new unsafe CBPrice __CreateInstance(IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+    {
+        return new CBPrice((global::CBPrice*) native.ToPointer(), __ownsNativeInstance);
+    }
+
+    public static new unsafe CBPrice __CreateInstance(IntPtr native)
+    {
+        return new CBPrice((global::CBPrice*) native.ToPointer());
+    }
+
+    private void Destroy() {
+        FreeNative();
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override bool Equals(object obj)
+    {
+        // The cast throws InvalidCastException when obj is another type, and the comparison then
+        // uses the == operator defined for CBPrice.
+        return this == (CBPrice) obj;
+    }
+
+    [HandleProcessCorruptedStateExceptions]
+    protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+    {
+        // The native instance is freed before the base cleanup, and the base still runs if freeing
+        // throws.
+        if (disposing) {
+            try {
+                FreeNative();
+            } finally {
+                base.Dispose(true);
+            }
+        } else {
+            try {
+                FreeNative();
+            } finally {
+                base.Dispose(false);
+            }
+        }
+    }
+}
+}

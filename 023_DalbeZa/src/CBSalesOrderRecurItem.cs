@@ -1,0 +1,71 @@
+namespace DalbeZa
+{
+	using System;
+	using System.Runtime.InteropServices;
+	using System.Runtime.ExceptionServices;
+	using System.Security;
+
+	public partial class CBSalesOrderRecurItem
+		: global::DalbeZa.CBSalesOrderItem
+	{
+		public unsafe CBSalesOrderRecurItem(global::CBSalesOrderRecurItem* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance)
+			: base((global::CBSalesOrderItem*) native, ownNativeInstance)
+		{
+		}
+
+		public unsafe CBSalesOrderRecurItem(global::CBSalesOrderRecurItem* native)
+			: base((global::CBSalesOrderItem*) native)
+		{
+		}
+
+		/// <summary>
+		/// Caller states through the flag whether the wrapper takes ownership of the native
+		/// instance.
+		/// </summary>
+		public static unsafe global::DalbeZa.CBSalesOrderRecurItem __CreateInstance(global::System.IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+		{
+			return new global::DalbeZa.CBSalesOrderRecurItem((global::CBSalesOrderRecurItem*) native.ToPointer(), __ownsNativeInstance);
+		}
+
+		public static unsafe global::DalbeZa.CBSalesOrderRecurItem __CreateInstance(global::System.IntPtr native)
+		{
+			return new global::DalbeZa.CBSalesOrderRecurItem((global::CBSalesOrderRecurItem*) native.ToPointer());
+		}
+
+		private void Destroy()
+		{
+			__Dispose();
+		}
+
+		/// <summary>
+		/// Both paths call __Dispose and then, through finally, base disposal even if the first
+		/// step throws.
+		/// </summary>
+		[HandleProcessCorruptedStateExceptions]
+		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+		{
+			if (disposing)
+			{
+				try
+				{
+					Destroy();
+				}
+				finally
+				{
+					base.Dispose(disposing);
+				}
+			}
+			else
+			{
+				try
+				{
+					__Dispose();
+				}
+				finally
+				{
+					base.Dispose(disposing);
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,79 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Runtime.ExceptionServices;
+    using System.Security;
+
+    public unsafe partial class CBSupplierAgedBalances : global::DalbeZa.CBAgedBalances
+    {
+        /// <summary>
+        /// The pointer is cast to the base native type, and the ownership flag is passed to the
+        /// base class, which owns the native lifetime from then on.
+        /// </summary>
+        public CBSupplierAgedBalances(global::CBSupplierAgedBalances* native, bool ownNativeInstance)
+            : base((global::CBAgedBalances*) native, ownNativeInstance)
+        {
+        }
+
+        public CBSupplierAgedBalances(global::CBSupplierAgedBalances* native)
+            : base((global::CBAgedBalances*) native)
+        {
+        }
+
+        /// <summary>
+        /// The address is cast without any type check, so the caller must pass a pointer to a
+        /// native CBSupplierAgedBalances.
+        /// </summary>
+        public new static CBSupplierAgedBalances __CreateInstance(global::System.IntPtr native, bool __ownsNativeInstance)
+        {
+            return new CBSupplierAgedBalances((global::CBSupplierAgedBalances*) native.ToPointer(), __ownsNativeInstance);
+        }
+
+        public new static CBSupplierAgedBalances __CreateInstance(global::System.IntPtr native)
+        {
+            return new CBSupplierAgedBalances((global::CBSupplierAgedBalances*) native.ToPointer());
+        }
+
+        private void ReleaseManaged()
+        {
+            DisposeGeneratedManaged();
+        }
+
+        /// <summary>
+        /// On .NET Framework this attribute lets corrupted-state exceptions from native cleanup
+        /// reach the finally blocks below.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected override void Dispose(bool A_0)
+        {
+            if (A_0)
+            {
+                // The finally block makes base.Dispose(true) run even if DisposeGeneratedManaged
+                // throws.
+                try
+                {
+                    DisposeGeneratedManaged();
+                }
+
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                // This is the finalizer path. Base cleanup still runs with false after the same
+                // step.
+                try
+                {
+                    DisposeGeneratedManaged();
+                }
+
+                finally
+                {
+                    base.Dispose(false);
+                }
+            }
+        }
+    }
+}

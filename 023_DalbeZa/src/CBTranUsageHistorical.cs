@@ -1,0 +1,83 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
+using System.Runtime.ExceptionServices;
+
+namespace DalbeZa
+{
+    /// <summary>
+    /// Implementation class for CBTranUsageHistorical
+    /// </summary>
+    public unsafe partial class CBTranUsageHistorical : CDPersistentTranusage
+    {
+        /// <summary>
+        /// Wraps a native historical usage; ownership is forwarded to the base to decide on release
+        /// at disposal.
+        /// </summary>
+        public CBTranUsageHistorical(global::CBTranUsageHistorical* native, bool ownNativeInstance) : base((global::CDPersistentTranusage*)native, ownNativeInstance)
+        {
+        }
+        
+        public CBTranUsageHistorical(global::CBTranUsageHistorical* native) : base((global::CDPersistentTranusage*)native)
+        {
+        }
+        
+        public new static CBTranUsageHistorical __CreateInstance(global::System.IntPtr native, bool __ownsNativeInstance)
+        {
+            return new CBTranUsageHistorical((global::CBTranUsageHistorical*) native.ToPointer(), __ownsNativeInstance);
+        }
+        
+        public new static CBTranUsageHistorical __CreateInstance(global::System.IntPtr native)
+        {
+            return new CBTranUsageHistorical((global::CBTranUsageHistorical*) native.ToPointer());
+        }
+
+        private void __Finalize()
+        {
+            this.__ReleaseNative();
+        }
+
+        #region Methods
+        
+        public void ClearLinks()
+        {
+            // Delegates to native code; KeepAlive below stops the wrapper being finalized while
+            // that call runs.
+            global::DalbeZa.Module1.sll(((global::CBTranUsageHistorical*)NativePtr));
+            global::System.GC.KeepAlive(this);
+        }
+        
+        #endregion
+        
+        [HandleProcessCorruptedStateExceptions]
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        {
+            // The disposing path goes through __Finalize while the finalizer path calls
+            // __ReleaseNative directly; both reach the same release, and the base dispose always
+            // runs after it.
+            if (A_0)
+            {
+                try
+                {
+                    this.__Finalize();
+                }
+                finally
+                {
+                    base.Dispose(A_0);
+                }
+            }
+            else
+            {
+                try
+                {
+                    this.__ReleaseNative();
+                }
+                finally
+                {
+                    base.Dispose(A_0);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,118 @@
+namespace DalbeZa
+{
+    using global::System;
+    using global::System.Runtime.ExceptionServices;
+    using global::System.Runtime.InteropServices;
+
+    public partial class CBUserToolbarStateCollection : ICppInstance, IDisposable
+    {
+        /// <summary>
+        /// Stored as one byte, matching a native bool.
+        /// </summary>
+        [MarshalAs(UnmanagedType.U1)]
+        protected bool __ownsNativeInstance;
+
+        public unsafe global::CBUserToolbarStateCollection* NativePtr { get; set; }
+
+        public virtual unsafe IntPtr __Instance
+        {
+            get => (IntPtr)NativePtr;
+            // Reinterpreted as a native pointer without any check. IntPtr.Zero makes a later
+            // Dispose return early.
+            set => NativePtr = (global::CBUserToolbarStateCollection*)((IntPtr)value).ToPointer();
+        }
+
+        public static unsafe CBUserToolbarStateCollection __CreateInstance(IntPtr native,
+            [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+        {
+            return new CBUserToolbarStateCollection((global::CBUserToolbarStateCollection*)native.ToPointer(),
+                __ownsNativeInstance);
+        }
+
+        /// <summary>
+        /// Ownership is whatever the single-argument constructor sets.
+        /// </summary>
+        public static unsafe CBUserToolbarStateCollection __CreateInstance(IntPtr native)
+        {
+            return new CBUserToolbarStateCollection((global::CBUserToolbarStateCollection*)native.ToPointer());
+        }
+
+        private void __Dispose()
+        {
+            DestroyNativeObject();
+        }
+
+        public unsafe uint GetPageSize()
+        {
+            var __ret = Module1.__CBUserToolbarStateCollection_GetPageSize((NativeUserToolbarStateCollection*)NativePtr);
+            // Holds the wrapper alive until the native call returns, so it cannot be finalized
+            // while NativePtr is in use.
+            GC.KeepAlive(this);
+            return __ret;
+        }
+
+        public unsafe void SetPageSize(uint uiPageSize)
+        {
+            Module1.__CBUserToolbarStateCollection_SetPageSize((NativeUserToolbarStateCollection*)NativePtr, uiPageSize);
+            GC.KeepAlive(this);
+        }
+
+        public unsafe void SetIndexHint(uint uiIndexNo)
+        {
+            Module1.__CBUserToolbarStateCollection_SetIndexHint((NativeUserToolbarStateCollection*)NativePtr, uiIndexNo);
+            GC.KeepAlive(this);
+        }
+
+        public unsafe void SetPageStart(uint uiPageStart)
+        {
+            Module1.__CBUserToolbarStateCollection_SetPageStart((NativeUserToolbarStateCollection*)NativePtr, uiPageStart);
+            GC.KeepAlive(this);
+        }
+
+        public unsafe uint GetPageStart()
+        {
+            var __ret = Module1.__CBUserToolbarStateCollection_GetPageStart((NativeUserToolbarStateCollection*)NativePtr);
+            GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// The result crosses as a single byte.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool Delete()
+        {
+            var __ret = Module1.__CBUserToolbarStateCollection_Delete((NativeUserToolbarStateCollection*)NativePtr);
+            GC.KeepAlive(this);
+            return __ret;
+        }
+
+        public unsafe void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
+        {
+            Module1.__CBUserToolbarStateCollection_UpdateProgressOnMoveNext((NativeUserToolbarStateCollection*)NativePtr, updateIt);
+            GC.KeepAlive(this);
+        }
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            // A null pointer means already destroyed, so a repeated Dispose does nothing.
+            if (NativePtr == null)
+                return;
+            if (disposing)
+                __Dispose();
+            else
+                DestroyNativeObject();
+
+            // Clearing the pointer is what lets the null check stop a double destroy.
+            NativePtr = null;
+        }
+
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            // The native object is gone, so finalization is skipped.
+            GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,145 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.ExceptionServices;
+    
+    public unsafe partial class CDDataResourceManager : ICppInstance, System.IDisposable
+    {
+        public global::CDDataResourceManager* NativePtr { get; set; }
+        
+        public virtual nint __Instance
+        {
+            get { return new IntPtr(NativePtr); }
+            set { NativePtr = (global::CDDataResourceManager*)value.ToPointer(); }
+        }
+        
+        protected bool __ownsNativeInstance;
+        
+        public static CDDataResourceManager __CreateInstance(global::System.IntPtr native, [MarshalAsAttribute(UnmanagedType.U1)] bool __ownsNativeInstance)
+        {
+            return new CDDataResourceManager((global::CDDataResourceManager*) native.ToPointer(), __ownsNativeInstance);
+        }
+        
+        public static CDDataResourceManager __CreateInstance(global::System.IntPtr native)
+        {
+            return new CDDataResourceManager((global::CDDataResourceManager*) native.ToPointer());
+        }
+        
+        private void __Dispose()
+        {
+            __FreeNative();
+        }
+        
+        public void AddAllFilesExclusive()
+        {
+            __Module.CDDataResourceManager_AddAllFilesExclusive((global::CDDataResourceManager*) NativePtr);
+            GC.KeepAlive(this);
+        }
+        
+        public void ObtainResources(CacheHint cacheHint)
+        {
+            // CacheHint is cast to the native enum by value, so the managed and native enums must
+            // keep the same numbering.
+            __Module.CDDataResourceManager_ObtainResources((global::CDDataResourceManager*) NativePtr, (global::CacheHint) cacheHint);
+            GC.KeepAlive(this);
+        }
+        
+        /// <summary>
+        /// Without a hint, the choice of cache behaviour is left to the native overload's default.
+        /// </summary>
+        public void ObtainResources()
+        {
+            __Module.CDDataResourceManager_ObtainResources((global::CDDataResourceManager*) NativePtr);
+            GC.KeepAlive(this);
+        }
+        
+        [return: MarshalAsAttribute(UnmanagedType.U1)]
+        public bool TryObtainResources([MarshalAsAttribute(UnmanagedType.U1)] bool block, CacheHint hint)
+        {
+            var __ret = __Module.CDDataResourceManager_TryObtainResources((global::CDDataResourceManager*) NativePtr, block, (global::CacheHint) hint);
+            GC.KeepAlive(this);
+            return __ret;
+        }
+        
+        [return: MarshalAsAttribute(UnmanagedType.U1)]
+        public bool TryObtainResources(CacheHint hint)
+        {
+            var __ret = __Module.CDDataResourceManager_TryObtainResources((global::CDDataResourceManager*) NativePtr, (global::CacheHint) hint);
+            GC.KeepAlive(this);
+            return __ret;
+        }
+        
+        public void ReleaseResources()
+        {
+            __Module.CDDataResourceManager_ReleaseResources((global::CDDataResourceManager*) NativePtr);
+            GC.KeepAlive(this);
+        }
+        
+        public CDContext GetContext()
+        {
+            var __ret = __Module.CDDataResourceManager_GetContext((global::CDDataResourceManager*) NativePtr);
+            GC.KeepAlive(this);
+            // A null native context yields null. Otherwise a new CDContext wrapper is created on
+            // every call, so two calls never return the same managed object.
+            return __ret == null ? null : new CDContext(__ret);
+        }
+        
+        [return: MarshalAsAttribute(UnmanagedType.U1)]
+        public bool HasResourcesObtainedButNotReleased()
+        {
+            var __ret = __Module.CDDataResourceManager_HasResourcesObtainedButNotReleased((global::CDDataResourceManager*) NativePtr);
+            GC.KeepAlive(this);
+            return __ret;
+        }
+        
+        public void SetPerformingBatchOperation()
+        {
+            __Module.CDDataResourceManager_SetPerformingBatchOperation((global::CDDataResourceManager*) NativePtr);
+            GC.KeepAlive(this);
+        }
+        
+        /// <summary>
+        /// Static, so the flag is shared by every manager instance and by native code, not held per
+        /// object.
+        /// </summary>
+        public static bool s_bAllFilesAreExclusivelyOpened
+        {
+            [return: MarshalAsAttribute(UnmanagedType.U1)]
+            get
+            {
+                // Reads native static storage through a pointer each time. Nothing is copied or
+                // cached, and no lock is taken around the read or the write.
+                var __ptr = (bool*)__Module.CDDataResourceManager_s_bAllFilesAreExclusivelyOpened_GetPointer();
+                return *__ptr;
+            }
+            
+            [param: MarshalAsAttribute(UnmanagedType.U1)]
+            set
+            {
+                var __ptr = (bool*)__Module.CDDataResourceManager_s_bAllFilesAreExclusivelyOpened_GetPointer();
+                *__ptr = value;
+            }
+        }
+        
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                __Dispose();
+                return;
+            }
+            
+            // With disposing false, __Dispose is bypassed and the native instance is freed
+            // directly.
+            __FreeNative();
+        }
+        
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,109 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Runtime.ExceptionServices;
+    
+    public unsafe partial class CDDataResources : ICppInstance, IDisposable
+    {
+        //
+        //  Native instance:
+        //
+        public unsafe global::CDDataResources* NativePtr { get; set; }
+        
+        /// <summary>
+        /// Raw address of the native resource set, read and written as nint.
+        /// </summary>
+        public virtual nint __Instance
+        {
+            get
+            {
+                return new IntPtr(NativePtr);
+            }
+            
+            // Replaces the pointer only; the earlier native object is not released and ownership
+            // is unchanged.
+            set
+            {
+                NativePtr = (global::CDDataResources*) value;
+            }
+        }
+        
+        protected bool __ownsNativeInstance;
+        
+        public static unsafe CDDataResources __CreateInstance(global::System.IntPtr native, [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool __ownsNativeInstance)
+        {
+            return new CDDataResources((global::CDDataResources*) native, __ownsNativeInstance);
+        }
+        
+        public static unsafe CDDataResources __CreateInstance(global::System.IntPtr native)
+        {
+            return new CDDataResources((global::CDDataResources*) native);
+        }
+
+        private void DisposeNative()
+        { ReleaseNative(); }
+
+        //
+        //  Proxy methods for native methods.
+        //
+
+        public unsafe void AddDataFile(uint dataFileID, classAccessMode accessMode)
+        {
+            // The managed access mode is cast to the native enum, so its numeric value passes
+            // through unchanged.
+            global::Module.AddDataFile(NativePtr, dataFileID, (global::classAccessMode)accessMode);
+            // Holds this wrapper alive across the native call so NativePtr stays valid until it
+            // returns.
+            global::System.GC.KeepAlive(this);
+        }
+
+        public unsafe void AddIndexFile(uint indexFileID, classAccessMode accessMode)
+        {
+            global::Module.AddIndexFile(NativePtr, indexFileID, (global::classAccessMode)accessMode);
+            global::System.GC.KeepAlive(this);
+        }
+
+        public unsafe void AddDataFilePointer(datafilemap dataFilePointer, classAccessMode accessMode)
+        {
+            // Reading NativePtr on a null dataFilePointer throws before any native call is made.
+            global::datafilemap* __arg0 = dataFilePointer.NativePtr;
+            global::Module.AddDataFilePointer(NativePtr, __arg0, (global::classAccessMode)accessMode);
+            global::System.GC.KeepAlive(this);
+        }
+
+        public unsafe void AddIndexFilePointer(datafilemap indexFilePointer, classAccessMode accessMode)
+        {
+            global::datafilemap* __arg0 = indexFilePointer.NativePtr;
+            global::Module.AddIndexFilePointer(NativePtr, __arg0, (global::classAccessMode)accessMode);
+            global::System.GC.KeepAlive(this);
+        }
+
+        public unsafe void AddClass(CDPersistentObject theObject, classAccessMode accessMode)
+        {
+            // The wrapper's pointer is cast to the native CDPersistentObject type the native call
+            // expects.
+            global::CDPersistentObject* __arg0 = (global::CDPersistentObject*)theObject.NativePtr;
+            global::Module.AddClass(NativePtr, __arg0, (global::classAccessMode)accessMode);
+            global::System.GC.KeepAlive(this);
+        }
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            // Either branch ends in ReleaseNative, since DisposeNative does nothing else.
+            if (disposing)
+            {
+                DisposeNative();
+            }
+            else
+            {
+                ReleaseNative();
+            }
+        }
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            // Stops a later finalizer pass from releasing the native object again.
+            global::System.GC.SuppressFinalize(this);
+        }
+    }
+}

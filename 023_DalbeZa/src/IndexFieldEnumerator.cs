@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+namespace DalbeZa
+{
+    internal unsafe partial class IndexFieldEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.MetaData.CDIndexField>
+    {
+        /// <summary>
+        /// Raw native handle; this enumerator frees it through ReleaseNative.
+        /// </summary>
+        public NativeIndexFieldEnumerator* NativePtr;
+        object global::System.Collections.IEnumerator.Current
+        {
+            get
+            {
+                return this.Current;
+            }
+        }
+        public virtual global::DalbeZa.MetaData.CDIndexField Current
+        { get; }
+        private void Cleanup()
+        {
+            this.ReleaseNative();
+        }
+        /// <summary>
+        /// Native state is released whether disposing is true or false.
+        /// </summary>
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptionsAttribute()]
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                this.ReleaseNative();
+            }
+            else
+            {
+                this.ReleaseNative();
+            }
+        }
+        public void Dispose()
+        {
+            this.Dispose(true);
+            // Finalization is skipped because the native state is already released.
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+namespace DalbeZa
+{
+    /// <summary>
+    /// <para>Enumerates instances of the <see cref="global::DalbeZa.CBSetup"/>
+    /// type.</para>
+    /// </summary>
+    internal unsafe partial class SetupEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBSetup>
+    {
+        /// <summary>
+        /// Raw native enumerator; it is released only through Dispose.
+        /// </summary>
+        public global::NativeSetupEnumerator* NativePtr;
+        
+        private void __DisposeManual() {__Dispose();}
+        
+        #region IEnumerator<CBSetup> implementation
+        
+        public virtual global::DalbeZa.CBSetup Current
+        {
+            get;
+        }
+        #endregion
+        
+        #region IEnumerator implementation
+        
+        object global::System.Collections.IEnumerator.Current
+        {
+            get
+            {
+                // The non-generic Current returns the same object as the typed property.
+                return Current;
+            }
+        }
+        #endregion
+        
+        [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+        {
+            __DisposeManual();
+        }
+        
+        /// <summary>
+        /// Performs application-defined tasks associated with freeing,
+        /// releasing, or resetting unmanaged resources.
+        /// </summary>
+        public void Dispose()
+        {
+            // Suppressing finalisation after an explicit dispose stops the native enumerator from
+            // being released a second time.
+            this.Dispose(true);
+            global::System.GC.SuppressFinalize(this);
+        }
+    }
+}

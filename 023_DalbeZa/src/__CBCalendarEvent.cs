@@ -1,0 +1,116 @@
+namespace DalbeZa
+{
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq.Expressions;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.ExceptionServices;
+    using System.Security;
+    
+    internal unsafe partial class CalendarEventEnumerator : System.Collections.Generic.IEnumerator<global::DalbeZa.CBCalendarEvent>
+    {
+        /// <summary>
+        /// Raw pointer to the native enumerator that this object releases on disposal.
+        /// </summary>
+        public global::NativeCalendarEventEnumerator* NativePtr;
+
+        private void Cleanup()
+        {
+            ReleaseNative();
+        }
+
+        /// <summary>
+        /// Getter-only auto-property, so a value can only be assigned in a constructor.
+        /// </summary>
+        public virtual global::DalbeZa.CBCalendarEvent Current
+        {
+            get;
+        }
+
+        object IEnumerator.Current => this.Current;
+
+        /// <summary>
+        /// Both branches release the native enumerator the same way. This means a finalizer call
+        /// also frees native state, and the attribute lets native faults during release reach
+        /// managed code.
+        /// </summary>
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAsAttribute(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                ReleaseNative();
+            }
+            else
+            {
+                ReleaseNative();
+            }
+        }
+
+        /// <summary>
+        /// Releases native state now and suppresses finalization, so the finalizer does not release
+        /// a second time.
+        /// </summary>
+        public void Dispose()
+        {
+            Dispose(disposing: true);
+            GC.SuppressFinalize(this);
+        }
+    }
+    
+    /// <summary>
+    /// Converts native calendar event pointers to wrappers using a delegate built at runtime from
+    /// the type's __CreateInstance(IntPtr).
+    /// </summary>
+    public static unsafe class CalendarEventMarshaller
+    {
+        /// <summary>
+        /// Lazy defers reflection and expression compilation until the first conversion, and by
+        /// default it is thread-safe, so the delegate is built only once.
+        /// </summary>
+        private static System.Lazy<System.Func<IntPtr, global::DalbeZa.CBCalendarEvent>> _creator = new System.Lazy<System.Func<IntPtr, global::DalbeZa.CBCalendarEvent>>(Create);
+
+        /// <summary>
+        /// Lazily compiled accessor that reads the wrapper's __Instance member back as an IntPtr.
+        /// </summary>
+        private static System.Lazy<System.Func<global::DalbeZa.CBCalendarEvent, IntPtr>> _getter = new System.Lazy<System.Func<global::DalbeZa.CBCalendarEvent, IntPtr>>(Get);
+
+        /// <summary>
+        /// Builds a compiled delegate so that later conversions avoid per-call reflection.
+        /// </summary>
+        private static System.Func<IntPtr, global::DalbeZa.CBCalendarEvent> Create()
+        {
+            var nativeParam = System.Linq.Expressions.Expression.Parameter(typeof(IntPtr), "native");
+            var instanceMethod = typeof(global::DalbeZa.CBCalendarEvent).GetMethod("__CreateInstance", new System.Type[] { typeof(IntPtr) });
+            // Fails on first use rather than at type load if the factory overload is absent.
+            if (instanceMethod == null)
+                throw new System.InvalidOperationException("No __CreateInstance method");
+            System.Linq.Expressions.Expression call = System.Linq.Expressions.Expression.Call(instanceMethod, nativeParam);
+            var lambda = System.Linq.Expressions.Expression.Lambda(call, nativeParam);
+            return (System.Func<IntPtr, global::DalbeZa.CBCalendarEvent>) lambda.Compile();
+        }
+        
+        /// <summary>
+        /// Converts a native pointer into a wrapper. The first call pays the one-off cost of
+        /// compiling the delegate.
+        /// </summary>
+        public static global::DalbeZa.CBCalendarEvent Create(global::CBCalendarEvent* native)
+        {
+            var __ptr = new IntPtr(native);
+            return _creator.Value(__ptr);
+        }
+        
+        /// <summary>
+        /// PropertyOrField resolves __Instance by name when this runs, so a missing member throws
+        /// when the lazy value is first read.
+        /// </summary>
+        private static System.Func<global::DalbeZa.CBCalendarEvent, IntPtr> Get()
+        {
+            var __param0 = System.Linq.Expressions.Expression.Parameter(typeof(global::DalbeZa.CBCalendarEvent), "managed");
+            var lambda = System.Linq.Expressions.Expression.Lambda(System.Linq.Expressions.Expression.PropertyOrField(__param0, "__Instance"), __param0);
+            return ((System.Func<global::DalbeZa.CBCalendarEvent, IntPtr>) lambda.Compile());
+        }
+    }
+}

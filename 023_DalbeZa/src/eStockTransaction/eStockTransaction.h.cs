@@ -1,0 +1,12 @@
+namespace DalbeZa.eStockTransaction
+{
+    using System.Security;
+    
+    
+    /// <summary>
+    /// Has no members; the type only marks this namespace.
+    /// </summary>
+    public unsafe class PersistedEnumerations
+    {
+    }
+}
