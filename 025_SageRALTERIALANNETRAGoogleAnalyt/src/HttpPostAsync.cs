@@ -32,7 +32,7 @@ namespace Sage.RALTERIA.LANNETRA.GoogleAnalytics
 				{
 					try
 					{
-						var uri = new Uri("https://www.google-analytics.com/collect");
+						var uri = new Uri(Properties.Settings.Default.CollectUrl);
 						// The handler is attached before the upload starts so that a quick
 						// completion is still seen.
 						client.UploadValuesCompleted += new UploadValuesCompletedEventHandler(client_UploadValuesCompleted);
