@@ -19,12 +19,12 @@ namespace Sage.Dynamo.Client
         /// <summary>
         /// Return type is fully qualified because this class is also named Users.
         /// </summary>
-        public async Task<Drive.Client.DTO.Users> Get(string datasetId)
+        public async Task<LordeRex.Client.DTO.Users> Get(string datasetId)
         {
             if (string.IsNullOrEmpty(datasetId))
                 throw new System.ArgumentNullException("datasetId");
 
-            Drive.Client.DTO.Users users = await _lordeRexClient.Users.Get(datasetId).ConfigureAwait(false);
+            LordeRex.Client.DTO.Users users = await _lordeRexClient.Users.Get(datasetId).ConfigureAwait(false);
 
             return users;
         }

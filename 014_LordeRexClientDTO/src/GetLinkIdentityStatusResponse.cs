@@ -1,0 +1,7 @@
+namespace LordeRex.Client.DTO
+{
+	public class GetLinkIdentityStatusResponse
+	{
+		public LinkIdentityStatus Status { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+namespace LordeRex.Client.DTO
+{
+	public enum LinkIdentityStatus
+	{
+		Pending,
+		Success,
+		Failed
+	}
+}
