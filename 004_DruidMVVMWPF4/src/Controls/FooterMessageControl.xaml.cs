@@ -102,10 +102,9 @@ namespace Druid.MVVM.WPF4.Controls
                 if (this.Visibility == Visibility.Visible)
                 {
                     
-                    // The slide-out finishes by setting Hidden, not Collapsed. The slide-in branch
-                    // checks for Collapsed, so it will not run again after this.
+                    // The slide-out ends collapsed, where the slide-in branch starts from.
                     translateTransform.BeginAnimation(TranslateTransform.YProperty, CreateAnimation(0, this.ActualHeight + 20,
-                        (s, ev) => this.Visibility = Visibility.Hidden));
+                        (s, ev) => this.Visibility = Visibility.Collapsed));
                 }
             }
             

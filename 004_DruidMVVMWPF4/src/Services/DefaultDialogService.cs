@@ -86,7 +86,7 @@ namespace Druid.MVVM.WPF4.Services
         /// </summary>
         public virtual void ShowMessage(IView owner, MessageArgs args)
         {
-            var result = MessageResultEnum.Ok;
+            var result = MessageResultEnum.OK;
 
             switch (args.MessageType)
             {

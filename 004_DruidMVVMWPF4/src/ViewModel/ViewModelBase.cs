@@ -423,34 +423,24 @@ namespace Druid.MVVM.WPF4.ViewModel
 
         #region ovveride ObservableObject events
 
-        protected override void RaisePropertyChanged<T>(Expression<Func<T>> propertyExpression)
+        public override void RaisePropertyChanged<T>(Expression<Func<T>> propertyExpression)
         {
             base.RaisePropertyChanged<T>(propertyExpression);
         }
 
-        protected override void RaisePropertyChanged<T>(Expression<Func<T>> propertyExpression, T oldValue, T newValue, bool broadcast)
+        public override void RaisePropertyChanged<T>(Expression<Func<T>> propertyExpression, T oldValue, T newValue, bool broadcast)
         {
             base.RaisePropertyChanged<T>(propertyExpression, oldValue, newValue, broadcast);
         }
 
-        protected override void RaisePropertyChanged<T>(string propertyName, T oldValue, T newValue, bool broadcast)
+        public override void RaisePropertyChanged<T>(string propertyName, T oldValue, T newValue, bool broadcast)
         {
             base.RaisePropertyChanged<T>(propertyName, oldValue, newValue, broadcast);
         }
 
-        protected override void RaisePropertyChanged(string propertyName)
+        public override void RaisePropertyChanged(string propertyName)
         {
             base.RaisePropertyChanged(propertyName);
-        }
-
-        protected override void RaisePropertyChanging<T>(Expression<Func<T>> propertyExpression)
-        {
-            base.RaisePropertyChanging<T>(propertyExpression);
-        }
-
-        protected override void RaisePropertyChanging(string propertyName)
-        {
-            base.RaisePropertyChanging(propertyName);
         }
 
         #endregion

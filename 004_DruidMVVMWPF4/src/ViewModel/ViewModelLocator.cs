@@ -1,5 +1,5 @@
 using System;
-using Microsoft.Practices.ServiceLocation;
+using CommonServiceLocator;
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Ioc;
 using System.Collections.Generic;
@@ -69,7 +69,7 @@ namespace Druid.MVVM.WPF4.ViewModel
         /// </summary>
         /// <typeparam name="I">The ViewModel</typeparam>
         /// <typeparam name="T">Type to resolve as ViewModel</typeparam>
-        public void Register<I, T>() where I : class where T : class
+        public void Register<I, T>() where I : class where T : class, I
         {
             // Create a key for the ViewModel
             string BaseClass = typeof(I).Name;
