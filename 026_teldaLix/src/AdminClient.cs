@@ -1533,7 +1533,7 @@ namespace teldaLix
     private void OnQueryCallback(string query, uint id, uint companyId, string username, string machinename, string time,
       string company, bool backupEnabled, string filename, string path, uint backupStatus, long sizeBytes, uint errors,
       uint warnings, uint comments, string version, uint splitCount, bool OverdriveEnabled, bool isBackupToOneDrive,
-      uint oneDriveBackupStatus, int priorityLevel, string fileHash, bool isLastGoodBackup, uint snapshotId, uint invNumber, uint popNumber, uint sopNumber)
+      uint oneDriveBackupStatus, int priorityLevel, string fileHash, bool isLastGoodBackup, uint snapshotId, uint invNumber, uint sopNumber, uint popNumber)
     {
       // Each query name fills only the fields that apply to its row type.
       if (query == "Backup")
