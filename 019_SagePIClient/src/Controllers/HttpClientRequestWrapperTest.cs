@@ -131,8 +131,8 @@ namespace Sage.PI.Client.Controllers
 
         private string GetMockResponseFilePath()
         {            
-            // Uses a backslash separator, so the path is built for Windows-style file systems.
-            return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\PiMockResponse.txt";
+            // The file sits beside the assembly; Path.Combine uses this system's separator.
+            return Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "PiMockResponse.txt");
         }
 
         private async Task<string> ReadStatusCode()

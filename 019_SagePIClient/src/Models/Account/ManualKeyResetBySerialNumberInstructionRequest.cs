@@ -1,0 +1,12 @@
+namespace Sage.PI.Client.Models.Account
+{
+    public class ManualKeyResetBySerialNumberInstructionRequest
+    {
+        public string sageSerialNumber { get; set; }
+
+        public ManualKeyResetBySerialNumberInstructionRequest(string sageSerialNumber)
+        {
+            this.sageSerialNumber = sageSerialNumber;
+        }
+    }
+}
