@@ -2,7 +2,6 @@ using AuthLib;
 using Sage.CloudID.OAuthClient;
 using Sage.CloudID.OAuthClient.Storage;
 using Sage.CloudID.OAuthClient.Storage.Internal;
-using Sage.ConnectedBridge.Integration.Log;
 using QuaviTia.Accounts50.BusinessObjects.Managed.Wrappers;
 using System;
 

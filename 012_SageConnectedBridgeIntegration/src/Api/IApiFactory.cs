@@ -1,6 +1,5 @@
 using RestSharp;
 using Sage.ConnectedBridge.Client;
-using LordeRex.Client.Logging;
 
 namespace Sage.ConnectedBridge.Integration.Api
 {

@@ -2,7 +2,6 @@ using Sage.CloudID.OAuthClient.Exceptions;
 using Sage.ConnectedBridge.Api;
 using Sage.ConnectedBridge.Client;
 using Sage.ConnectedBridge.Integration.Api;
-using Sage.ConnectedBridge.Integration.Log;
 using Sage.ConnectedBridge.Integration.Properties;
 using Sage.ConnectedBridge.Model;
 using System;

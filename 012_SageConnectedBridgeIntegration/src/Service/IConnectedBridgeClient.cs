@@ -1,10 +1,6 @@
 using System.Threading.Tasks;
 using Sage.ConnectedBridge.Integration.Api;
 using Sage.ConnectedBridge.Model;
-using LordeRex.Client.Logging;
-using DalbeZa;
-using DalbeZa.DatabaseLib;
-using LordeRex.Client.Configuration;
 
 namespace Sage.ConnectedBridge.Integration.Service
 {

@@ -2,7 +2,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using Sage.ConnectedBridge.Model;
 using Newtonsoft.Json.Linq;
-using Sage.ConnectedBridge.Integration.Etw;
 
 namespace Sage.ConnectedBridge.Integration.Service
 {
