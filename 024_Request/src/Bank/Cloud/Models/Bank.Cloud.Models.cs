@@ -72,10 +72,10 @@ namespace Bank.Cloud.Models {
     /// <summary>Field number for the "Type" field.</summary>
     public const int TypeFieldNumber = 2;
     /// <summary>
-    /// Debit is the default and counts as unset throughout: it is never hashed, written or merged.
-    /// A parsed message cannot tell an explicit Debit from a missing one.
+    /// Customer, the zero value, is the default and counts as unset throughout: it is never hashed,
+    /// written or merged. A parsed message cannot tell an explicit Customer from a missing one.
     /// </summary>
-    private global::Bank.Cloud.Models.AccountsPostingType type_ = global::Bank.Cloud.Models.AccountsPostingType.Debit;
+    private global::Bank.Cloud.Models.AccountsPostingType type_ = global::Bank.Cloud.Models.AccountsPostingType.Customer;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Bank.Cloud.Models.AccountsPostingType Type {
       get { return type_; }
@@ -110,7 +110,7 @@ namespace Bank.Cloud.Models {
       // Fields at their default are skipped, which keeps the hash consistent with Equals: equal
       // messages always hash alike.
       if (Code.Length != 0) hash ^= Code.GetHashCode();
-      if (Type != global::Bank.Cloud.Models.AccountsPostingType.Debit) hash ^= Type.GetHashCode();
+      if (Type != global::Bank.Cloud.Models.AccountsPostingType.Customer) hash ^= Type.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -136,7 +136,7 @@ namespace Bank.Cloud.Models {
         output.WriteRawTag(10);
         output.WriteString(Code);
       }
-      if (Type != global::Bank.Cloud.Models.AccountsPostingType.Debit) {
+      if (Type != global::Bank.Cloud.Models.AccountsPostingType.Customer) {
         // Tag 16 is field 2 as a varint: 2 << 3 | 0 = 16.
         output.WriteRawTag(16);
         output.WriteEnum((int) Type);
@@ -153,7 +153,7 @@ namespace Bank.Cloud.Models {
         // One byte for tag 10, plus the length prefix and the UTF-8 bytes of the string.
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Code);
       }
-      if (Type != global::Bank.Cloud.Models.AccountsPostingType.Debit) {
+      if (Type != global::Bank.Cloud.Models.AccountsPostingType.Customer) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (_unknownFields != null) {
@@ -170,9 +170,9 @@ namespace Bank.Cloud.Models {
       if (other.Code.Length != 0) {
         Code = other.Code;
       }
-      // Merge copies only non-default values, so a merge can never reset Type to Debit or Code to
+      // Merge copies only non-default values, so a merge can never reset Type to Customer or Code to
       // empty.
-      if (other.Type != global::Bank.Cloud.Models.AccountsPostingType.Debit) {
+      if (other.Type != global::Bank.Cloud.Models.AccountsPostingType.Customer) {
         Type = other.Type;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -9,7 +9,7 @@ namespace Database.Lib.Models {
 
 /// <summary>
 /// One filter condition: a column, an operator and a string value. Each part is left off the wire
-/// while it holds its default: unspecified, notSpecified or the empty string.
+/// while it holds its default: Id, Equal or the empty string.
 /// </summary>
 public sealed class FilterCriterion : pb::IMessage<FilterCriterion>
     , pb::IBufferMessage
@@ -17,10 +17,10 @@ public sealed class FilterCriterion : pb::IMessage<FilterCriterion>
   private pb::UnknownFieldSet _unknownFields;
   private static readonly pb::MessageParser<FilterCriterion> _parser = new pb::MessageParser<FilterCriterion>(() => new FilterCriterion());
   public const int ColumnFieldNumber = 1;
-  private global::Database.Lib.Models.ColumnName column_ = global::Database.Lib.Models.ColumnName.unspecified;
+  private global::Database.Lib.Models.ColumnName column_ = global::Database.Lib.Models.ColumnName.Id;
 
   public const int OperatorFieldNumber = 2;
-  private global::Database.Lib.Models.Operator operator_ = global::Database.Lib.Models.Operator.notSpecified;
+  private global::Database.Lib.Models.Operator operator_ = global::Database.Lib.Models.Operator.Equal;
 
   public const int ValueFieldNumber = 3;
   /// <summary>
@@ -108,8 +108,8 @@ public sealed class FilterCriterion : pb::IMessage<FilterCriterion>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public override int GetHashCode() {
     int hash = 1;
-    if (Column != global::Database.Lib.Models.ColumnName.unspecified) hash ^= Column.GetHashCode();
-    if (Operator != global::Database.Lib.Models.Operator.notSpecified) hash ^= Operator.GetHashCode();
+    if (Column != global::Database.Lib.Models.ColumnName.Id) hash ^= Column.GetHashCode();
+    if (Operator != global::Database.Lib.Models.Operator.Equal) hash ^= Operator.GetHashCode();
     if (Value.Length != 0) hash ^= Value.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -129,11 +129,11 @@ public sealed class FilterCriterion : pb::IMessage<FilterCriterion>
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (Column != global::Database.Lib.Models.ColumnName.unspecified) {
+    if (Column != global::Database.Lib.Models.ColumnName.Id) {
       output.WriteRawTag(8);
       output.WriteEnum((int) Column);
     }
-    if (Operator != global::Database.Lib.Models.Operator.notSpecified) {
+    if (Operator != global::Database.Lib.Models.Operator.Equal) {
       output.WriteRawTag(16);
       output.WriteEnum((int) Operator);
     }
@@ -150,10 +150,10 @@ public sealed class FilterCriterion : pb::IMessage<FilterCriterion>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public int CalculateSize() {
     int size = 0;
-    if (Column != global::Database.Lib.Models.ColumnName.unspecified) {
+    if (Column != global::Database.Lib.Models.ColumnName.Id) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Column);
     }
-    if (Operator != global::Database.Lib.Models.Operator.notSpecified) {
+    if (Operator != global::Database.Lib.Models.Operator.Equal) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Operator);
     }
     if (Value.Length != 0) {
@@ -172,10 +172,10 @@ public sealed class FilterCriterion : pb::IMessage<FilterCriterion>
     if (other == null) {
       return;
     }
-    if (other.Column != global::Database.Lib.Models.ColumnName.unspecified) {
+    if (other.Column != global::Database.Lib.Models.ColumnName.Id) {
       Column = other.Column;
     }
-    if (other.Operator != global::Database.Lib.Models.Operator.notSpecified) {
+    if (other.Operator != global::Database.Lib.Models.Operator.Equal) {
       Operator = other.Operator;
     }
     // An empty Value in other leaves this Value unchanged, so a merge can't clear it.

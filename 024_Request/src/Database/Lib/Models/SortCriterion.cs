@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace Database.Lib.Models {
 
 /// <summary>
-/// Sort order for one column. A Column of unspecified and a Descending of false are the defaults
+/// Sort order for one column. A Column of Id and a Descending of false are the defaults
 /// and are never written.
 /// </summary>
 public sealed class SortCriterion : pb::IMessage<SortCriterion>
@@ -18,9 +18,9 @@ public sealed class SortCriterion : pb::IMessage<SortCriterion>
   private static readonly pb::MessageParser<SortCriterion> _parser = new pb::MessageParser<SortCriterion>(() => new SortCriterion());
   public const int ColumnFieldNumber = 1;
   /// <summary>
-  /// Unspecified is the default, and every write, size and merge check compares against it.
+  /// Id, the zero value, is the default, and every write, size and merge check compares against it.
   /// </summary>
-  private global::Database.Lib.Models.ColumnName column_ = global::Database.Lib.Models.ColumnName.unspecified;
+  private global::Database.Lib.Models.ColumnName column_ = global::Database.Lib.Models.ColumnName.Id;
 
   public const int DescendingFieldNumber = 2;
   private bool descending_;
@@ -92,7 +92,7 @@ public sealed class SortCriterion : pb::IMessage<SortCriterion>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public override int GetHashCode() {
     int hash = 1;
-    if (Column != global::Database.Lib.Models.ColumnName.unspecified) hash ^= Column.GetHashCode();
+    if (Column != global::Database.Lib.Models.ColumnName.Id) hash ^= Column.GetHashCode();
     if (Descending != false) hash ^= Descending.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
@@ -112,7 +112,7 @@ public sealed class SortCriterion : pb::IMessage<SortCriterion>
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
-    if (Column != global::Database.Lib.Models.ColumnName.unspecified) {
+    if (Column != global::Database.Lib.Models.ColumnName.Id) {
       output.WriteRawTag(8);
       output.WriteEnum((int) Column);
     }
@@ -128,7 +128,7 @@ public sealed class SortCriterion : pb::IMessage<SortCriterion>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public int CalculateSize() {
     int size = 0;
-    if (Column != global::Database.Lib.Models.ColumnName.unspecified) {
+    if (Column != global::Database.Lib.Models.ColumnName.Id) {
       // An enum's size is the varint length of its int value. Values 0 to 127 take one byte and a
       // negative value takes ten, plus one tag byte here.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Column);
@@ -147,9 +147,9 @@ public sealed class SortCriterion : pb::IMessage<SortCriterion>
     if (other == null) {
       return;
     }
-    // Only non-default values overwrite, so a merge can't reset Column to unspecified or
+    // Only non-default values overwrite, so a merge can't reset Column to Id or
     // Descending to false.
-    if (other.Column != global::Database.Lib.Models.ColumnName.unspecified) {
+    if (other.Column != global::Database.Lib.Models.ColumnName.Id) {
       Column = other.Column;
     }
     if (other.Descending != false) {

@@ -9,8 +9,8 @@ namespace Sage.PI.Models {
 #region Messages
 /// <summary>
 /// One direct-debit payment as a proto3 message. A scalar left at zero, false, an empty string or
-/// Unspecified is never written, so on the wire it cannot be told apart from a field that was never
-/// set.
+/// the zero enum value (Unknown, UnknownOrigin) is never written, so on the wire it cannot be told
+/// apart from a field that was never set.
 /// </summary>
 public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBufferMessage
 {
@@ -180,10 +180,10 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
   /// <summary>Field number for the "PaymentStatus" field.</summary>
   public const int PaymentStatusFieldNumber = 10;
   /// <summary>
-  /// Unspecified is the zero value. Like the other defaults it is skipped on write and ignored by
+  /// Unknown is the zero value. Like the other defaults it is skipped on write and ignored by
   /// MergeFrom.
   /// </summary>
-  private global::Sage.PI.Models.PaymentStatus paymentStatus_ = global::Sage.PI.Models.PaymentStatus.Unspecified;
+  private global::Sage.PI.Models.PaymentStatus paymentStatus_ = global::Sage.PI.Models.PaymentStatus.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Sage.PI.Models.PaymentStatus PaymentStatus {
     get { return paymentStatus_; }
@@ -245,7 +245,7 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
 
   /// <summary>Field number for the "Origin" field.</summary>
   public const int OriginFieldNumber = 15;
-  private global::Sage.PI.Models.Origin origin_ = global::Sage.PI.Models.Origin.Unspecified;
+  private global::Sage.PI.Models.Origin origin_ = global::Sage.PI.Models.Origin.UnknownOrigin;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Sage.PI.Models.Origin Origin {
     get { return origin_; }
@@ -300,14 +300,14 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
     if (paymentAmountResponse_ != null) hash ^= PaymentAmountResponse.GetHashCode();
     if (CreatedDate != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(CreatedDate);
     if (UpdatedDate != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(UpdatedDate);
-    if (PaymentStatus != global::Sage.PI.Models.PaymentStatus.Unspecified) hash ^= PaymentStatus.GetHashCode();
+    if (PaymentStatus != global::Sage.PI.Models.PaymentStatus.Unknown) hash ^= PaymentStatus.GetHashCode();
     if (BankStatementReference.Length != 0) hash ^= BankStatementReference.GetHashCode();
     if (RetriesCount != 0) hash ^= RetriesCount.GetHashCode();
     if (SettlementId.Length != 0) hash ^= SettlementId.GetHashCode();
     // Always mixed in, even when empty. An empty list gives a fixed hash, so two empty messages
     // still hash alike.
     hash ^= errors_.GetHashCode();
-    if (Origin != global::Sage.PI.Models.Origin.Unspecified) hash ^= Origin.GetHashCode();
+    if (Origin != global::Sage.PI.Models.Origin.UnknownOrigin) hash ^= Origin.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -367,7 +367,7 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
       output.WriteRawTag(73);
       output.WriteDouble(UpdatedDate);
     }
-    if (PaymentStatus != global::Sage.PI.Models.PaymentStatus.Unspecified) {
+    if (PaymentStatus != global::Sage.PI.Models.PaymentStatus.Unknown) {
       // Enums are written as their integer value. A value outside the known members is still
       // written as its number.
       output.WriteRawTag(80);
@@ -390,7 +390,7 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
     // Writes nothing when the list is empty, and otherwise one tag-114 entry per error. This sits
     // between fields 13 and 15 to keep numeric order.
     errors_.WriteTo(ref output, _repeated_errors_codec);
-    if (Origin != global::Sage.PI.Models.Origin.Unspecified) {
+    if (Origin != global::Sage.PI.Models.Origin.UnknownOrigin) {
       output.WriteRawTag(120);
       output.WriteEnum((int) Origin);
     }
@@ -434,7 +434,7 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
     if (UpdatedDate != 0D) {
       size += 1 + 8;
     }
-    if (PaymentStatus != global::Sage.PI.Models.PaymentStatus.Unspecified) {
+    if (PaymentStatus != global::Sage.PI.Models.PaymentStatus.Unknown) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PaymentStatus);
     }
     if (BankStatementReference.Length != 0) {
@@ -450,7 +450,7 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
     // This must list the same fields, under the same conditions, as InternalWriteTo, or the size
     // reported ahead of writing will not match the bytes written.
     size += errors_.CalculateSize(_repeated_errors_codec);
-    if (Origin != global::Sage.PI.Models.Origin.Unspecified) {
+    if (Origin != global::Sage.PI.Models.Origin.UnknownOrigin) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Origin);
     }
     if (_unknownFields != null) {
@@ -466,7 +466,7 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
       return;
     }
     // A default value in the source never overwrites this message. MergeFrom therefore cannot
-    // reset a field to "", 0, false or Unspecified.
+    // reset a field to "", 0, false or the zero enum value.
     if (other.MandateId.Length != 0) {
       MandateId = other.MandateId;
     }
@@ -499,7 +499,7 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
     if (other.UpdatedDate != 0D) {
       UpdatedDate = other.UpdatedDate;
     }
-    if (other.PaymentStatus != global::Sage.PI.Models.PaymentStatus.Unspecified) {
+    if (other.PaymentStatus != global::Sage.PI.Models.PaymentStatus.Unknown) {
       PaymentStatus = other.PaymentStatus;
     }
     if (other.BankStatementReference.Length != 0) {
@@ -513,7 +513,7 @@ public sealed class PaymentResponse : pb::IMessage<PaymentResponse>, pb::IBuffer
     }
     // Errors are appended, never replaced, so merging the same source twice duplicates its errors.
     errors_.Add(other.errors_);
-    if (other.Origin != global::Sage.PI.Models.Origin.Unspecified) {
+    if (other.Origin != global::Sage.PI.Models.Origin.UnknownOrigin) {
       Origin = other.Origin;
     }
     // Unknown fields from both sides are combined.
