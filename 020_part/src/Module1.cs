@@ -99,15 +99,15 @@ internal unsafe partial class Module1
         {
             switch (status.Value)
             {
-                case Mandate.MandateStatus.Pending:     return NativeMandate.MandateStatus.Pending;
-                case Mandate.MandateStatus.Declined:    return NativeMandate.MandateStatus.Declined;
-                case Mandate.MandateStatus.Active:      return NativeMandate.MandateStatus.Active;
-                case Mandate.MandateStatus.Held:        return NativeMandate.MandateStatus.Held;
-                case Mandate.MandateStatus.Deleted:     return NativeMandate.MandateStatus.Deleted;
-                case Mandate.MandateStatus.Expired:     return NativeMandate.MandateStatus.Expired;
-                case Mandate.MandateStatus.Completed:   return NativeMandate.MandateStatus.Completed;
-                case Mandate.MandateStatus.Authorized:  return NativeMandate.MandateStatus.Authorized;
-                case Mandate.MandateStatus.Terminated:  return NativeMandate.MandateStatus.Terminated;
+                case Mandate.MandateStatus.requested:                return NativeMandate.MandateStatus.requested;
+                case Mandate.MandateStatus.setupFailed:              return NativeMandate.MandateStatus.setupFailed;
+                case Mandate.MandateStatus.pendingCustomerApproval:  return NativeMandate.MandateStatus.pendingCustomerApproval;
+                case Mandate.MandateStatus.pendingSubmission:        return NativeMandate.MandateStatus.pendingSubmission;
+                case Mandate.MandateStatus.submitted:                return NativeMandate.MandateStatus.submitted;
+                case Mandate.MandateStatus.active:                   return NativeMandate.MandateStatus.active;
+                case Mandate.MandateStatus.failed:                   return NativeMandate.MandateStatus.failed;
+                case Mandate.MandateStatus.cancelled:                return NativeMandate.MandateStatus.cancelled;
+                case Mandate.MandateStatus.expired:                  return NativeMandate.MandateStatus.expired;
             }
         }
 
@@ -122,15 +122,15 @@ internal unsafe partial class Module1
         {
             switch (status.Value)
             {
-                case Payment.PaymentStatus.Pending:             return NativePayment.PaymentStatus.Pending;
-                case Payment.PaymentStatus.Declined:            return NativePayment.PaymentStatus.Declined;
-                case Payment.PaymentStatus.Submitted:           return NativePayment.PaymentStatus.Submitted;
-                case Payment.PaymentStatus.Completed:           return NativePayment.PaymentStatus.Completed;
-                case Payment.PaymentStatus.Held:                return NativePayment.PaymentStatus.Held;
-                case Payment.PaymentStatus.Deleted:             return NativePayment.PaymentStatus.Deleted;
-                case Payment.PaymentStatus.PartiallySubmitted:  return NativePayment.PaymentStatus.PartiallySubmitted;
-                case Payment.PaymentStatus.PartiallyReturned:   return NativePayment.PaymentStatus.PartiallyReturned;
-                case Payment.PaymentStatus.Returned:            return NativePayment.PaymentStatus.Returned;
+                case Payment.PaymentStatus.pendingCustomerApproval:  return NativePayment.PaymentStatus.pendingCustomerApproval;
+                case Payment.PaymentStatus.pendingSubmission:        return NativePayment.PaymentStatus.pendingSubmission;
+                case Payment.PaymentStatus.submitted:                return NativePayment.PaymentStatus.submitted;
+                case Payment.PaymentStatus.confirmed:                return NativePayment.PaymentStatus.confirmed;
+                case Payment.PaymentStatus.settled:                  return NativePayment.PaymentStatus.settled;
+                case Payment.PaymentStatus.cancelled:                return NativePayment.PaymentStatus.cancelled;
+                case Payment.PaymentStatus.customerApprovalDenied:   return NativePayment.PaymentStatus.customerApprovalDenied;
+                case Payment.PaymentStatus.failed:                   return NativePayment.PaymentStatus.failed;
+                case Payment.PaymentStatus.chargeBack:               return NativePayment.PaymentStatus.chargeBack;
             }
         }
 
@@ -215,9 +215,9 @@ internal unsafe partial class Module1
     {
         switch (*origin)
         {
-            case NativeOrigin.Origin.Web:             return Origin.Origin.Web;
-            case NativeOrigin.Origin.Api:             return Origin.Origin.Api;
-            case NativeOrigin.Origin.Link:            return Origin.Origin.Link;
+            case NativeOrigin.Origin.NorsaTo:                  return Origin.Origin.NorsaTo;
+            case NativeOrigin.Origin.ExternalPreIntegration:   return Origin.Origin.ExternalPreIntegration;
+            case NativeOrigin.Origin.ExternalPostIntegration:  return Origin.Origin.ExternalPostIntegration;
         }
 
         return null;

@@ -965,12 +965,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Only a present Verified value maps to native Verified. Null and every other managed value,
+    /// Only a present successful value maps to native successful. Null and every other managed value,
     /// including any added later, collapse to NotKnown, so the native side never sees a more
     /// specific status.
     /// </summary>
     internal static SagePIClientNativeWrapper.Models.Company.DirectDebitIntegrationVerificationStatus ToNativeVerificationStatus(Sage.PI.Client.Models.Company.DirectDebitIntegrationVerificationStatus? directDebitIntegrationVerificationStatus)
     {
-        return ((directDebitIntegrationVerificationStatus.HasValue && (directDebitIntegrationVerificationStatus.GetValueOrDefault() == Sage.PI.Client.Models.Company.DirectDebitIntegrationVerificationStatus.Verified)) ? SagePIClientNativeWrapper.Models.Company.DirectDebitIntegrationVerificationStatus.Verified : SagePIClientNativeWrapper.Models.Company.DirectDebitIntegrationVerificationStatus.NotKnown);
+        return ((directDebitIntegrationVerificationStatus.HasValue && (directDebitIntegrationVerificationStatus.GetValueOrDefault() == Sage.PI.Client.Models.Company.DirectDebitIntegrationVerificationStatus.successful)) ? SagePIClientNativeWrapper.Models.Company.DirectDebitIntegrationVerificationStatus.successful : SagePIClientNativeWrapper.Models.Company.DirectDebitIntegrationVerificationStatus.NotKnown);
     }
 }

@@ -215,11 +215,9 @@ internal partial class Module1
 		internal static unsafe Sage.BankingCloud.Client.Models.Accountant ToManagedAccountant(BankCloud.Accountant* native)
 		{
 				Sage.BankingCloud.Client.Models.Accountant accountant = new Sage.BankingCloud.Client.Models.Accountant();
-				// Both fields read the same string object at offset 24 from the start of the
-				// native record, so the two properties always come out equal.
-				BankCloud.Accountant* ptr = (BankCloud.Accountant*)((byte*)native + 24);
-				accountant.accountantManaged = ToManagedString((std.aa*)ptr);
-				accountant.accountantCompanyId = ToManagedString((std.aa*)ptr);
+				// The native record is two 24-byte strings: managed at 0, company id at 24.
+				accountant.accountantManaged = ToManagedString((std.aa*)native);
+				accountant.accountantCompanyId = ToManagedString((std.aa*)((byte*)native + 24));
 				return accountant;
 		}
 

@@ -1,6 +1,8 @@
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
 using System.Security;
+// The helpers this class calls by bare name (bnb, bed…) are the global Module1's.
+using static Module1;
 
 namespace SageInvoiceIntegrationClientWrapper
 {
