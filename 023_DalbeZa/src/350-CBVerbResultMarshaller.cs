@@ -73,6 +73,20 @@ namespace DalbeZa
                 base.Dispose(disposing);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __DisposeCallback_0()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBVerbResult));
+            }
+        }
     }
 
     internal unsafe partial class CBVerbResultEnumerator : global::System.Collections.Generic.IEnumerator<DalbeZa.CBVerbResult>
@@ -89,7 +103,7 @@ namespace DalbeZa
 
         public virtual DalbeZa.CBVerbResult Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
@@ -113,6 +127,39 @@ namespace DalbeZa
             Dispose(true);
             // Prevents a second cleanup from the finalizer once disposed explicitly.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBVerbResultEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBVerbResult.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBVerbResultEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __DisposeCallback_0()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBVerbResultEnumeratorNative));
+            }
         }
     }
 

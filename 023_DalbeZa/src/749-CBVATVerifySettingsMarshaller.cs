@@ -89,6 +89,20 @@ namespace DalbeZa
                 base.Dispose(disposing);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __DisposeCallback_0()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBVATVerifySettings));
+            }
+        }
     }
 
     internal unsafe partial class CBVATVerifySettingsEnumerator : global::System.Collections.Generic.IEnumerator<DalbeZa.CBVATVerifySettings>
@@ -105,7 +119,7 @@ namespace DalbeZa
 
         public virtual DalbeZa.CBVATVerifySettings Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
@@ -130,6 +144,39 @@ namespace DalbeZa
             // Suppressing finalization after an explicit dispose keeps the cleanup from running a
             // second time.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBVATVerifySettingsEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBVATVerifySettings.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBVATVerifySettingsEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __DisposeCallback_0()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBVATVerifySettingsEnumeratorNative));
+            }
         }
     }
 

@@ -7,6 +7,17 @@ using DalbeZa;
 namespace DalbeZa {
 public unsafe partial class CBAccLinkMaterialChangeCollection : ICppInstance, global::System.IDisposable
 {
+    public CBAccLinkMaterialChangeCollection(global::CBAccLinkMaterialChangeCollection* native, bool ownNativeInstance)
+    {
+        this.NativePtr = native;
+        this.__ownsNativeInstance = ownNativeInstance;
+    }
+
+    public CBAccLinkMaterialChangeCollection(global::CBAccLinkMaterialChangeCollection* native)
+        : this(native, false)
+    {
+    }
+
     public global::CBAccLinkMaterialChangeCollection* NativePtr { get; set; }
     public virtual global::System.IntPtr __Instance { get {
         return new global::System.IntPtr(NativePtr); } set {
@@ -111,6 +122,20 @@ public unsafe partial class CBAccLinkMaterialChangeCollection : ICppInstance, gl
         Dispose(true);
         // Cleanup has already run, so finalization of this object is skipped.
         global::System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void ReleaseNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBAccLinkMaterialChangeCollection));
+        }
     }
     
     #endregion

@@ -94,7 +94,7 @@ namespace DalbeZa
                     // Cleared first, so a later Dtor call finds null and cannot free twice.
                     nativePtr = null;
                     // The object is destroyed before its memory is returned.
-                    Module1.DestroyBusinessType(native);
+                    Module1.DestroyBusinessType(native, 0u);
                     Module1.@delete((void*) native, 20u);
                 }
             }

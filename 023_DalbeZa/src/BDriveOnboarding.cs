@@ -7,7 +7,7 @@ namespace DalbeZa
     /// Wraps a native BDriveOnboarding. When the wrapper owns it, Dispose runs native finalization
     /// and then frees the block. Otherwise the native object is left alone.
     /// </summary>
-    public unsafe class BDriveOnboarding : global::DalbeZa.ICppInstance, global::System.IDisposable
+    public unsafe class BDriveOnboarding : global::ICppInstance, global::System.IDisposable
     {
         /// <summary>
         ///<para>Pointer to the native class.</para>

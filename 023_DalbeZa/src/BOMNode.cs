@@ -74,7 +74,7 @@ namespace DalbeZa
                     // The pointer is cleared first so that a repeated Dispose does nothing.
                     NativePtr = null;
                     // 109 = 105 + 4, the end of lpPtr.
-                    global::NativeMethods.Delete((void*) __native, 109u);
+                    global::Module1.Delete((void*) __native, 109u);
                 }
             }
             global::System.GC.KeepAlive(this);

@@ -79,7 +79,7 @@ namespace DalbeZa
                     // frees nothing.
                     NativePtr = null;
                     // 667 is the end of iType (663 + 4).
-                    global::NativeMethods.Delete((void*) __native, 667u);
+                    global::Module1.Delete((void*) __native, 667u);
                 }
             }
             // Keeps the wrapper reachable until the native delete has returned.

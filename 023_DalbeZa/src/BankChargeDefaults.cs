@@ -1,5 +1,5 @@
 using System;
-using static DalbeZa.Module;
+using static Module1;
 using DalbeZa;
 
 #pragma warning disable CS0109
@@ -171,7 +171,7 @@ namespace DalbeZa
 
         public short GetBankChargeDefaultDepartment()
         {
-            var __ret = BankChargeDefaults_GetBankChargeDefaultDepartment(NativePtr);
+            var __ret = Module1.BankChargeDefaults_GetBankChargeDefaultDepartment(NativePtr);
             // Keeps the wrapper alive until the native call returns, so it cannot be collected
             // mid-call.
             global::System.GC.KeepAlive(this);
@@ -180,38 +180,38 @@ namespace DalbeZa
 
         public void SetBankChargeDefaultDepartment(short value)
         {
-            BankChargeDefaults_SetBankChargeDefaultDepartment(NativePtr, value);
+            Module1.BankChargeDefaults_SetBankChargeDefaultDepartment(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public short GetBankChargeDefaultTaxCode()
         {
-            var __ret = BankChargeDefaults_GetBankChargeDefaultTaxCode(NativePtr);
+            var __ret = Module1.BankChargeDefaults_GetBankChargeDefaultTaxCode(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetBankChargeDefaultTaxCode(short value)
         {
-            BankChargeDefaults_SetBankChargeDefaultTaxCode(NativePtr, value);
+            Module1.BankChargeDefaults_SetBankChargeDefaultTaxCode(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            BankChargeDefaults_RemoveSpacePadding(NativePtr);
+            Module1.BankChargeDefaults_RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            BankChargeDefaults_AddSpacePadding(NativePtr);
+            Module1.BankChargeDefaults_AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            BankChargeDefaults_Initialise(NativePtr);
+            Module1.BankChargeDefaults_Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 

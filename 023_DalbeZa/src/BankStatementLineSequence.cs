@@ -74,10 +74,29 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBankStatementLine));
+            }
+        }
     }
 
     internal unsafe partial class BankStatementLineCollection : global::System.Collections.Generic.IEnumerable<CBBankStatementLine>
     {
+        public BankStatementLineCollection(global::NativeBankStatementLineCollection* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw pointer to the native collection; subclasses pass in their own pointer cast to this
         /// type.
@@ -122,6 +141,30 @@ namespace DalbeZa
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeBankStatementLineCollection));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBBankStatementLine> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.BankStatementLineEnumerator((global::axi*) global::Module1.BankStatementLineCollection_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
 
     /// <summary>
@@ -133,6 +176,23 @@ namespace DalbeZa
         public BankStatementLineSequence(global::NativeBankStatementLineSequence *nativePtr)
             : base((global::NativeBankStatementLineCollection *) nativePtr)
         {
+        }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.BankStatementLineSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBBankStatementLine Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.BankStatementLineSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBBankStatementLine.__CreateInstance(new global::System.IntPtr(__native));
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public partial class CAgedBalancesValueEnumerator : ICppInstance, IDisposable
     {
+        public unsafe CAgedBalancesValueEnumerator(global::CAgedBalancesValueEnumerator* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CAgedBalancesValueEnumerator(global::CAgedBalancesValueEnumerator* native)
+            : this(native, false)
+        {
+        }
+
         private unsafe global::CAgedBalancesValueEnumerator* __native_this;
 
         protected bool __ownsNativeInstance;
@@ -55,6 +66,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dispose()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CAgedBalancesValueEnumerator));
+            }
         }
     }
 }

@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBAccLinkChangeCollection : ICppInstance, IDisposable
     {
+        public CBAccLinkChangeCollection(global::CBAccLinkChangeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBAccLinkChangeCollection(global::CBAccLinkChangeCollection* native)
+            : this(native, false)
+        {
+        }
+
         //
         //  Native instance:
         //
@@ -55,7 +66,7 @@ namespace DalbeZa
         {
             // The native entry points are declared on the base collection type, so the derived
             // pointer is cast before each call.
-            var __ret = global::Module.GetPageSize((global::AccLinkChangeCollectionBase*)NativePtr);
+            var __ret = global::Module1.GetPageSize((global::AccLinkChangeCollectionBase*)NativePtr);
             // Keeps this wrapper reachable until the native call returns, so the collector cannot
             // reclaim it while NativePtr is still in use.
             global::System.GC.KeepAlive(this);
@@ -64,25 +75,25 @@ namespace DalbeZa
 
         public unsafe void SetPageSize(uint uiPageSize)
         {
-            global::Module.SetPageSize((global::AccLinkChangeCollectionBase*)NativePtr, uiPageSize);
+            global::Module1.SetPageSize((global::AccLinkChangeCollectionBase*)NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void SetIndexHint(uint uiIndexNo)
         {
-            global::Module.SetIndexHint((global::AccLinkChangeCollectionBase*)NativePtr, uiIndexNo);
+            global::Module1.SetIndexHint((global::AccLinkChangeCollectionBase*)NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void SetPageStart(uint uiPageStart)
         {
-            global::Module.SetPageStart((global::AccLinkChangeCollectionBase*)NativePtr, uiPageStart);
+            global::Module1.SetPageStart((global::AccLinkChangeCollectionBase*)NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe uint GetPageStart()
         {
-            var __ret = global::Module.GetPageStart((global::AccLinkChangeCollectionBase*)NativePtr);
+            var __ret = global::Module1.GetPageStart((global::AccLinkChangeCollectionBase*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -93,14 +104,14 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public unsafe bool Delete()
         {
-            var __ret = global::Module.Delete((global::AccLinkChangeCollectionBase*)NativePtr);
+            var __ret = global::Module1.Delete((global::AccLinkChangeCollectionBase*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void UpdateProgressOnMoveNext([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool updateIt)
         {
-            global::Module.UpdateProgressOnMoveNext((global::AccLinkChangeCollectionBase*)NativePtr, updateIt);
+            global::Module1.UpdateProgressOnMoveNext((global::AccLinkChangeCollectionBase*)NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
         [HandleProcessCorruptedStateExceptions]
@@ -123,6 +134,20 @@ namespace DalbeZa
             // The native object is already released, so finalization is suppressed to keep the
             // release path from running a second time.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAccLinkChangeCollection));
+            }
         }
     }
 }

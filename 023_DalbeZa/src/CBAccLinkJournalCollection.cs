@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBAccLinkJournalCollection : ICppInstance, IDisposable
     {
+        public CBAccLinkJournalCollection(global::CBAccLinkJournalCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBAccLinkJournalCollection(global::CBAccLinkJournalCollection* native)
+            : this(native, false)
+        {
+        }
+
         //
         //  Native instance:
         //
@@ -54,7 +65,7 @@ namespace DalbeZa
         public unsafe uint GetPageSize()
         {
             // Cast to the journal base type, whose native overloads carry the paging calls.
-            var __ret = global::Module.GetPageSize((global::AccLinkJournalCollectionBase*)NativePtr);
+            var __ret = global::Module1.GetPageSize((global::AccLinkJournalCollectionBase*)NativePtr);
             // Without this the wrapper could become unreachable mid-call and be reclaimed while
             // the native code still uses its pointer.
             global::System.GC.KeepAlive(this);
@@ -63,25 +74,25 @@ namespace DalbeZa
 
         public unsafe void SetPageSize(uint uiPageSize)
         {
-            global::Module.SetPageSize((global::AccLinkJournalCollectionBase*)NativePtr, uiPageSize);
+            global::Module1.SetPageSize((global::AccLinkJournalCollectionBase*)NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void SetIndexHint(uint uiIndexNo)
         {
-            global::Module.SetIndexHint((global::AccLinkJournalCollectionBase*)NativePtr, uiIndexNo);
+            global::Module1.SetIndexHint((global::AccLinkJournalCollectionBase*)NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void SetPageStart(uint uiPageStart)
         {
-            global::Module.SetPageStart((global::AccLinkJournalCollectionBase*)NativePtr, uiPageStart);
+            global::Module1.SetPageStart((global::AccLinkJournalCollectionBase*)NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe uint GetPageStart()
         {
-            var __ret = global::Module.GetPageStart((global::AccLinkJournalCollectionBase*)NativePtr);
+            var __ret = global::Module1.GetPageStart((global::AccLinkJournalCollectionBase*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -92,7 +103,7 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public unsafe bool Delete()
         {
-            var __ret = global::Module.Delete((global::AccLinkJournalCollectionBase*)NativePtr);
+            var __ret = global::Module1.Delete((global::AccLinkJournalCollectionBase*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -102,7 +113,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void UpdateProgressOnMoveNext([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool updateIt)
         {
-            global::Module.UpdateProgressOnMoveNext((global::AccLinkJournalCollectionBase*)NativePtr, updateIt);
+            global::Module1.UpdateProgressOnMoveNext((global::AccLinkJournalCollectionBase*)NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
         [HandleProcessCorruptedStateExceptions]
@@ -123,6 +134,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Release already happened, so the finalizer must not run it again.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAccLinkJournalCollection));
+            }
         }
     }
 }

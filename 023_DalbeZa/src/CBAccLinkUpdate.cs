@@ -39,7 +39,7 @@ namespace DalbeZa
         {
             get
             {
-                var __ptr = *(global::CDFieldMetaData**) ((byte*) (global::CBAccLinkUpdate*) this.NativePtr + 112);
+                var __ptr = *(global::MetaData.CDFieldMetaData**) ((byte*) (global::CBAccLinkUpdate*) this.NativePtr + 112);
                 DalbeZa.MetaData.CDFieldMetaData __ret = default(DalbeZa.MetaData.CDFieldMetaData);
                 // A null native pointer gives back null rather than a wrapper around address zero.
                 if (__ptr != null)
@@ -113,6 +113,20 @@ namespace DalbeZa
             finally
             {
                 base.Dispose(disposing);
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __MarshalFree0()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAccLinkUpdate));
             }
         }
     }

@@ -2,6 +2,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBAccLinkUpdateCollection : ICppInstance, global::System.IDisposable
     {
+        public CBAccLinkUpdateCollection(global::CBAccLinkUpdateCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBAccLinkUpdateCollection(global::CBAccLinkUpdateCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBAccLinkUpdateCollection* _native;
 
         protected bool __ownsNativeInstance;
@@ -113,6 +124,20 @@ namespace DalbeZa
         {
             Dispose(true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAccLinkUpdateCollection));
+            }
         }
     }
 

@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public unsafe partial class CBAccessCollection : ICppInstance, IDisposable
     {
+        public CBAccessCollection(global::CBAccessCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBAccessCollection(global::CBAccessCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBAccessCollection* nativePtr;
 
         protected bool __ownsNativeInstance;
@@ -133,6 +144,20 @@ namespace DalbeZa
         {
             global::Module1.CBAccessCollection_UpdateProgressOnMoveNext(((global::AccessCollectionNative*) (NativePtr)), ((bool) (updateIt)));
             System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeUnlocked()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAccessCollection));
+            }
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public partial class CBAgedBalances : ICppInstance, IDisposable
     {
+        public unsafe CBAgedBalances(global::CBAgedBalances* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBAgedBalances(global::CBAgedBalances* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Each method forwards to the native object and then calls GC.KeepAlive. This keeps the
         /// wrapper reachable until the native call has returned.
@@ -200,6 +211,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dispose()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAgedBalances));
+            }
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBAllocationEnumerator : ICppInstance, IDisposable
     {
+        public CBAllocationEnumerator(global::CBAllocationEnumerator* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBAllocationEnumerator(global::CBAllocationEnumerator* native)
+            : this(native, false)
+        {
+        }
+
         protected bool __ownsNativeInstance;
 
         public global::CBAllocationEnumerator* NativePtr { get; set; }
@@ -53,6 +64,20 @@ namespace DalbeZa
             Dispose(true);
             // Runs after the release, so a release that throws still leaves finalization in place.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAllocationEnumerator));
+            }
         }
     }   
 }

@@ -9,6 +9,17 @@ namespace DalbeZa
     
     public unsafe partial class CBAnalyticsStatisticsCollection : ICppInstance, IDisposable
     {
+        public CBAnalyticsStatisticsCollection(global::CBAnalyticsStatisticsCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBAnalyticsStatisticsCollection(global::CBAnalyticsStatisticsCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Set by the wrappers' constructors; decides whether disposing frees the native object or
         /// only drops the pointer.
@@ -106,6 +117,20 @@ namespace DalbeZa
             this.Dispose(true);
             // The native object has already been handled, so finalization is not needed.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAnalyticsStatisticsCollection));
+            }
         }
     }
 }

@@ -7,6 +7,17 @@ namespace DalbeZa
 
     public unsafe partial class CBAssetCollection : ICppInstance, global::System.IDisposable
     {
+        public CBAssetCollection(global::CBAssetCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBAssetCollection(global::CBAssetCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBAssetCollection* __nativePtr;
 
         protected bool __ownsNativeInstance;
@@ -135,6 +146,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Release()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAssetCollection));
+            }
         }
     }
 }

@@ -19,7 +19,7 @@ namespace DalbeZa
             this.ReleaseNative();
         }
         
-        public virtual DalbeZa.CBAsset Current { get; }
+        public virtual DalbeZa.CBAsset Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {
@@ -51,6 +51,39 @@ namespace DalbeZa
             this.Dispose(true);
             // Stops the finalizer from releasing the native enumerator a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBAssetEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBAsset.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBAssetEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAssetEnumerator));
+            }
         }
     }
 }

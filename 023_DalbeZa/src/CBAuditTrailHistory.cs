@@ -115,7 +115,7 @@ namespace DalbeZa
             {
                 // Dereferences value.NativePtr directly, so passing null throws before the native
                 // call runs.
-                global::DalbeZa.Module1.mix(((global::DalbeZa.NativeSplitHistoryLink*)((global::System.IntPtr)NativePtr + 52)), ((global::CBTranSplitHistorical*)value.NativePtr));
+                global::Module1.mix(((global::DalbeZa.NativeSplitHistoryLink*)((global::System.IntPtr)NativePtr + 52)), ((global::CBTranSplitHistorical*)value.NativePtr));
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -135,7 +135,7 @@ namespace DalbeZa
 
             set
             {
-                global::DalbeZa.Module1.mit(((global::DalbeZa.NativeUsageHistoryLink*)((global::System.IntPtr)NativePtr + 56)), ((global::CBTranUsageHistorical*)value.NativePtr));
+                global::Module1.mit(((global::DalbeZa.NativeUsageHistoryLink*)((global::System.IntPtr)NativePtr + 56)), ((global::CBTranUsageHistorical*)value.NativePtr));
                 global::System.GC.KeepAlive(this);
             }
         }
@@ -167,7 +167,7 @@ namespace DalbeZa
             // Unlike the link setters, a null header is allowed and passed to native code as a
             // zero pointer.
             var __arg0 = ReferenceEquals(lpHeader, null) ? (global::tranheadmap*) global::System.IntPtr.Zero : (global::tranheadmap*) lpHeader.NativePtr;
-            global::DalbeZa.Module1.sfn(((global::CBAuditTrailHistory*)NativePtr), __arg0);
+            global::Module1.sfn(((global::CBAuditTrailHistory*)NativePtr), __arg0);
             global::System.GC.KeepAlive(this);
         }
         
@@ -175,7 +175,7 @@ namespace DalbeZa
         {
             var __arg0 = nSplit;
             var __arg1 = nSplitHist;
-            global::DalbeZa.Module1.sfk(((global::CBAuditTrailHistory*)NativePtr), __arg0, __arg1);
+            global::Module1.sfk(((global::CBAuditTrailHistory*)NativePtr), __arg0, __arg1);
             global::System.GC.KeepAlive(this);
         }
         
@@ -183,7 +183,7 @@ namespace DalbeZa
         {
             var __arg0 = nUsage;
             var __arg1 = nUsageHist;
-            global::DalbeZa.Module1.sfj(((global::CBAuditTrailHistory*)NativePtr), __arg0, __arg1);
+            global::Module1.sfj(((global::CBAuditTrailHistory*)NativePtr), __arg0, __arg1);
             global::System.GC.KeepAlive(this);
         }
         
@@ -192,7 +192,7 @@ namespace DalbeZa
             var __arg0 = nSplit;
             // The mapping is resolved by the native library; what it returns for a record number
             // that was never added is up to that code.
-            var __ret = global::DalbeZa.Module1.sfi(((global::CBAuditTrailHistory*)NativePtr), __arg0);
+            var __ret = global::Module1.sfi(((global::CBAuditTrailHistory*)NativePtr), __arg0);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -200,7 +200,7 @@ namespace DalbeZa
         public uint ConvertUsageRecNo(uint nUsage)
         {
             var __arg0 = nUsage;
-            var __ret = global::DalbeZa.Module1.sfh(((global::CBAuditTrailHistory*)NativePtr), __arg0);
+            var __ret = global::Module1.sfh(((global::CBAuditTrailHistory*)NativePtr), __arg0);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -208,7 +208,7 @@ namespace DalbeZa
         public void SetCATEvent(uint iCATEventID)
         {
             var __arg0 = iCATEventID;
-            global::DalbeZa.Module1.sfg(((global::CBAuditTrailHistory*)NativePtr), __arg0);
+            global::Module1.sfg(((global::CBAuditTrailHistory*)NativePtr), __arg0);
             global::System.GC.KeepAlive(this);
         }
         
@@ -244,6 +244,20 @@ namespace DalbeZa
                 {
                     base.Dispose(disposing);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAuditTrailHistory));
             }
         }
     }

@@ -4,6 +4,17 @@ namespace DalbeZa
 
     public unsafe partial class CBBANKWWWCollection : ICppInstance, IDisposable
     {
+        public CBBANKWWWCollection(global::CBBANKWWWCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBANKWWWCollection(global::CBBANKWWWCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBBANKWWWCollection* nativePtr;
 
         public global::CBBANKWWWCollection* NativePtr
@@ -117,6 +128,20 @@ namespace DalbeZa
             Dispose(true);
             // The native side is already released, so finalization is suppressed.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void Dtor()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBANKWWWCollection));
+            }
         }
     }
 }

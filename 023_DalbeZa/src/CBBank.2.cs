@@ -17,7 +17,7 @@ namespace DalbeZa
             this.atls();
         }
         
-        public virtual global::DalbeZa.CBBank Current { get; }
+        public virtual global::DalbeZa.CBBank Current { get; private set; }
         
         object System.Collections.IEnumerator.Current {
             get {
@@ -45,6 +45,39 @@ namespace DalbeZa
             // Suppressing finalization after an explicit dispose keeps atls() from running a
             // second time for the same object.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.BankEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBBank.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.BankEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atls()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeBank));
+            }
         }
     }
         

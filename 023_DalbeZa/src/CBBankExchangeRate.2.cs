@@ -17,7 +17,7 @@ namespace DalbeZa
             this.atlx();
         }
         
-        public virtual global::DalbeZa.CBBankExchangeRate Current { get; }
+        public virtual global::DalbeZa.CBBankExchangeRate Current { get; private set; }
         
         object System.Collections.IEnumerator.Current {
             get {
@@ -44,6 +44,39 @@ namespace DalbeZa
             this.Dispose(disposing: true);
             // Prevents a finalizer from releasing the native resource again once Dispose has run.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.BankExchangeRateEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBBankExchangeRate.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.BankExchangeRateEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atlx()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeBankExchangeRate));
+            }
         }
     }
         

@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBBankExchangeRateCollection : ICppInstance, global::System.IDisposable
     {
+        public CBBankExchangeRateCollection(global::CBBankExchangeRateCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBankExchangeRateCollection(global::CBBankExchangeRateCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native exchange rate collection. No method here checks it for null before
         /// handing it to native code.
@@ -53,7 +64,7 @@ namespace DalbeZa
         {
             // Reinterprets the pointer as Module1's view of the same object, without any
             // conversion.
-            var __ret = Module1.CBBankExchangeRateCollection_GetPageSize((DalbeZa.Module1.__CBBankExchangeRateCollection*) this.NativePtr);
+            var __ret = Module1.CBBankExchangeRateCollection_GetPageSize((global::__CBBankExchangeRateCollection*) this.NativePtr);
             // Holds this wrapper alive past the native call, so the GC cannot collect or finalize
             // it mid-call.
             global::System.GC.KeepAlive(this);
@@ -63,25 +74,25 @@ namespace DalbeZa
         public void SetPageSize(uint uiPageSize)
         {
             // Any uint value, including 0, reaches native code. No range is enforced on this side.
-            Module1.CBBankExchangeRateCollection_SetPageSize((DalbeZa.Module1.__CBBankExchangeRateCollection*) this.NativePtr, uiPageSize);
+            Module1.CBBankExchangeRateCollection_SetPageSize((global::__CBBankExchangeRateCollection*) this.NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
         
         public void SetIndexHint(uint uiIndexNo)
         {
-            Module1.CBBankExchangeRateCollection_SetIndexHint((DalbeZa.Module1.__CBBankExchangeRateCollection*) this.NativePtr, uiIndexNo);
+            Module1.CBBankExchangeRateCollection_SetIndexHint((global::__CBBankExchangeRateCollection*) this.NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
         
         public void SetPageStart(uint uiPageStart)
         {
-            Module1.CBBankExchangeRateCollection_SetPageStart((DalbeZa.Module1.__CBBankExchangeRateCollection*) this.NativePtr, uiPageStart);
+            Module1.CBBankExchangeRateCollection_SetPageStart((global::__CBBankExchangeRateCollection*) this.NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
         
         public uint GetPageStart()
         {
-            var __ret = Module1.CBBankExchangeRateCollection_GetPageStart((DalbeZa.Module1.__CBBankExchangeRateCollection*) this.NativePtr);
+            var __ret = Module1.CBBankExchangeRateCollection_GetPageStart((global::__CBBankExchangeRateCollection*) this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -89,14 +100,14 @@ namespace DalbeZa
         public bool Delete()
         {
             // The native result is returned unchanged.
-            var __ret = Module1.CBBankExchangeRateCollection_Delete((DalbeZa.Module1.__CBBankExchangeRateCollection*) this.NativePtr);
+            var __ret = Module1.CBBankExchangeRateCollection_Delete((global::__CBBankExchangeRateCollection*) this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            Module1.CBBankExchangeRateCollection_UpdateProgressOnMoveNext((DalbeZa.Module1.__CBBankExchangeRateCollection*) this.NativePtr, updateIt);
+            Module1.CBBankExchangeRateCollection_UpdateProgressOnMoveNext((global::__CBBankExchangeRateCollection*) this.NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
         
@@ -111,6 +122,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Disposal is done, so the runtime is told not to run the finalizer as well.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBankExchangeRateCollection));
+            }
         }
     }
 }

@@ -21,7 +21,7 @@ namespace DalbeZa
         /// Current has only a getter with no visible setter here, so its value comes from code
         /// elsewhere in the partial class.
         /// </summary>
-        public virtual global::DalbeZa.CBBankFeedLine Current { get; }
+        public virtual global::DalbeZa.CBBankFeedLine Current { get; private set; }
         
         object System.Collections.IEnumerator.Current {
             get {
@@ -47,6 +47,39 @@ namespace DalbeZa
             this.Dispose(disposing: true);
             // Stops the finalizer from calling atmi() again after an explicit dispose.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.BankFeedLineEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBBankFeedLine.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.BankFeedLineEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atmi()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeBankFeedLineEnumerator));
+            }
         }
     }
         

@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBBankFeedLineCollection : ICppInstance, global::System.IDisposable
     {
+        public CBBankFeedLineCollection(global::CBBankFeedLineCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBankFeedLineCollection(global::CBBankFeedLineCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Native feed line collection that this wrapper forwards to. Every call assumes it is
         /// non-null and still live.
@@ -52,7 +63,7 @@ namespace DalbeZa
         public uint GetPageSize()
         {
             // Same address, seen as Module1's type. No copy is made.
-            var __ret = Module1.CBBankFeedLineCollection_GetPageSize((DalbeZa.Module1.__CBBankFeedLineCollection*) this.NativePtr);
+            var __ret = Module1.CBBankFeedLineCollection_GetPageSize((global::__CBBankFeedLineCollection*) this.NativePtr);
             // Stops the GC from treating this wrapper as dead before the native call has finished
             // with its pointer.
             global::System.GC.KeepAlive(this);
@@ -61,7 +72,7 @@ namespace DalbeZa
         
         public void SetPageSize(uint uiPageSize)
         {
-            Module1.CBBankFeedLineCollection_SetPageSize((DalbeZa.Module1.__CBBankFeedLineCollection*) this.NativePtr, uiPageSize);
+            Module1.CBBankFeedLineCollection_SetPageSize((global::__CBBankFeedLineCollection*) this.NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
         
@@ -69,26 +80,26 @@ namespace DalbeZa
         {
             // The index number is passed unchecked. Whether it is valid is decided on the native
             // side.
-            Module1.CBBankFeedLineCollection_SetIndexHint((DalbeZa.Module1.__CBBankFeedLineCollection*) this.NativePtr, uiIndexNo);
+            Module1.CBBankFeedLineCollection_SetIndexHint((global::__CBBankFeedLineCollection*) this.NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
         
         public void SetPageStart(uint uiPageStart)
         {
-            Module1.CBBankFeedLineCollection_SetPageStart((DalbeZa.Module1.__CBBankFeedLineCollection*) this.NativePtr, uiPageStart);
+            Module1.CBBankFeedLineCollection_SetPageStart((global::__CBBankFeedLineCollection*) this.NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
         
         public uint GetPageStart()
         {
-            var __ret = Module1.CBBankFeedLineCollection_GetPageStart((DalbeZa.Module1.__CBBankFeedLineCollection*) this.NativePtr);
+            var __ret = Module1.CBBankFeedLineCollection_GetPageStart((global::__CBBankFeedLineCollection*) this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public bool Delete()
         {
-            var __ret = Module1.CBBankFeedLineCollection_Delete((DalbeZa.Module1.__CBBankFeedLineCollection*) this.NativePtr);
+            var __ret = Module1.CBBankFeedLineCollection_Delete((global::__CBBankFeedLineCollection*) this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -97,7 +108,7 @@ namespace DalbeZa
         {
             // Only switches the native progress behaviour for later moves. Nothing is reported
             // back.
-            Module1.CBBankFeedLineCollection_UpdateProgressOnMoveNext((DalbeZa.Module1.__CBBankFeedLineCollection*) this.NativePtr, updateIt);
+            Module1.CBBankFeedLineCollection_UpdateProgressOnMoveNext((global::__CBBankFeedLineCollection*) this.NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
         
@@ -112,6 +123,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Dispose has already cleaned up, so the finalizer is suppressed.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBankFeedLineCollection));
+            }
         }
     }
 }

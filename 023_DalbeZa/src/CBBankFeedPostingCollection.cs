@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBBankFeedPostingCollection : ICppInstance, global::System.IDisposable
     {
+        public CBBankFeedPostingCollection(global::CBBankFeedPostingCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBankFeedPostingCollection(global::CBBankFeedPostingCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native posting collection. It is used as is, with no null test anywhere
         /// in this class.
@@ -52,7 +63,7 @@ namespace DalbeZa
         public uint GetPageSize()
         {
             // Reinterprets the address as Module1's type for the call. Nothing is converted.
-            var __ret = Module1.CBBankFeedPostingCollection_GetPageSize((DalbeZa.Module1.__CBBankFeedPostingCollection*) this.NativePtr);
+            var __ret = Module1.CBBankFeedPostingCollection_GetPageSize((global::__CBBankFeedPostingCollection*) this.NativePtr);
             // Keeps the wrapper reachable until native code returns, so it cannot be collected or
             // finalized during the call.
             global::System.GC.KeepAlive(this);
@@ -61,13 +72,13 @@ namespace DalbeZa
         
         public void SetPageSize(uint uiPageSize)
         {
-            Module1.CBBankFeedPostingCollection_SetPageSize((DalbeZa.Module1.__CBBankFeedPostingCollection*) this.NativePtr, uiPageSize);
+            Module1.CBBankFeedPostingCollection_SetPageSize((global::__CBBankFeedPostingCollection*) this.NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
         
         public void SetIndexHint(uint uiIndexNo)
         {
-            Module1.CBBankFeedPostingCollection_SetIndexHint((DalbeZa.Module1.__CBBankFeedPostingCollection*) this.NativePtr, uiIndexNo);
+            Module1.CBBankFeedPostingCollection_SetIndexHint((global::__CBBankFeedPostingCollection*) this.NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
         
@@ -75,13 +86,13 @@ namespace DalbeZa
         {
             // Any uint reaches native code, including 0. Nothing here checks it against the page
             // size or the record count.
-            Module1.CBBankFeedPostingCollection_SetPageStart((DalbeZa.Module1.__CBBankFeedPostingCollection*) this.NativePtr, uiPageStart);
+            Module1.CBBankFeedPostingCollection_SetPageStart((global::__CBBankFeedPostingCollection*) this.NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
         
         public uint GetPageStart()
         {
-            var __ret = Module1.CBBankFeedPostingCollection_GetPageStart((DalbeZa.Module1.__CBBankFeedPostingCollection*) this.NativePtr);
+            var __ret = Module1.CBBankFeedPostingCollection_GetPageStart((global::__CBBankFeedPostingCollection*) this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -89,14 +100,14 @@ namespace DalbeZa
         public bool Delete()
         {
             // Returns the native result unchanged.
-            var __ret = Module1.CBBankFeedPostingCollection_Delete((DalbeZa.Module1.__CBBankFeedPostingCollection*) this.NativePtr);
+            var __ret = Module1.CBBankFeedPostingCollection_Delete((global::__CBBankFeedPostingCollection*) this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            Module1.CBBankFeedPostingCollection_UpdateProgressOnMoveNext((DalbeZa.Module1.__CBBankFeedPostingCollection*) this.NativePtr, updateIt);
+            Module1.CBBankFeedPostingCollection_UpdateProgressOnMoveNext((global::__CBBankFeedPostingCollection*) this.NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
         
@@ -111,6 +122,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // The runtime skips the finalizer after an explicit Dispose.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBankFeedPostingCollection));
+            }
         }
     }
 }

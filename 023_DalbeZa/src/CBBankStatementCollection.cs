@@ -4,6 +4,17 @@ namespace DalbeZa
 
     public unsafe partial class CBBankStatementCollection : ICppInstance, IDisposable
     {
+        public CBBankStatementCollection(global::CBBankStatementCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBankStatementCollection(global::CBBankStatementCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBBankStatementCollection* nativePtr;
 
         public global::CBBankStatementCollection* NativePtr
@@ -116,6 +127,20 @@ namespace DalbeZa
             Dispose(true);
             // Dtor has already run, so the finalizer is skipped to avoid a second release.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void Dtor()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBankStatementCollection));
+            }
         }
     }
 }

@@ -4,6 +4,17 @@ namespace DalbeZa
 
     public unsafe partial class CBBankStatementLineCollection : ICppInstance, IDisposable
     {
+        public CBBankStatementLineCollection(global::CBBankStatementLineCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBankStatementLineCollection(global::CBBankStatementLineCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBBankStatementLineCollection* nativePtr;
 
         public global::CBBankStatementLineCollection* NativePtr
@@ -118,6 +129,20 @@ namespace DalbeZa
             Dispose(true);
             // Stops the finalizer from calling Dtor again after the object is disposed.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void Dtor()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBankStatementLineCollection));
+            }
         }
     }
 }

@@ -4,6 +4,17 @@ namespace DalbeZa
 
     public unsafe partial class CBBillCollection : ICppInstance, IDisposable
     {
+        public CBBillCollection(global::CBBillCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBillCollection(global::CBBillCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBBillCollection* nativePtr;
 
         public global::CBBillCollection* NativePtr
@@ -114,6 +125,20 @@ namespace DalbeZa
             Dispose(true);
             // Prevents a second Dtor from the finalizer after explicit disposal.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void Dtor()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBillCollection));
+            }
         }
     }
 }

@@ -861,5 +861,17 @@ namespace DalbeZa
             // This is static and takes a plain int, so no instance has to be kept alive.
             return (global::DalbeZa.nseEnforcementLevel.eEnforcementLevel)global::Module1.sma(registrationLevel);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it.
+        /// </summary>
+        private unsafe void arlr()
+        {
+            if (this.__ownsNativeInstance && this.NativeBusContext != null)
+            {
+                var __native = this.NativeBusContext;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBusContext));
+            }
+        }
     }
 }

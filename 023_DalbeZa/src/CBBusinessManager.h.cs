@@ -16,5 +16,15 @@ public unsafe struct CBBusContext
         // Native teardown of the context; the pointer is not valid after this returns.
         global::Module1.odd(native);
     }
+
+    /// <summary>
+    /// The engine's answer to a data mode query: a one-byte success flag at 0 and the int data mode
+    /// at 1, packed into 5 bytes (the size CBBusContext.GetDataModeResponse frees).
+    /// </summary>
+    [global::System.Runtime.CompilerServices.NativeCppClass]
+    [global::System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Size=5)]
+    public unsafe struct GetDataModeResponse
+    {
+    }
     
 }

@@ -63,6 +63,20 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atpx()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCFLOWTRANDETAILS));
+            }
+        }
     }
     
     internal unsafe partial class CBCFlowTranDetailsEnumerator : global::System.Collections.Generic.IEnumerator<CBCFLOWTRANDETAILS>
@@ -71,7 +85,7 @@ namespace DalbeZa
         
         public virtual new global::DalbeZa.CBCFLOWTRANDETAILS Current
         {
-            get;
+            get; private set;
         }
         
         object global::System.Collections.IEnumerator.Current
@@ -107,6 +121,39 @@ namespace DalbeZa
         {
             Dispose(true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBCFlowTranDetailsEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBCFLOWTRANDETAILS.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBCFlowTranDetailsEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atqc()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeCBCFlowTranDetailsEnumerator));
+            }
         }
     }
 
@@ -227,6 +274,20 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atqe()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBChart));
+            }
+        }
     }
     public unsafe partial class CBChartPrimaryCategory : DalbeZa.CDPersistentChartPrimaryCategory
     {
@@ -308,10 +369,29 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atqg()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBChartPrimaryCategory));
+            }
+        }
     }
     
     internal unsafe partial class ChartPrimaryCategoryEnumerable : global::System.Collections.Generic.IEnumerable<CBChartPrimaryCategory>
     {
+        public ChartPrimaryCategoryEnumerable(global::NativeChartPrimaryCategoryList* native)
+        {
+            this.NativePtr = native;
+        }
+
         public new global::NativeChartPrimaryCategoryList* NativePtr;
         
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
@@ -341,6 +421,30 @@ namespace DalbeZa
             Dispose(true);
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atqi()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeChartPrimaryCategoryList));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBChartPrimaryCategory> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.ChartPrimaryCategoryEnumerator((global::NativeChartPrimaryCategoryEnumerator*) global::Module1.ChartPrimaryCategoryEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
 
     internal unsafe class ChartPrimaryCategorySequence : ChartPrimaryCategoryEnumerable, ISequence<CBChartPrimaryCategory>
@@ -352,6 +456,23 @@ namespace DalbeZa
         public ChartPrimaryCategorySequence(global::NativeChartPrimaryCategoryListBase* nativePtr) : 
                 base(((global::NativeChartPrimaryCategoryList*)nativePtr))
         {
+        }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.ChartPrimaryCategorySequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBChartPrimaryCategory Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.ChartPrimaryCategorySequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBChartPrimaryCategory.__CreateInstance(new global::System.IntPtr(__native));
         }
     }
     public static unsafe class ChartPrimaryCategoryMarshaler
@@ -401,11 +522,16 @@ namespace DalbeZa
     
     internal unsafe partial class ChartPrimaryCategoryEnumerator : global::System.Collections.Generic.IEnumerator<CBChartPrimaryCategory>
     {
+        public ChartPrimaryCategoryEnumerator(global::NativeChartPrimaryCategoryEnumerator* native)
+        {
+            this.NativePtr = native;
+        }
+
         public new global::NativeChartPrimaryCategoryEnumerator* NativePtr;
         
         public virtual new global::DalbeZa.CBChartPrimaryCategory Current
         {
-            get;
+            get; private set;
         }
         
         object global::System.Collections.IEnumerator.Current
@@ -433,6 +559,39 @@ namespace DalbeZa
         {
             Dispose(true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ChartPrimaryCategoryEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBChartPrimaryCategory.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ChartPrimaryCategoryEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atqk()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeChartPrimaryCategoryEnumerator));
+            }
         }
     }
 
@@ -442,7 +601,7 @@ namespace DalbeZa
         
         public virtual new global::DalbeZa.CBChart Current
         {
-            get;
+            get; private set;
         }
         
         object global::System.Collections.IEnumerator.Current
@@ -470,6 +629,39 @@ namespace DalbeZa
         {
             Dispose(true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ChartEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBChart.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ChartEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atqp()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeChartEnumerator));
+            }
         }
     }
 
@@ -666,6 +858,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atqr()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBChartSecondaryCategory));
             }
         }
     }

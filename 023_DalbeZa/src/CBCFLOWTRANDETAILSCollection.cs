@@ -10,6 +10,17 @@ namespace DalbeZa
     // </summary>
     public unsafe partial class CBCFLOWTRANDETAILSCollection : ICppInstance, IDisposable
     {
+        public CBCFLOWTRANDETAILSCollection(global::CBCFLOWTRANDETAILSCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCFLOWTRANDETAILSCollection(global::CBCFLOWTRANDETAILSCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Wrapper over a native collection. Each method passes _native straight to a Module1
         /// function with no check of its own, so _native must point at a live native object before
@@ -133,6 +144,20 @@ namespace DalbeZa
         {
             Module1.oxq((bak*)this._native, updateIt);
             GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atqa()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCFLOWTRANDETAILSCollection));
+            }
         }
     }
 }

@@ -40,7 +40,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public new bool DeleteWithAssociatedRecords()
         {
-            var __ret = global::NativeMethods.CBCISReturn_DeleteWithAssociatedRecords((global::CBCISReturn*)NativePtr);
+            var __ret = global::Module1.CBCISReturn_DeleteWithAssociatedRecords((global::CBCISReturn*)NativePtr);
             // Keeps this wrapper alive until the native call returns, so the finalizer cannot free
             // NativePtr while it is in use.
             GC.KeepAlive(this);
@@ -50,7 +50,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public new bool IsNilReturn()
         {
-            var __ret = global::NativeMethods.CBCISReturn_IsNilReturn((global::CBCISReturn*)NativePtr);
+            var __ret = global::Module1.CBCISReturn_IsNilReturn((global::CBCISReturn*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -58,7 +58,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public new bool IsOverdue()
         {
-            var __ret = global::NativeMethods.CBCISReturn_IsOverdue((global::CBCISReturn*)NativePtr);
+            var __ret = global::Module1.CBCISReturn_IsOverdue((global::CBCISReturn*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -70,7 +70,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public new bool ReturnContainsOldCISRulesRefund(ushort monthEnding)
         {
-            var __ret = global::NativeMethods.CBCISReturn_ReturnContainsOldCISRulesRefund((global::CBCISReturn*)NativePtr, monthEnding);
+            var __ret = global::Module1.CBCISReturn_ReturnContainsOldCISRulesRefund((global::CBCISReturn*)NativePtr, monthEnding);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -78,7 +78,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public new bool ReturnContainsNewCISRulesTransaction(ushort monthEnding)
         {
-            var __ret = global::NativeMethods.CBCISReturn_ReturnContainsNewCISRulesTransaction((global::CBCISReturn*)NativePtr, monthEnding);
+            var __ret = global::Module1.CBCISReturn_ReturnContainsNewCISRulesTransaction((global::CBCISReturn*)NativePtr, monthEnding);
             GC.KeepAlive(this);
             return __ret;
         }      
@@ -113,6 +113,20 @@ namespace DalbeZa
                 {
                     base.Dispose(true);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeRefs()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISReturn));
             }
         }
         #endregion

@@ -16,6 +16,17 @@ namespace DalbeZa
     
     public unsafe partial class CBCISReturnedTransactionCollection : ICppInstance, global::System.IDisposable
     {
+        public CBCISReturnedTransactionCollection(global::CBCISReturnedTransactionCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCISReturnedTransactionCollection(global::CBCISReturnedTransactionCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Raw address of the native collection. Nothing below checks it for null, so it must be
         /// valid before any method is called.
@@ -138,5 +149,19 @@ namespace DalbeZa
         #endregion
         
         protected bool __ownsNativeInstance;
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISReturnedTransactionCollection));
+            }
+        }
     }
 }

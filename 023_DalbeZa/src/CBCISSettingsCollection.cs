@@ -16,6 +16,17 @@ namespace DalbeZa
     
     public unsafe partial class CBCISSettingsCollection : ICppInstance, global::System.IDisposable
     {
+        public CBCISSettingsCollection(global::CBCISSettingsCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCISSettingsCollection(global::CBCISSettingsCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native settings collection. Every method passes it to Module1 without a
         /// null test.
@@ -138,5 +149,19 @@ namespace DalbeZa
         #endregion
         
         protected bool __ownsNativeInstance;
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISSettingsCollection));
+            }
+        }
     }
 }

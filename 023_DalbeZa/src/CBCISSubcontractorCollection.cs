@@ -16,6 +16,17 @@ namespace DalbeZa
     
     public unsafe partial class CBCISSubcontractorCollection : ICppInstance, global::System.IDisposable
     {
+        public CBCISSubcontractorCollection(global::CBCISSubcontractorCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCISSubcontractorCollection(global::CBCISSubcontractorCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native subcontractor collection. It is passed on unchecked, so a null or
         /// stale value reaches native code as is.
@@ -140,5 +151,19 @@ namespace DalbeZa
         #endregion
         
         protected bool __ownsNativeInstance;
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISSubcontractorCollection));
+            }
+        }
     }
 }

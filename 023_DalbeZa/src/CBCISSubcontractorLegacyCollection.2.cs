@@ -28,6 +28,17 @@ namespace DalbeZa {
     /// </para>
     /// </summary>
     public unsafe partial class CBCISSubcontractorLegacyCollection : ICppInstance, CS.IDisposable {
+        public CBCISSubcontractorLegacyCollection(global::CBCISSubcontractorLegacyCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCISSubcontractorLegacyCollection(global::CBCISSubcontractorLegacyCollection* native)
+            : this(native, false)
+        {
+        }
+
         private unsafe global::CBCISSubcontractorLegacyCollection* nativePtr;
         protected bool __ownsNativeInstance;
         
@@ -150,6 +161,20 @@ namespace DalbeZa {
             // The native instance has already been released, so finalization is suppressed to
             // avoid a second release.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISSubcontractorLegacyCollection));
+            }
         }
     }
     

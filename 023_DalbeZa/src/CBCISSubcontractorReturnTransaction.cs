@@ -20,6 +20,17 @@ namespace DalbeZa {
     /// <para>false for paged collections).</para>
     /// </summary>
     public unsafe partial class CBCISSubcontractorReturnTransaction : ICppInstance, CS.IDisposable {
+        public CBCISSubcontractorReturnTransaction(global::CBCISSubcontractorReturnTransaction* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCISSubcontractorReturnTransaction(global::CBCISSubcontractorReturnTransaction* native)
+            : this(native, false)
+        {
+        }
+
         private unsafe global::CBCISSubcontractorReturnTransaction* nativePtr;
         protected bool __ownsNativeInstance;
         
@@ -178,6 +189,20 @@ namespace DalbeZa {
             // The native instance is already released, so finalization is suppressed to avoid
             // releasing it twice.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISSubcontractorReturnTransaction));
+            }
         }
     }
     

@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBCISSubcontractorTaxHistoryCollection : ICppInstance, global::System.IDisposable
     {
+        public CBCISSubcontractorTaxHistoryCollection(global::CBCISSubcontractorTaxHistoryCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCISSubcontractorTaxHistoryCollection(global::CBCISSubcontractorTaxHistoryCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every call below passes this address to native code as it stands, so it must point at a
         /// live native collection.
@@ -27,7 +38,7 @@ namespace DalbeZa
         }
         public uint GetPageSize()
         {
-            var __ret = __Internal.GetPageSize(_nativePtr);
+            var __ret = global::Module1.GetPageSize(_nativePtr);
             // Keeps this wrapper reachable until the native call returns, so the GC cannot treat
             // it as dead once _nativePtr has been read.
             global::System.GC.KeepAlive(this);
@@ -35,34 +46,34 @@ namespace DalbeZa
         }
         public void SetPageSize(uint uiPageSize)
         {
-            __Internal.SetPageSize(_nativePtr, uiPageSize);
+            global::Module1.SetPageSize(_nativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Internal.SetIndexHint(_nativePtr, uiIndexNo);
+            global::Module1.SetIndexHint(_nativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
         public void SetPageStart(uint uiPageStart)
         {
-            __Internal.SetPageStart(_nativePtr, uiPageStart);
+            global::Module1.SetPageStart(_nativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
         public uint GetPageStart()
         {
-            var __ret = __Internal.GetPageStart(_nativePtr);
+            var __ret = global::Module1.GetPageStart(_nativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         public bool Delete()
         {
-            var __ret = __Internal.Delete(_nativePtr);
+            var __ret = global::Module1.Delete(_nativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            __Internal.UpdateProgressOnMoveNext(_nativePtr, updateIt);
+            global::Module1.UpdateProgressOnMoveNext(_nativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -87,6 +98,20 @@ namespace DalbeZa
             // The native memory is already released, so the GC is told not to finalize this
             // object.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNativeMemory()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISSubcontractorTaxHistoryCollection));
+            }
         }
     }
 }

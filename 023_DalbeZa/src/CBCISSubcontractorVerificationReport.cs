@@ -10,6 +10,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBCISSubcontractorPreVerificationReport : ICppInstance
     {
+        public CBCISSubcontractorPreVerificationReport(global::CBCISSubcontractorPreVerificationReport* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCISSubcontractorPreVerificationReport(global::CBCISSubcontractorPreVerificationReport* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// This wrapper holds the pointer directly and, unlike the other classes here, has no base
         /// wrapper and no Dispose.
@@ -39,7 +50,7 @@ namespace DalbeZa
         /// </summary>
         public bool CanBeVerified()
         {
-            var __ret = global::NativeMethods.PreVerificationReportCanBeVerified(nativePtr);
+            var __ret = global::Module1.PreVerificationReportCanBeVerified(nativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -100,6 +111,20 @@ namespace DalbeZa
                 base.Dispose(false);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISSubcontractorReturn));
+            }
+        }
     }
     internal unsafe partial class SubcontractorReturnEnumerator : IEnumerator<CBCISSubcontractorReturn>
     {
@@ -111,7 +136,7 @@ namespace DalbeZa
         {
             Release();
         }
-        public virtual CBCISSubcontractorReturn Current { get; }
+        public virtual CBCISSubcontractorReturn Current { get; private set; }
         object IEnumerator.Current => Current;
         /// <summary>
         /// Both dispose paths release the native enumerator the same way.
@@ -130,6 +155,39 @@ namespace DalbeZa
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.SubcontractorReturnEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBCISSubcontractorReturn.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.SubcontractorReturnEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::SubcontractorReturnEnumeratorNative));
+            }
         }
     }
     /// <summary>

@@ -8,6 +8,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBCOURIERWWWCollection : ICppInstance, IDisposable
     {
+        public CBCOURIERWWWCollection(global::CBCOURIERWWWCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCOURIERWWWCollection(global::CBCOURIERWWWCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native collection; every method below passes it on unchecked, so it must
         /// stay valid.
@@ -53,7 +64,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = __Internal.CBCOURIERWWWCollection_GetPageSize((NativeCourierWwwCollection*) nativePtr);
+            var __ret = global::Module1.CBCOURIERWWWCollection_GetPageSize((NativeCourierWwwCollection*) nativePtr);
             // Keeps the wrapper reachable until the native call returns, so it cannot be finalized
             // mid-call.
             GC.KeepAlive(this);
@@ -62,35 +73,35 @@ namespace DalbeZa
         public void SetPageSize(uint uiPageSize)
         {
             // Any uint, zero included, reaches native code with no range check.
-            __Internal.CBCOURIERWWWCollection_SetPageSize((NativeCourierWwwCollection*) nativePtr, uiPageSize);
+            global::Module1.CBCOURIERWWWCollection_SetPageSize((NativeCourierWwwCollection*) nativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Internal.CBCOURIERWWWCollection_SetIndexHint((NativeCourierWwwCollection*) nativePtr, uiIndexNo);
+            global::Module1.CBCOURIERWWWCollection_SetIndexHint((NativeCourierWwwCollection*) nativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
         public void SetPageStart(uint uiPageStart)
         {
-            __Internal.CBCOURIERWWWCollection_SetPageStart((NativeCourierWwwCollection*) nativePtr, uiPageStart);
+            global::Module1.CBCOURIERWWWCollection_SetPageStart((NativeCourierWwwCollection*) nativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
         public uint GetPageStart()
         {
-            var __ret = __Internal.CBCOURIERWWWCollection_GetPageStart((NativeCourierWwwCollection*) nativePtr);
+            var __ret = global::Module1.CBCOURIERWWWCollection_GetPageStart((NativeCourierWwwCollection*) nativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool Delete()
         {
-            var __ret = __Internal.CBCOURIERWWWCollection_Delete((NativeCourierWwwCollection*) nativePtr);
+            var __ret = global::Module1.CBCOURIERWWWCollection_Delete((NativeCourierWwwCollection*) nativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
         {
-            __Internal.CBCOURIERWWWCollection_UpdateProgressOnMoveNext((NativeCourierWwwCollection*) nativePtr, updateIt);
+            global::Module1.CBCOURIERWWWCollection_UpdateProgressOnMoveNext((NativeCourierWwwCollection*) nativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -108,6 +119,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Done after release so the runtime skips finalizing an already released instance.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCOURIERWWWCollection));
+            }
         }
     }
 }

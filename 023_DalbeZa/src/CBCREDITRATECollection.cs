@@ -8,6 +8,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBCREDITRATECollection : ICppInstance, IDisposable
     {
+        public CBCREDITRATECollection(global::CBCREDITRATECollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCREDITRATECollection(global::CBCREDITRATECollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native collection; every method below passes it on unchecked, so it must
         /// stay valid.
@@ -53,7 +64,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = __Internal.CBCREDITRATECollection_GetPageSize((NativeCreditRateCollection*) nativePtr);
+            var __ret = global::Module1.CBCREDITRATECollection_GetPageSize((NativeCreditRateCollection*) nativePtr);
             // Keeps the wrapper reachable until the native call returns, so it cannot be finalized
             // mid-call.
             GC.KeepAlive(this);
@@ -62,35 +73,35 @@ namespace DalbeZa
         public void SetPageSize(uint uiPageSize)
         {
             // Any uint, zero included, reaches native code with no range check.
-            __Internal.CBCREDITRATECollection_SetPageSize((NativeCreditRateCollection*) nativePtr, uiPageSize);
+            global::Module1.CBCREDITRATECollection_SetPageSize((NativeCreditRateCollection*) nativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Internal.CBCREDITRATECollection_SetIndexHint((NativeCreditRateCollection*) nativePtr, uiIndexNo);
+            global::Module1.CBCREDITRATECollection_SetIndexHint((NativeCreditRateCollection*) nativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
         public void SetPageStart(uint uiPageStart)
         {
-            __Internal.CBCREDITRATECollection_SetPageStart((NativeCreditRateCollection*) nativePtr, uiPageStart);
+            global::Module1.CBCREDITRATECollection_SetPageStart((NativeCreditRateCollection*) nativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
         public uint GetPageStart()
         {
-            var __ret = __Internal.CBCREDITRATECollection_GetPageStart((NativeCreditRateCollection*) nativePtr);
+            var __ret = global::Module1.CBCREDITRATECollection_GetPageStart((NativeCreditRateCollection*) nativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool Delete()
         {
-            var __ret = __Internal.CBCREDITRATECollection_Delete((NativeCreditRateCollection*) nativePtr);
+            var __ret = global::Module1.CBCREDITRATECollection_Delete((NativeCreditRateCollection*) nativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
         {
-            __Internal.CBCREDITRATECollection_UpdateProgressOnMoveNext((NativeCreditRateCollection*) nativePtr, updateIt);
+            global::Module1.CBCREDITRATECollection_UpdateProgressOnMoveNext((NativeCreditRateCollection*) nativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -108,6 +119,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Done after release so the runtime skips finalizing an already released instance.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCREDITRATECollection));
+            }
         }
     }
 }

@@ -8,6 +8,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBCREDITWWWCollection : ICppInstance, IDisposable
     {
+        public CBCREDITWWWCollection(global::CBCREDITWWWCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCREDITWWWCollection(global::CBCREDITWWWCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native collection; every method below passes it on unchecked, so it must
         /// stay valid.
@@ -53,7 +64,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = __Internal.CBCREDITWWWCollection_GetPageSize((NativeCreditWwwCollection*) nativePtr);
+            var __ret = global::Module1.CBCREDITWWWCollection_GetPageSize((NativeCreditWwwCollection*) nativePtr);
             // Keeps the wrapper reachable until the native call returns, so it cannot be finalized
             // mid-call.
             GC.KeepAlive(this);
@@ -62,35 +73,35 @@ namespace DalbeZa
         public void SetPageSize(uint uiPageSize)
         {
             // Any uint, zero included, reaches native code with no range check.
-            __Internal.CBCREDITWWWCollection_SetPageSize((NativeCreditWwwCollection*) nativePtr, uiPageSize);
+            global::Module1.CBCREDITWWWCollection_SetPageSize((NativeCreditWwwCollection*) nativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Internal.CBCREDITWWWCollection_SetIndexHint((NativeCreditWwwCollection*) nativePtr, uiIndexNo);
+            global::Module1.CBCREDITWWWCollection_SetIndexHint((NativeCreditWwwCollection*) nativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
         public void SetPageStart(uint uiPageStart)
         {
-            __Internal.CBCREDITWWWCollection_SetPageStart((NativeCreditWwwCollection*) nativePtr, uiPageStart);
+            global::Module1.CBCREDITWWWCollection_SetPageStart((NativeCreditWwwCollection*) nativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
         public uint GetPageStart()
         {
-            var __ret = __Internal.CBCREDITWWWCollection_GetPageStart((NativeCreditWwwCollection*) nativePtr);
+            var __ret = global::Module1.CBCREDITWWWCollection_GetPageStart((NativeCreditWwwCollection*) nativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool Delete()
         {
-            var __ret = __Internal.CBCREDITWWWCollection_Delete((NativeCreditWwwCollection*) nativePtr);
+            var __ret = global::Module1.CBCREDITWWWCollection_Delete((NativeCreditWwwCollection*) nativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
         {
-            __Internal.CBCREDITWWWCollection_UpdateProgressOnMoveNext((NativeCreditWwwCollection*) nativePtr, updateIt);
+            global::Module1.CBCREDITWWWCollection_UpdateProgressOnMoveNext((NativeCreditWwwCollection*) nativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -108,6 +119,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Done after release so the runtime skips finalizing an already released instance.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCREDITWWWCollection));
+            }
         }
     }
 }

@@ -9,6 +9,17 @@ namespace DalbeZa
     /// </summary>
     public unsafe partial class CBCalendarEventCollection : ICppInstance, global::System.IDisposable
     {
+        public CBCalendarEventCollection(global::CBCalendarEventCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCalendarEventCollection(global::CBCalendarEventCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Must point to a live native collection before any member below is called, because none
         /// of them checks it for null.
@@ -129,6 +140,20 @@ namespace DalbeZa
             // Comes after the release so that any finalizer does not release the instance a second
             // time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCalendarEventCollection));
+            }
         }
 
         #endregion

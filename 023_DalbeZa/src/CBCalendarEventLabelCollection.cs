@@ -9,6 +9,17 @@ namespace DalbeZa
     /// </summary>
     public unsafe partial class CBCalendarEventLabelCollection : ICppInstance, global::System.IDisposable
     {
+        public CBCalendarEventLabelCollection(global::CBCalendarEventLabelCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCalendarEventLabelCollection(global::CBCalendarEventLabelCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every Module1 call below dereferences this pointer. It must refer to a live native
         /// collection first.
@@ -134,6 +145,20 @@ namespace DalbeZa
             Dispose(true);
             // Runs after the release so that any finalizer does not repeat it.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCalendarEventLabelCollection));
+            }
         }
 
         #endregion

@@ -9,6 +9,17 @@ namespace DalbeZa
     /// </summary>
     public unsafe partial class CBCalendarEventLocationCollection : ICppInstance, global::System.IDisposable
     {
+        public CBCalendarEventLocationCollection(global::CBCalendarEventLocationCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCalendarEventLocationCollection(global::CBCalendarEventLocationCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Must refer to a live native collection before any member is used. No member checks it.
         /// </summary>
@@ -139,6 +150,20 @@ namespace DalbeZa
             Dispose(true);
             // Comes after the release so that any finalizer does not release the instance again.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCalendarEventLocationCollection));
+            }
         }
 
         #endregion

@@ -9,6 +9,17 @@ namespace DalbeZa
     /// </summary>
     public unsafe partial class CBCalendarRecurrencePatternCollection : ICppInstance, global::System.IDisposable
     {
+        public CBCalendarRecurrencePatternCollection(global::CBCalendarRecurrencePatternCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCalendarRecurrencePatternCollection(global::CBCalendarRecurrencePatternCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Must point to a live native collection before any member is called. None of them checks
         /// for null.
@@ -131,6 +142,20 @@ namespace DalbeZa
             Dispose(true);
             // Follows the release so that any finalizer does not free the instance twice.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCalendarRecurrencePatternCollection));
+            }
         }
 
         #endregion

@@ -88,11 +88,25 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetMasterEventID()
         {
-            var __ret = NativeMethods.CBCalendarRecurrencePattern_GetMasterEventID((global::CBCalendarRecurrencePattern*) NativePtr);
+            var __ret = Module1.CBCalendarRecurrencePattern_GetMasterEventID((global::CBCalendarRecurrencePattern*) NativePtr);
             // Keeps this wrapper reachable until the native call returns. Otherwise the finalizer
             // could free the pattern while the call is still using NativePtr.
             global::System.GC.KeepAlive(this);
             return __ret;
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCalendarRecurrencePattern));
+            }
         }
     }
 }

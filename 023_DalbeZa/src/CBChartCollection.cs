@@ -10,6 +10,17 @@ namespace DalbeZa
     // </summary>
     public unsafe partial class CBChartCollection : ICppInstance, IDisposable
     {
+        public CBChartCollection(global::CBChartCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBChartCollection(global::CBChartCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Thin wrapper: every method forwards _native to a Module1 function unchecked, so it must
         /// point at a live native chart collection before any method is called.
@@ -132,6 +143,20 @@ namespace DalbeZa
         {
             Module1.oyh((bav*)this._native, updateIt);
             GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atqn()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBChartCollection));
+            }
         }
     }
 }

@@ -52,7 +52,7 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool IsInCurrentHistory()
         {
-            var __ret = global::DalbeZa.Module1.IsInCurrentHistory((global::CBClearAuditTrailEvent*) this.NativePtr);
+            var __ret = global::Module1.IsInCurrentHistory((global::CBClearAuditTrailEvent*) this.NativePtr);
             // Keeps this wrapper reachable until the native call has returned, so a finalizer
             // cannot release the native object while it is still in use.
             global::System.GC.KeepAlive(this);
@@ -64,7 +64,7 @@ namespace DalbeZa
         {
             // Same pattern as IsInCurrentHistory, with KeepAlive after the call for the same
             // reason.
-            var __ret = global::DalbeZa.Module1.IsInArchive((global::CBClearAuditTrailEvent*) this.NativePtr);
+            var __ret = global::Module1.IsInArchive((global::CBClearAuditTrailEvent*) this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -99,6 +99,20 @@ namespace DalbeZa
                 base.Dispose(disposing);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeInternal()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBClearAuditTrailEvent));
+            }
+        }
     }
 
     internal unsafe partial class ClearAuditTrailEventEnumerator : global::System.Collections.Generic.IEnumerator<CBClearAuditTrailEvent>
@@ -115,7 +129,7 @@ namespace DalbeZa
         
         public virtual CBClearAuditTrailEvent Current
         {
-            get;
+            get; private set;
         }
         
         object global::System.Collections.IEnumerator.Current { get { return this.Current; } }
@@ -143,6 +157,39 @@ namespace DalbeZa
             // Cleanup has already run, so the finalizer is suppressed to avoid releasing the
             // native enumerator twice.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ClearAuditTrailEventEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBClearAuditTrailEvent.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ClearAuditTrailEventEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __disposeInternal()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::DalbeZa.ClearAuditTrailEventEnumeratorNative));
+            }
         }
     }
 

@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBClearAuditTrailEventCollection : ICppInstance, global::System.IDisposable
     {
+        public CBClearAuditTrailEventCollection(global::CBClearAuditTrailEventCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBClearAuditTrailEventCollection(global::CBClearAuditTrailEventCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every call below hands this address to native code unchanged, so it must refer to a live
         /// native collection.
@@ -27,7 +38,7 @@ namespace DalbeZa
         }
         public uint GetPageSize()
         {
-            var __ret = __Internal.GetPageSize(_nativePtr);
+            var __ret = global::Module1.GetPageSize(_nativePtr);
             // Without this, the wrapper could become unreachable while the native call is still
             // using _nativePtr.
             global::System.GC.KeepAlive(this);
@@ -35,35 +46,35 @@ namespace DalbeZa
         }
         public void SetPageSize(uint uiPageSize)
         {
-            __Internal.SetPageSize(_nativePtr, uiPageSize);
+            global::Module1.SetPageSize(_nativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Internal.SetIndexHint(_nativePtr, uiIndexNo);
+            global::Module1.SetIndexHint(_nativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
         public void SetPageStart(uint uiPageStart)
         {
-            __Internal.SetPageStart(_nativePtr, uiPageStart);
+            global::Module1.SetPageStart(_nativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
         public uint GetPageStart()
         {
-            var __ret = __Internal.GetPageStart(_nativePtr);
+            var __ret = global::Module1.GetPageStart(_nativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         public bool Delete()
         {
             // The native result is returned as is; this method adds no check of its own.
-            var __ret = __Internal.Delete(_nativePtr);
+            var __ret = global::Module1.Delete(_nativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            __Internal.UpdateProgressOnMoveNext(_nativePtr, updateIt);
+            global::Module1.UpdateProgressOnMoveNext(_nativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -86,6 +97,20 @@ namespace DalbeZa
             Dispose(true);
             // Native memory has just been freed, so finalization is suppressed.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNativeMemory()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBClearAuditTrailEventCollection));
+            }
         }
     }
 }

@@ -70,6 +70,20 @@ namespace DalbeZa
                 base.Dispose(disposing);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeInternal()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBClearedTransRange));
+            }
+        }
     }
 
     internal unsafe partial class ClearedTransRangeEnumerator : global::System.Collections.Generic.IEnumerator<CBClearedTransRange>
@@ -83,7 +97,7 @@ namespace DalbeZa
         
         public virtual CBClearedTransRange Current
         {
-            get;
+            get; private set;
         }
         
         object global::System.Collections.IEnumerator.Current { get { return this.Current; } }
@@ -109,6 +123,39 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Prevents a second native release from the finalizer after an explicit Dispose.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ClearedTransRangeEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBClearedTransRange.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ClearedTransRangeEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __disposeInternal()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::DalbeZa.ClearedTransRangeEnumeratorNative));
+            }
         }
     }
 

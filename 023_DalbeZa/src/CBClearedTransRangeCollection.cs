@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBClearedTransRangeCollection : ICppInstance, global::System.IDisposable
     {
+        public CBClearedTransRangeCollection(global::CBClearedTransRangeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBClearedTransRangeCollection(global::CBClearedTransRangeCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Passed unchecked to each native call below, so it must stay valid for the wrapper's
         /// lifetime.
@@ -27,7 +38,7 @@ namespace DalbeZa
         }
         public uint GetPageSize()
         {
-            var __ret = __Internal.GetPageSize(_nativePtr);
+            var __ret = global::Module1.GetPageSize(_nativePtr);
             // Holds this wrapper alive across the native call, since the GC may otherwise treat it
             // as dead once _nativePtr has been read.
             global::System.GC.KeepAlive(this);
@@ -35,35 +46,35 @@ namespace DalbeZa
         }
         public void SetPageSize(uint uiPageSize)
         {
-            __Internal.SetPageSize(_nativePtr, uiPageSize);
+            global::Module1.SetPageSize(_nativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Internal.SetIndexHint(_nativePtr, uiIndexNo);
+            global::Module1.SetIndexHint(_nativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
         public void SetPageStart(uint uiPageStart)
         {
             // The value reaches native code unchanged; being a uint, it can never be negative.
-            __Internal.SetPageStart(_nativePtr, uiPageStart);
+            global::Module1.SetPageStart(_nativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
         public uint GetPageStart()
         {
-            var __ret = __Internal.GetPageStart(_nativePtr);
+            var __ret = global::Module1.GetPageStart(_nativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         public bool Delete()
         {
-            var __ret = __Internal.Delete(_nativePtr);
+            var __ret = global::Module1.Delete(_nativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            __Internal.UpdateProgressOnMoveNext(_nativePtr, updateIt);
+            global::Module1.UpdateProgressOnMoveNext(_nativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
         /// <summary>
@@ -86,6 +97,20 @@ namespace DalbeZa
             Dispose(true);
             // The native memory is already gone, so finalization is skipped.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNativeMemory()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBClearedTransRangeCollection));
+            }
         }
     }
 }

@@ -69,6 +69,20 @@ namespace DalbeZa
                 base.Dispose(disposing);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeInternal()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBColumnSetting));
+            }
+        }
     }
 
     internal unsafe partial class ColumnSettingEnumerator : global::System.Collections.Generic.IEnumerator<CBColumnSetting>
@@ -82,7 +96,7 @@ namespace DalbeZa
         
         public virtual CBColumnSetting Current
         {
-            get;
+            get; private set;
         }
         
         object global::System.Collections.IEnumerator.Current { get { return this.Current; } }
@@ -108,6 +122,39 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Stops the finalizer from releasing the native enumerator again.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ColumnSettingEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBColumnSetting.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ColumnSettingEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __disposeInternal()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::DalbeZa.ColumnSettingEnumeratorNative));
+            }
         }
     }
 

@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBCommittedCostEnumerator : ICppInstance, global::System.IDisposable
     {
+        public CBCommittedCostEnumerator(global::CBCommittedCostEnumerator* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCommittedCostEnumerator(global::CBCommittedCostEnumerator* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Must point at a live native enumerator while this wrapper is in use.
         /// </summary>
@@ -44,6 +55,20 @@ namespace DalbeZa
             Dispose(true);
             // Finalization is suppressed because the native memory has just been released.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNativeMemory()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCommittedCostEnumerator));
+            }
         }
     }
 }

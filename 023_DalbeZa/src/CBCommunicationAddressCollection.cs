@@ -6,6 +6,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBCommunicationAddressCollection : ICppInstance, IDisposable
     {
+        public CBCommunicationAddressCollection(global::CBCommunicationAddressCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCommunicationAddressCollection(global::CBCommunicationAddressCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBCommunicationAddressCollection* _native;
         protected bool __ownsNativeInstance;
 
@@ -27,7 +38,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = NativeMethods.GetPageSize((NativeAddressCollection*)_native);
+            var __ret = Module1.GetPageSize((NativeAddressCollection*)_native);
             // GC.KeepAlive keeps this object reachable until the native call returns, so the
             // collector cannot finalize it and release the list while native code still uses the
             // pointer. Every call below does the same.
@@ -37,25 +48,25 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            NativeMethods.SetPageSize((NativeAddressCollection*)_native, uiPageSize);
+            Module1.SetPageSize((NativeAddressCollection*)_native, uiPageSize);
             GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            NativeMethods.SetIndexHint((NativeAddressCollection*)_native, uiIndexNo);
+            Module1.SetIndexHint((NativeAddressCollection*)_native, uiIndexNo);
             GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            NativeMethods.SetPageStart((NativeAddressCollection*)_native, uiPageStart);
+            Module1.SetPageStart((NativeAddressCollection*)_native, uiPageStart);
             GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            var __ret = NativeMethods.GetPageStart((NativeAddressCollection*)_native);
+            var __ret = Module1.GetPageStart((NativeAddressCollection*)_native);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -66,14 +77,14 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool Delete()
         {
-            var __ret = NativeMethods.Delete((NativeAddressCollection*)_native);
+            var __ret = Module1.Delete((NativeAddressCollection*)_native);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
         {
-            NativeMethods.UpdateProgressOnMoveNext((NativeAddressCollection*)_native, updateIt);
+            Module1.UpdateProgressOnMoveNext((NativeAddressCollection*)_native, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -97,6 +108,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // The release has already run, so finalization is suppressed for this object.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCommunicationAddressCollection));
+            }
         }
     }
 }

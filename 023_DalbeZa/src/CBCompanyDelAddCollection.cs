@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBCompanyDelAddCollection : ICppInstance, IDisposable
     {
+        public CBCompanyDelAddCollection(global::CBCompanyDelAddCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCompanyDelAddCollection(global::CBCompanyDelAddCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Raw native object. Every method passes it to native code without a null check.
         /// </summary>
@@ -131,6 +142,20 @@ namespace DalbeZa
             // Release has already been handled, so finalization is suppressed to avoid a second
             // pass.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstanceIfOwner()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCompanyDelAddCollection));
+            }
         }
     }
 }

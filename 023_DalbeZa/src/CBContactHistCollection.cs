@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBContactHistCollection : ICppInstance, IDisposable
     {
+        public CBContactHistCollection(global::CBContactHistCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBContactHistCollection(global::CBContactHistCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Raw address of the native collection. Every method below passes it to NativeMethods, so
         /// it must point to a live object until it is released.
@@ -50,7 +61,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            uint result = NativeMethods.ContactHistCollectionGetPageSize((ContactHistCollectionBase*)nativePtr);
+            uint result = Module1.ContactHistCollectionGetPageSize((ContactHistCollectionBase*)nativePtr);
             // Keeps this wrapper reachable until the native call returns, so the finalizer cannot
             // run ReleaseNative during the call.
             GC.KeepAlive(this);
@@ -59,39 +70,39 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            NativeMethods.ContactHistCollectionSetPageSize((ContactHistCollectionBase*)nativePtr, uiPageSize);
+            Module1.ContactHistCollectionSetPageSize((ContactHistCollectionBase*)nativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            NativeMethods.ContactHistCollectionSetIndexHint((ContactHistCollectionBase*)nativePtr, uiIndexNo);
+            Module1.ContactHistCollectionSetIndexHint((ContactHistCollectionBase*)nativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            NativeMethods.ContactHistCollectionSetPageStart((ContactHistCollectionBase*)nativePtr, uiPageStart);
+            Module1.ContactHistCollectionSetPageStart((ContactHistCollectionBase*)nativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            uint result = NativeMethods.ContactHistCollectionGetPageStart((ContactHistCollectionBase*)nativePtr);
+            uint result = Module1.ContactHistCollectionGetPageStart((ContactHistCollectionBase*)nativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public bool Delete()
         {
-            bool result = NativeMethods.ContactHistCollectionDelete((ContactHistCollectionBase*)nativePtr);
+            bool result = Module1.ContactHistCollectionDelete((ContactHistCollectionBase*)nativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            NativeMethods.ContactHistCollectionUpdateProgressOnMoveNext((ContactHistCollectionBase*)nativePtr, updateIt);
+            Module1.ContactHistCollectionUpdateProgressOnMoveNext((ContactHistCollectionBase*)nativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -107,6 +118,20 @@ namespace DalbeZa
             // Comes after Dispose(true) so the finalizer does not call ReleaseNative a second
             // time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBContactHistCollection));
+            }
         }
     }
 }

@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBContactHistoryCollection : ICppInstance, IDisposable
     {
+        public CBContactHistoryCollection(global::CBContactHistoryCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBContactHistoryCollection(global::CBContactHistoryCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Native object behind this wrapper. All calls hand it to NativeMethods, so it has to stay
         /// valid until ReleaseNative runs.
@@ -50,7 +61,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            uint result = NativeMethods.ContactHistoryCollectionGetPageSize((ContactHistoryCollectionBase*)nativePtr);
+            uint result = Module1.ContactHistoryCollectionGetPageSize((ContactHistoryCollectionBase*)nativePtr);
             // Without this, the wrapper could be finalized while the native call still uses
             // nativePtr.
             GC.KeepAlive(this);
@@ -59,25 +70,25 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            NativeMethods.ContactHistoryCollectionSetPageSize((ContactHistoryCollectionBase*)nativePtr, uiPageSize);
+            Module1.ContactHistoryCollectionSetPageSize((ContactHistoryCollectionBase*)nativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            NativeMethods.ContactHistoryCollectionSetIndexHint((ContactHistoryCollectionBase*)nativePtr, uiIndexNo);
+            Module1.ContactHistoryCollectionSetIndexHint((ContactHistoryCollectionBase*)nativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            NativeMethods.ContactHistoryCollectionSetPageStart((ContactHistoryCollectionBase*)nativePtr, uiPageStart);
+            Module1.ContactHistoryCollectionSetPageStart((ContactHistoryCollectionBase*)nativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            uint result = NativeMethods.ContactHistoryCollectionGetPageStart((ContactHistoryCollectionBase*)nativePtr);
+            uint result = Module1.ContactHistoryCollectionGetPageStart((ContactHistoryCollectionBase*)nativePtr);
             GC.KeepAlive(this);
             return result;
         }
@@ -86,14 +97,14 @@ namespace DalbeZa
         {
             // The native result is returned unchanged, and a false result raises no exception
             // here.
-            bool result = NativeMethods.ContactHistoryCollectionDelete((ContactHistoryCollectionBase*)nativePtr);
+            bool result = Module1.ContactHistoryCollectionDelete((ContactHistoryCollectionBase*)nativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            NativeMethods.ContactHistoryCollectionUpdateProgressOnMoveNext((ContactHistoryCollectionBase*)nativePtr, updateIt);
+            Module1.ContactHistoryCollectionUpdateProgressOnMoveNext((ContactHistoryCollectionBase*)nativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -109,6 +120,20 @@ namespace DalbeZa
             // Placed after the release so a finished Dispose stops the finalizer from releasing
             // again.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBContactHistoryCollection));
+            }
         }
     }
 }

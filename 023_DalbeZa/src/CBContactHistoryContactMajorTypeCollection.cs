@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBContactHistoryContactMajorTypeCollection : ICppInstance, IDisposable
     {
+        public CBContactHistoryContactMajorTypeCollection(global::CBContactHistoryContactMajorTypeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBContactHistoryContactMajorTypeCollection(global::CBContactHistoryContactMajorTypeCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Pointer to the native collection. Each method passes it to NativeMethods, so it must
         /// remain valid until released.
@@ -52,7 +63,7 @@ namespace DalbeZa
         {
             // The native entry points take the base-type pointer, so the field is cast on every
             // call.
-            uint result = NativeMethods.ContactHistoryContactMajorTypeCollectionGetPageSize((ContactHistoryContactMajorTypeCollectionBase*)nativePtr);
+            uint result = Module1.ContactHistoryContactMajorTypeCollectionGetPageSize((ContactHistoryContactMajorTypeCollectionBase*)nativePtr);
             // Holds the wrapper alive until the native call returns, so the finalizer cannot run
             // ReleaseNative mid-call.
             GC.KeepAlive(this);
@@ -61,39 +72,39 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            NativeMethods.ContactHistoryContactMajorTypeCollectionSetPageSize((ContactHistoryContactMajorTypeCollectionBase*)nativePtr, uiPageSize);
+            Module1.ContactHistoryContactMajorTypeCollectionSetPageSize((ContactHistoryContactMajorTypeCollectionBase*)nativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            NativeMethods.ContactHistoryContactMajorTypeCollectionSetIndexHint((ContactHistoryContactMajorTypeCollectionBase*)nativePtr, uiIndexNo);
+            Module1.ContactHistoryContactMajorTypeCollectionSetIndexHint((ContactHistoryContactMajorTypeCollectionBase*)nativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            NativeMethods.ContactHistoryContactMajorTypeCollectionSetPageStart((ContactHistoryContactMajorTypeCollectionBase*)nativePtr, uiPageStart);
+            Module1.ContactHistoryContactMajorTypeCollectionSetPageStart((ContactHistoryContactMajorTypeCollectionBase*)nativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            uint result = NativeMethods.ContactHistoryContactMajorTypeCollectionGetPageStart((ContactHistoryContactMajorTypeCollectionBase*)nativePtr);
+            uint result = Module1.ContactHistoryContactMajorTypeCollectionGetPageStart((ContactHistoryContactMajorTypeCollectionBase*)nativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public bool Delete()
         {
-            bool result = NativeMethods.ContactHistoryContactMajorTypeCollectionDelete((ContactHistoryContactMajorTypeCollectionBase*)nativePtr);
+            bool result = Module1.ContactHistoryContactMajorTypeCollectionDelete((ContactHistoryContactMajorTypeCollectionBase*)nativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            NativeMethods.ContactHistoryContactMajorTypeCollectionUpdateProgressOnMoveNext((ContactHistoryContactMajorTypeCollectionBase*)nativePtr, updateIt);
+            Module1.ContactHistoryContactMajorTypeCollectionUpdateProgressOnMoveNext((ContactHistoryContactMajorTypeCollectionBase*)nativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -109,6 +120,20 @@ namespace DalbeZa
             // Suppression follows Dispose(true), so the finalizer does not call ReleaseNative
             // again.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBContactHistoryContactMajorTypeCollection));
+            }
         }
     }
 }

@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBContactHistoryContactOutcomeCollection : ICppInstance, IDisposable
     {
+        public CBContactHistoryContactOutcomeCollection(global::CBContactHistoryContactOutcomeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBContactHistoryContactOutcomeCollection(global::CBContactHistoryContactOutcomeCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native collection. All calls give it to NativeMethods, so it must stay
         /// valid until release.
@@ -51,7 +62,7 @@ namespace DalbeZa
         public uint GetPageSize()
         {
             // Every native entry point expects the base-type pointer, hence the cast.
-            uint result = NativeMethods.ContactHistoryContactOutcomeCollectionGetPageSize((ContactHistoryContactOutcomeCollectionBase*)nativePtr);
+            uint result = Module1.ContactHistoryContactOutcomeCollectionGetPageSize((ContactHistoryContactOutcomeCollectionBase*)nativePtr);
             // Keeps this object reachable until the native call ends, so finalization cannot
             // release it during the call.
             GC.KeepAlive(this);
@@ -60,39 +71,39 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            NativeMethods.ContactHistoryContactOutcomeCollectionSetPageSize((ContactHistoryContactOutcomeCollectionBase*)nativePtr, uiPageSize);
+            Module1.ContactHistoryContactOutcomeCollectionSetPageSize((ContactHistoryContactOutcomeCollectionBase*)nativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            NativeMethods.ContactHistoryContactOutcomeCollectionSetIndexHint((ContactHistoryContactOutcomeCollectionBase*)nativePtr, uiIndexNo);
+            Module1.ContactHistoryContactOutcomeCollectionSetIndexHint((ContactHistoryContactOutcomeCollectionBase*)nativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            NativeMethods.ContactHistoryContactOutcomeCollectionSetPageStart((ContactHistoryContactOutcomeCollectionBase*)nativePtr, uiPageStart);
+            Module1.ContactHistoryContactOutcomeCollectionSetPageStart((ContactHistoryContactOutcomeCollectionBase*)nativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            uint result = NativeMethods.ContactHistoryContactOutcomeCollectionGetPageStart((ContactHistoryContactOutcomeCollectionBase*)nativePtr);
+            uint result = Module1.ContactHistoryContactOutcomeCollectionGetPageStart((ContactHistoryContactOutcomeCollectionBase*)nativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public bool Delete()
         {
-            bool result = NativeMethods.ContactHistoryContactOutcomeCollectionDelete((ContactHistoryContactOutcomeCollectionBase*)nativePtr);
+            bool result = Module1.ContactHistoryContactOutcomeCollectionDelete((ContactHistoryContactOutcomeCollectionBase*)nativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            NativeMethods.ContactHistoryContactOutcomeCollectionUpdateProgressOnMoveNext((ContactHistoryContactOutcomeCollectionBase*)nativePtr, updateIt);
+            Module1.ContactHistoryContactOutcomeCollectionUpdateProgressOnMoveNext((ContactHistoryContactOutcomeCollectionBase*)nativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -107,6 +118,20 @@ namespace DalbeZa
             Dispose(true);
             // Follows Dispose(true) so the finalizer does not call ReleaseNative a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBContactHistoryContactOutcomeCollection));
+            }
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBContactHistoryContactTypeCollection : ICppInstance, IDisposable
     {
+        public CBContactHistoryContactTypeCollection(global::CBContactHistoryContactTypeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBContactHistoryContactTypeCollection(global::CBContactHistoryContactTypeCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBContactHistoryContactTypeCollection* nativePtr;
 
         protected bool __ownsNativeInstance;
@@ -116,6 +127,20 @@ namespace DalbeZa
             // Stops the finalizer from running ExplicitlyDeallocate a second time after an
             // explicit Dispose.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ExplicitlyDeallocate()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBContactHistoryContactTypeCollection));
+            }
         }
     }
 }

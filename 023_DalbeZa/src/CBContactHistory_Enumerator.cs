@@ -7,6 +7,11 @@ namespace DalbeZa
     // Enumerator class
     internal unsafe partial class CBContactHistoryEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBContactHistory>
     {
+        public CBContactHistoryEnumerator(global::CBContactHistoryEnumeratorNative* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw pointer to the native enumerator state for contact history records.
         /// </summary>
@@ -41,8 +46,41 @@ namespace DalbeZa
             global::System.GC.SuppressFinalize(this);
         }
 
-        public virtual global::DalbeZa.CBContactHistory Current { get; }
+        public virtual global::DalbeZa.CBContactHistory Current { get; private set; }
         object global::System.Collections.IEnumerator.Current => Current;
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBContactHistoryEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBContactHistory.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBContactHistoryEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBContactHistoryEnumeratorNative));
+            }
+        }
     }
 
     public static class CBContactHistoryExtension

@@ -6,6 +6,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBControlCollection : ICppInstance, IDisposable
     {
+        public CBControlCollection(global::CBControlCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBControlCollection(global::CBControlCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBControlCollection* nativePtr;
 
         protected bool __ownsNativeInstance;
@@ -115,6 +126,20 @@ namespace DalbeZa
             // Without this, the finalizer would call ExplicitlyDeallocate again after Dispose has
             // already called it.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ExplicitlyDeallocate()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBControlCollection));
+            }
         }
     }
 }

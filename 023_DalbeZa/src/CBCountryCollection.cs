@@ -8,6 +8,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBCountryCollection : ICppInstance, IDisposable
     {
+        public CBCountryCollection(global::CBCountryCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCountryCollection(global::CBCountryCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native collection; every method passes it on unchecked, so it must stay
         /// valid.
@@ -53,7 +64,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = __Internal.CBCountryCollection_GetPageSize((NativeCountryCollection*) nativePtr);
+            var __ret = global::Module1.CBCountryCollection_GetPageSize((NativeCountryCollection*) nativePtr);
             // Keeps the wrapper reachable until the native call returns, so it cannot be finalized
             // mid-call.
             GC.KeepAlive(this);
@@ -62,35 +73,35 @@ namespace DalbeZa
         public void SetPageSize(uint uiPageSize)
         {
             // Any uint, zero included, is passed through without a range check.
-            __Internal.CBCountryCollection_SetPageSize((NativeCountryCollection*) nativePtr, uiPageSize);
+            global::Module1.CBCountryCollection_SetPageSize((NativeCountryCollection*) nativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Internal.CBCountryCollection_SetIndexHint((NativeCountryCollection*) nativePtr, uiIndexNo);
+            global::Module1.CBCountryCollection_SetIndexHint((NativeCountryCollection*) nativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
         public void SetPageStart(uint uiPageStart)
         {
-            __Internal.CBCountryCollection_SetPageStart((NativeCountryCollection*) nativePtr, uiPageStart);
+            global::Module1.CBCountryCollection_SetPageStart((NativeCountryCollection*) nativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
         public uint GetPageStart()
         {
-            var __ret = __Internal.CBCountryCollection_GetPageStart((NativeCountryCollection*) nativePtr);
+            var __ret = global::Module1.CBCountryCollection_GetPageStart((NativeCountryCollection*) nativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         [return: MarshalAs(UnmanagedType.U1)]
         public bool Delete()
         {
-            var __ret = __Internal.CBCountryCollection_Delete((NativeCountryCollection*) nativePtr);
+            var __ret = global::Module1.CBCountryCollection_Delete((NativeCountryCollection*) nativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
         {
-            __Internal.CBCountryCollection_UpdateProgressOnMoveNext((NativeCountryCollection*) nativePtr, updateIt);
+            global::Module1.CBCountryCollection_UpdateProgressOnMoveNext((NativeCountryCollection*) nativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -108,6 +119,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Done after release so the runtime skips finalizing an already released instance.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCountryCollection));
+            }
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public unsafe partial class CBCurrencyCollection : global::System.IDisposable, ICppInstance
     {
+        public CBCurrencyCollection(global::CBCurrencyCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCurrencyCollection(global::CBCurrencyCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Wraps a native currency collection. Every member passes NativePtr to a Module1 entry
         /// point and then calls GC.KeepAlive.
@@ -125,10 +136,35 @@ namespace DalbeZa
             // object once Dispose has run.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCurrencyCollection));
+            }
+        }
     }
 
     public unsafe partial class CBCustomAlertCollection : global::System.IDisposable, ICppInstance
     {
+        public CBCustomAlertCollection(global::CBCustomAlertCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCustomAlertCollection(global::CBCustomAlertCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same pattern as CBCurrencyCollection, forwarding to the pq* entry points for the custom
         /// alert collection.
@@ -222,10 +258,35 @@ namespace DalbeZa
             Dispose(true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCustomAlertCollection));
+            }
+        }
     }
 
     public unsafe partial class CBCustomerCollection : global::System.IDisposable, ICppInstance
     {
+        public CBCustomerCollection(global::CBCustomerCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCustomerCollection(global::CBCustomerCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same pattern as CBCurrencyCollection, forwarding to the pq* entry points for the
         /// customer collection.
@@ -319,10 +380,35 @@ namespace DalbeZa
             Dispose(true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCustomerCollection));
+            }
+        }
     }
 
     public unsafe partial class CBCustomerDelAddCollection : global::System.IDisposable, ICppInstance
     {
+        public CBCustomerDelAddCollection(global::CBCustomerDelAddCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBCustomerDelAddCollection(global::CBCustomerDelAddCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same pattern as CBCurrencyCollection, forwarding to the pr* entry points for customer
         /// delivery addresses.
@@ -415,6 +501,20 @@ namespace DalbeZa
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCustomerDelAddCollection));
+            }
         }
     }
 }

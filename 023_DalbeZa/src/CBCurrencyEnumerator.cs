@@ -19,7 +19,7 @@ namespace DalbeZa
         /// </summary>
         virtual public CBCurrency Current
         {
-            get;
+            get; private set;
         }
         
         object System.Collections.IEnumerator.Current
@@ -48,6 +48,39 @@ namespace DalbeZa
         {
             Dispose(true);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBCurrencyEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBCurrency.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBCurrencyEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCurrencyNative));
+            }
         }
     }
 

@@ -107,7 +107,7 @@ namespace DalbeZa
                     {
                         global::CBCustomAlert.DisplayInFlags* __native = NativePtr;
                         NativePtr = null;
-                        NativeMethods.delete((void*) __native, 1);
+                        Module1.delete((void*) __native, 1);
                     }
                 }
 
@@ -201,7 +201,7 @@ namespace DalbeZa
             if (ReferenceEquals(flags, null))
                 throw new global::System.ArgumentNullException("flags", "Cannot be null because it is a C++ reference (&).");
             var __arg0 = flags.NativePtr;
-            NativeMethods.ppw((global::CBCustomAlert*) NativePtr, __arg0);
+            Module1.ppw((global::CBCustomAlert*) NativePtr, __arg0);
             // Stops the finalizer from freeing native memory while the native call is still
             // running.
             global::System.GC.KeepAlive(this);
@@ -209,7 +209,7 @@ namespace DalbeZa
 
         public unsafe void SetDefaults()
         {
-            NativeMethods.ppv((global::CBCustomAlert*) NativePtr);
+            Module1.ppv((global::CBCustomAlert*) NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
@@ -227,7 +227,7 @@ namespace DalbeZa
 
                 finally
                 {
-                    base.Dispose(disposing: true);
+                    base.Dispose(true);
                 }
             }
             else
@@ -239,8 +239,22 @@ namespace DalbeZa
 
                 finally
                 {
-                    base.Dispose(disposing: false);
+                    base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dtorphase1()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCustomAlert));
             }
         }
     }

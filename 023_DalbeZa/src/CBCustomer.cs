@@ -40,18 +40,18 @@ namespace DalbeZa
         /// </summary>
         public void ClearNonDuplicateFields()
         {
-            global::NativeMethods.CustomerClearNonDuplicateFields((global::CBCustomer*) NativePtr);
+            global::Module1.CustomerClearNonDuplicateFields((global::CBCustomer*) NativePtr);
             GC.KeepAlive(this);
         }
         public bool CanOverrideTaxCode()
         {
-            var __ret = global::NativeMethods.CustomerCanOverrideTaxCode((global::CBCustomer*) NativePtr);
+            var __ret = global::Module1.CustomerCanOverrideTaxCode((global::CBCustomer*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public bool CanGiftAidBeSet()
         {
-            var __ret = global::NativeMethods.CustomerCanGiftAidBeSet((global::CBCustomer*) NativePtr);
+            var __ret = global::Module1.CustomerCanGiftAidBeSet((global::CBCustomer*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -61,23 +61,23 @@ namespace DalbeZa
         /// </summary>
         public bool IsValidForGiftAid(ushort transactionDate)
         {
-            var __ret = global::NativeMethods.CustomerIsValidForGiftAid((global::CBCustomer*) NativePtr, transactionDate);
+            var __ret = global::Module1.CustomerIsValidForGiftAid((global::CBCustomer*) NativePtr, transactionDate);
             GC.KeepAlive(this);
             return __ret;
         }
         public void ClearDirectDebitInfo()
         {
-            global::NativeMethods.CustomerClearDirectDebitInfo((global::CBCustomer*) NativePtr);
+            global::Module1.CustomerClearDirectDebitInfo((global::CBCustomer*) NativePtr);
             GC.KeepAlive(this);
         }
         public void UpdateCustPayVariance(int iDueDate, int iPostingDate)
         {
-            global::NativeMethods.CustomerUpdateCustPayVariance((global::CBCustomer*) NativePtr, iDueDate, iPostingDate);
+            global::Module1.CustomerUpdateCustPayVariance((global::CBCustomer*) NativePtr, iDueDate, iPostingDate);
             GC.KeepAlive(this);
         }
         public bool DeleteTradeContactAddressRecord()
         {
-            var __ret = global::NativeMethods.CustomerDeleteTradeContactAddressRecord((global::CBCustomer*) NativePtr);
+            var __ret = global::Module1.CustomerDeleteTradeContactAddressRecord((global::CBCustomer*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -109,6 +109,20 @@ namespace DalbeZa
             finally
             {
                 base.Dispose(false);
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCustomer));
             }
         }
     }

@@ -53,7 +53,7 @@ namespace DalbeZa
                 {
                     // Runs even when DisposeNative throws, so the base class always releases its
                     // share.
-                    base.Dispose(disposing:true);
+                    base.Dispose(true);
                 }
             else
                 try
@@ -62,13 +62,32 @@ namespace DalbeZa
                 }
                 finally
                 {
-                    base.Dispose(disposing:false);
+                    base.Dispose(false);
                 }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCustomerDelAdd));
+            }
         }
     }
 
     internal unsafe partial class CBCustomerDelAddEnumerator : IEnumerator<CBCustomerDelAdd>
     {
+        public CBCustomerDelAddEnumerator(global::CBCustomerDelAddNative* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw native pointer for the enumerator, freed by DisposeNative.
         /// </summary>
@@ -76,7 +95,7 @@ namespace DalbeZa
 
         virtual public CBCustomerDelAdd Current
         {
-            get;
+            get; private set;
         }
         
         object System.Collections.IEnumerator.Current
@@ -97,6 +116,39 @@ namespace DalbeZa
         {
             Dispose(true);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBCustomerDelAddEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBCustomerDelAdd.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBCustomerDelAddEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCustomerDelAddNative));
+            }
         }
     }
 

@@ -7,6 +7,16 @@ namespace DalbeZa {
     using System.Security.Permissions;
 public partial class CBCustomerPriceList : CBPriceListNamed
 {
+    public unsafe CBCustomerPriceList(global::CBCustomerPriceList* native, bool ownNativeInstance)
+        : base((global::CBPriceListNamed*) native, ownNativeInstance)
+    {
+    }
+
+    public unsafe CBCustomerPriceList(global::CBCustomerPriceList* native)
+        : base((global::CBPriceListNamed*) native)
+    {
+    }
+
     /// <summary>
     /// The pointer must refer to a native customer price list, because the cast is not checked.
     /// </summary>
@@ -40,6 +50,20 @@ public partial class CBCustomerPriceList : CBPriceListNamed
             } finally {
                 base.Dispose(false);
             }
+        }
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void FreeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBCustomerPriceList));
         }
     }
 }

@@ -7,6 +7,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBDISPUTEREASONCollection : ICppInstance, System.IDisposable
     {
+        public CBDISPUTEREASONCollection(global::CBDISPUTEREASONCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBDISPUTEREASONCollection(global::CBDISPUTEREASONCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBDISPUTEREASONCollection* nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -108,6 +119,20 @@ namespace DalbeZa
             // The release has just run, so the runtime is told not to finalize the object and run
             // it again.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBDISPUTEREASONCollection));
+            }
         }
     }
 }

@@ -44,7 +44,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void _SetAddressRefn(int val)
         {
-            global::__Module.SetAddressRefn(((global::CBDeliveryAddressBase*)(this.NativePtr)), val);
+            global::Module1.SetAddressRefn(((global::CBDeliveryAddressBase*)(this.NativePtr)), val);
             // Keeps the wrapper reachable until the native setter has returned.
             global::System.GC.KeepAlive(this);
         }
@@ -52,7 +52,7 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public unsafe bool IsTradeContact()
         {
-            bool __ret = global::__Module.IsTradeContact(((global::CBDeliveryAddressBase*)(this.NativePtr)));
+            bool __ret = global::Module1.IsTradeContact(((global::CBDeliveryAddressBase*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -60,7 +60,7 @@ namespace DalbeZa
         public unsafe void SetAsTradeContact()
         {
             // Changes the native record in place; IsTradeContact reads the same native state back.
-            global::__Module.SetAsTradeContact(((global::CBDeliveryAddressBase*)(this.NativePtr)));
+            global::Module1.SetAsTradeContact(((global::CBDeliveryAddressBase*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
         }
         
@@ -89,6 +89,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBDeliveryAddressBase));
             }
         }
     }

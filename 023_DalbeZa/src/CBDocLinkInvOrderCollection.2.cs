@@ -7,6 +7,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBDocLinkInvOrderCollection : ICppInstance, System.IDisposable
     {
+        public CBDocLinkInvOrderCollection(global::CBDocLinkInvOrderCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBDocLinkInvOrderCollection(global::CBDocLinkInvOrderCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBDocLinkInvOrderCollection* nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -107,6 +118,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Runs after the release so that a finalizer does not repeat it.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBDocLinkInvOrderCollection));
+            }
         }
     }
 }

@@ -7,6 +7,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBDocumentLinkCollection : ICppInstance, System.IDisposable
     {
+        public CBDocumentLinkCollection(global::CBDocumentLinkCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBDocumentLinkCollection(global::CBDocumentLinkCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBDocumentLinkCollection* nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -109,6 +120,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Comes after the release so that finalization does not release a second time.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBDocumentLinkCollection));
+            }
         }
     }
 }

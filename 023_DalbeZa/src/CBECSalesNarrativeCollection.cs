@@ -3,8 +3,19 @@ namespace DalbeZa
     using global::System;
     using global::System.Runtime.InteropServices;
     
-    public unsafe partial class CBECSalesNarrativeCollection : global::DalbeZa.ICppInstance, global::System.IDisposable
+    public unsafe partial class CBECSalesNarrativeCollection : global::ICppInstance, global::System.IDisposable
     {
+        public CBECSalesNarrativeCollection(global::CBECSalesNarrativeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBECSalesNarrativeCollection(global::CBECSalesNarrativeCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         ///<para>Pointer to the native class.</para>
         /// </summary>
@@ -140,6 +151,20 @@ namespace DalbeZa
             this.Dispose(true);
             // Native memory is already released, so finalization is skipped.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBECSalesNarrativeCollection));
+            }
         }
     }
 }

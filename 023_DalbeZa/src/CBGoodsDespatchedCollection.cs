@@ -8,6 +8,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBGoodsDespatchedCollection : ICppInstance, IDisposable
     {
+        public CBGoodsDespatchedCollection(global::CBGoodsDespatchedCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBGoodsDespatchedCollection(global::CBGoodsDespatchedCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every native call in this class passes this pointer as a RecordHandle2. Paging, the
         /// index hint, deletion and progress updates all act on that handle.
@@ -41,7 +52,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            uint __ret = global::NativeMethods.RecordHandle2GetPageSize((global::RecordHandle2*) NativePtr);
+            uint __ret = global::Module1.RecordHandle2GetPageSize((global::RecordHandle2*) NativePtr);
             // Keeps the wrapper reachable until the native call has returned, so it cannot be
             // collected mid-call.
             global::System.GC.KeepAlive(this);
@@ -50,13 +61,13 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            global::NativeMethods.RecordHandle2SetPageSize((global::RecordHandle2*) NativePtr, uiPageSize);
+            global::Module1.RecordHandle2SetPageSize((global::RecordHandle2*) NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            global::NativeMethods.RecordHandle2SetIndexHint((global::RecordHandle2*) NativePtr, uiIndexNo);
+            global::Module1.RecordHandle2SetIndexHint((global::RecordHandle2*) NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
 
@@ -65,13 +76,13 @@ namespace DalbeZa
         /// </summary>
         public void SetPageStart(uint uiPageStart)
         {
-            global::NativeMethods.RecordHandle2SetPageStart((global::RecordHandle2*) NativePtr, uiPageStart);
+            global::Module1.RecordHandle2SetPageStart((global::RecordHandle2*) NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            uint __ret = global::NativeMethods.RecordHandle2GetPageStart((global::RecordHandle2*) NativePtr);
+            uint __ret = global::Module1.RecordHandle2GetPageStart((global::RecordHandle2*) NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -81,7 +92,7 @@ namespace DalbeZa
         /// </summary>
         public bool Delete()
         {
-            bool __ret = global::NativeMethods.RecordHandle2Delete((global::RecordHandle2*) NativePtr);
+            bool __ret = global::Module1.RecordHandle2Delete((global::RecordHandle2*) NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -89,7 +100,7 @@ namespace DalbeZa
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
             // updateIt is passed through unchanged.
-            global::NativeMethods.RecordHandle2UpdateProgressOnMoveNext((global::RecordHandle2*) NativePtr, updateIt);
+            global::Module1.RecordHandle2UpdateProgressOnMoveNext((global::RecordHandle2*) NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
         
@@ -110,6 +121,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBGoodsDespatchedCollection));
+            }
         }
     }
 }

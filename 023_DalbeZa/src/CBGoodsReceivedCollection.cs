@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBGoodsReceivedCollection : ICppInstance, IDisposable
     {
+        public CBGoodsReceivedCollection(global::CBGoodsReceivedCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBGoodsReceivedCollection(global::CBGoodsReceivedCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBGoodsReceivedCollection* nativeCollection;
         protected bool __ownsNativeInstance;
 
@@ -98,6 +109,20 @@ namespace DalbeZa
             // Dispose(true) has already destroyed the native object, so finalization is suppressed
             // to keep it from being destroyed a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBGoodsReceivedCollection));
+            }
         }
     }
 }

@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBIntraStatRecordCollection : ICppInstance, IDisposable
     {
+        public CBIntraStatRecordCollection(global::CBIntraStatRecordCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBIntraStatRecordCollection(global::CBIntraStatRecordCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBIntraStatRecordCollection* nativeCollection;
         protected bool __ownsNativeInstance;
 
@@ -99,6 +110,20 @@ namespace DalbeZa
             // Dispose(true) has already destroyed the native object; suppressing finalization
             // keeps it from being destroyed twice.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBIntraStatRecordCollection));
+            }
         }
     }
 }

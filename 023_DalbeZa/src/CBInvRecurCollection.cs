@@ -2,6 +2,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBInvRecurCollection : ICppInstance, global::System.IDisposable
     {
+        public CBInvRecurCollection(global::CBInvRecurCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBInvRecurCollection(global::CBInvRecurCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Raw pointer to the native collection. Every method below passes it on unchecked, so it
         /// must stay valid for as long as this wrapper is used.
@@ -102,6 +113,20 @@ namespace DalbeZa
             // Runs after the native instance has been destroyed, so finalization is skipped for a
             // wrapper whose native memory is already released.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvRecurCollection));
+            }
         }
     }
 }

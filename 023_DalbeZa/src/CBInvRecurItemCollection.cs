@@ -2,6 +2,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBInvRecurItemCollection : ICppInstance, global::System.IDisposable
     {
+        public CBInvRecurItemCollection(global::CBInvRecurItemCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBInvRecurItemCollection(global::CBInvRecurItemCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Pointer to the native item collection, used unchecked by every call below; it must point
         /// to a live instance for as long as this wrapper is used.
@@ -101,6 +112,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Skips finalization once the native instance has been released.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvRecurItemCollection));
+            }
         }
     }
 }

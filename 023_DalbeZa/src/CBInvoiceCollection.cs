@@ -9,6 +9,17 @@ namespace DalbeZa
     ///</summary>
     public unsafe partial class CBInvoiceCollection : ICppInstance, IDisposable
     {
+        public CBInvoiceCollection(global::CBInvoiceCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBInvoiceCollection(global::CBInvoiceCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Wraps a native invoice collection. The paging, index, delete and progress calls all go
         /// to base-collection entry points in Module1.
@@ -185,6 +196,20 @@ namespace DalbeZa
             // Finalization is suppressed after the release, so the collection is not released a
             // second time by the finalizer.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvoiceCollection));
+            }
         }
     }
 }

@@ -7,6 +7,17 @@ namespace DalbeZa
 
     public unsafe partial class CBInvoiceItemCollection : ICppInstance, IDisposable
     {
+        public CBInvoiceItemCollection(global::CBInvoiceItemCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBInvoiceItemCollection(global::CBInvoiceItemCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Set through the two-argument __CreateInstance, which tells the wrapper whether it owns
         /// the native collection.
@@ -112,6 +123,20 @@ namespace DalbeZa
             // Takes the object off the finalization queue, so a finalizer does not repeat the
             // cleanup done here.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvoiceItemCollection));
+            }
         }
         #endregion
     }

@@ -7,6 +7,17 @@ namespace DalbeZa
 
     public unsafe partial class CBInvoicePaymentsOutlookMetaDataCollection : ICppInstance, IDisposable
     {
+        public CBInvoicePaymentsOutlookMetaDataCollection(global::CBInvoicePaymentsOutlookMetaDataCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBInvoicePaymentsOutlookMetaDataCollection(global::CBInvoicePaymentsOutlookMetaDataCollection* native)
+            : this(native, false)
+        {
+        }
+
         protected bool __ownsNativeInstance;
 
         /// <summary>
@@ -113,6 +124,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // After an explicit Dispose, finalization is suppressed so cleanup does not run twice.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvoicePaymentsOutlookMetaDataCollection));
+            }
         }
         #endregion
     }

@@ -55,7 +55,7 @@ namespace DalbeZa
         public bool SettingsNotConfigured()
         {
             // Returns true when the provider still has to be set up.
-            var __ret = __Internal.SettingsNotConfigured((global::CBInvoicePaymentsProvider*) NativePtr);
+            var __ret = global::Module1.SettingsNotConfigured((global::CBInvoicePaymentsProvider*) NativePtr);
             // Keeps this wrapper reachable until the native call returns, so a finalizer cannot
             // free NativePtr while the call is still running.
             GC.KeepAlive(this);
@@ -101,6 +101,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __ReleaseUnmanaged()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvoicePaymentsProvider));
             }
         }
         #endregion

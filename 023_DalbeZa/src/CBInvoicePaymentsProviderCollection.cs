@@ -7,6 +7,17 @@ namespace DalbeZa
 
     public unsafe partial class CBInvoicePaymentsProviderCollection : ICppInstance, IDisposable
     {
+        public CBInvoicePaymentsProviderCollection(global::CBInvoicePaymentsProviderCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBInvoicePaymentsProviderCollection(global::CBInvoicePaymentsProviderCollection* native)
+            : this(native, false)
+        {
+        }
+
         protected bool __ownsNativeInstance;
 
         /// <summary>
@@ -111,6 +122,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Removes this object from finalization, so the cleanup just done is not repeated.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvoicePaymentsProviderCollection));
+            }
         }
         #endregion
     }

@@ -7,6 +7,17 @@ namespace DalbeZa
 
     public unsafe partial class CBInvoicePaymentsProviderForeignSettingCollection : ICppInstance, IDisposable
     {
+        public CBInvoicePaymentsProviderForeignSettingCollection(global::CBInvoicePaymentsProviderForeignSettingCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBInvoicePaymentsProviderForeignSettingCollection(global::CBInvoicePaymentsProviderForeignSettingCollection* native)
+            : this(native, false)
+        {
+        }
+
         protected bool __ownsNativeInstance;
 
         /// <summary>
@@ -114,6 +125,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Called after cleanup, so the finalizer does not repeat the release.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvoicePaymentsProviderForeignSettingCollection));
+            }
         }
         #endregion
     }

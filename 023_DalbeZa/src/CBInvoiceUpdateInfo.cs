@@ -4,6 +4,16 @@ using System;
     {
         public unsafe partial class CBInvoiceUpdateInfo : updatestruct
         {
+            public CBInvoiceUpdateInfo(global::CBInvoiceUpdateInfo* native, bool ownNativeInstance)
+                : base((global::updatestruct*) native, ownNativeInstance)
+            {
+            }
+
+            public CBInvoiceUpdateInfo(global::CBInvoiceUpdateInfo* native)
+                : base((global::updatestruct*) native)
+            {
+            }
+
             /// <summary>
             /// Wraps a native update-info pointer; the caller states whether the wrapper owns it.
             /// </summary>
@@ -109,6 +119,20 @@ using System;
                     {
                         base.Dispose(disposing);
                     }
+                }
+            }
+
+            /// <summary>
+            /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+            /// first, so a second call frees nothing.
+            /// </summary>
+            private unsafe void auhm()
+            {
+                if (this.__ownsNativeInstance && this.NativePtr != null)
+                {
+                    var __native = this.NativePtr;
+                    this.NativePtr = null;
+                    global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvoiceUpdateInfo));
                 }
             }
 

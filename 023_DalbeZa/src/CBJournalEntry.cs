@@ -6,6 +6,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBJournalEntry : ICppInstance
     {
+        public CBJournalEntry(global::CBJournalEntry* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBJournalEntry(global::CBJournalEntry* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBJournalEntry* nativeInstance;
 
         protected bool __ownsNativeInstance;
@@ -51,6 +62,20 @@ namespace DalbeZa
         private void DisposeManaged()
         {
             ReleaseNative();
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBJournalEntry));
+            }
         }
     }
     

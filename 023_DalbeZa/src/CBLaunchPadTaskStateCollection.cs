@@ -2,6 +2,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBLaunchPadTaskStateCollection : ICppInstance, global::System.IDisposable
     {
+        public CBLaunchPadTaskStateCollection(global::CBLaunchPadTaskStateCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBLaunchPadTaskStateCollection(global::CBLaunchPadTaskStateCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Pointer to the native task state collection. Nothing here checks it, so every call needs
         /// it to point at a live instance.
@@ -103,6 +114,20 @@ namespace DalbeZa
             // not finalized after its memory has gone.
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBLaunchPadTaskStateCollection));
+            }
         }
     }
 }

@@ -6,6 +6,17 @@ using System.Runtime.CompilerServices;
 namespace DalbeZa {
   public unsafe partial class CBLetterTypeCollection : ICppInstance, IDisposable
   {
+    public CBLetterTypeCollection(global::CBLetterTypeCollection* native, bool ownNativeInstance)
+    {
+        this.NativePtr = native;
+        this.__ownsNativeInstance = ownNativeInstance;
+    }
+
+    public CBLetterTypeCollection(global::CBLetterTypeCollection* native)
+        : this(native, false)
+    {
+    }
+
     /// <summary>
     /// Raw native object; it is freed on disposal only when __ownsNativeInstance is true.
     /// </summary>
@@ -123,6 +134,20 @@ namespace DalbeZa {
       Dispose(disposing: true);
       // Native memory is already handled by Dispose, so no finalizer pass is needed.
       System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void __Dispose()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBLetterTypeCollection));
+        }
     }
   }
 }

@@ -6,6 +6,17 @@ using System.Runtime.CompilerServices;
 namespace DalbeZa {
   public unsafe partial class CBMISCWWWCollection : ICppInstance, IDisposable
   {
+    public CBMISCWWWCollection(global::CBMISCWWWCollection* native, bool ownNativeInstance)
+    {
+        this.NativePtr = native;
+        this.__ownsNativeInstance = ownNativeInstance;
+    }
+
+    public CBMISCWWWCollection(global::CBMISCWWWCollection* native)
+        : this(native, false)
+    {
+    }
+
     private unsafe global::CBMISCWWWCollection* __ptr;
     protected bool __ownsNativeInstance;
     public unsafe global::CBMISCWWWCollection* NativePtr
@@ -112,6 +123,20 @@ namespace DalbeZa {
       Dispose(disposing: true);
       System.GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void __Dispose()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBMISCWWWCollection));
+        }
+    }
   }
 }
 
@@ -200,6 +225,20 @@ namespace DalbeZa.Sage.SBD.NetworkSetup {
       Dispose(disposing: true);
       // Release happens in Dispose, so the finalizer is suppressed.
       System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void __Dispose()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::Sage.SBD.NetworkSetup.CStrToWide));
+        }
     }
   }
 }

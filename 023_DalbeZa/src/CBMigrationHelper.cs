@@ -7,7 +7,7 @@ namespace DalbeZa
     /// <summary>
     /// Defines the <see cref="CBMigrationHelper" />
     /// </summary>
-    public partial unsafe class CBMigrationHelper : CDObject
+    public unsafe partial class CBMigrationHelper : CDObject
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="CBMigrationHelper"/> class.
@@ -158,6 +158,20 @@ namespace DalbeZa
                 {
                     base.Dispose(disposing);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void avpd()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBMigrationHelper));
             }
         }
     }

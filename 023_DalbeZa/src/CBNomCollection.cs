@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBNomCollection : ICppInstance, global::System.IDisposable
     {
+        public CBNomCollection(global::CBNomCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBNomCollection(global::CBNomCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBNomCollection* nativeInstance;
 
         protected bool __ownsNativeInstance;
@@ -105,6 +116,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Native cleanup has already run, so finalization is suppressed.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void NativeDtor()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBNomCollection));
+            }
         }
     }
 }

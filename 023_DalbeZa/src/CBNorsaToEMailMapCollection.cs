@@ -13,6 +13,17 @@ namespace DalbeZa
 
     public unsafe partial class CBNorsaToEMailMapCollection : ICppInstance, IDisposable
     {
+        public CBNorsaToEMailMapCollection(global::CBNorsaToEMailMapCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBNorsaToEMailMapCollection(global::CBNorsaToEMailMapCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Native collection address. Each method below passes it to the native side unchanged.
         /// </summary>
@@ -158,6 +169,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // After explicit teardown, finalization is suppressed so it does not run again.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dtorInternal()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBNorsaToEMailMapCollection));
+            }
         }
     }
     

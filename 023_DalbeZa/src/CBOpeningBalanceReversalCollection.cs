@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBOpeningBalanceReversalCollection : ICppInstance, global::System.IDisposable
     {
+        public CBOpeningBalanceReversalCollection(global::CBOpeningBalanceReversalCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBOpeningBalanceReversalCollection(global::CBOpeningBalanceReversalCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBOpeningBalanceReversalCollection* nativeInstance;
 
         protected bool __ownsNativeInstance;
@@ -109,6 +120,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Dispose has already released native state, so finalization is skipped.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void NativeDtor()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBOpeningBalanceReversalCollection));
+            }
         }
     }
 }

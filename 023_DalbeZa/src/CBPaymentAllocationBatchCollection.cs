@@ -38,7 +38,7 @@ public unsafe CBPaymentAllocationBatchCollection(global::CBPaymentAllocationBatc
     {
         // dfForeignRate is passed straight to native code with no range check here, so zero or
         // negative values reach the native side unchanged.
-        NativeMethods.CBPaymentAllocationBatchCollection_SetForeignRate((global::CBPaymentAllocationBatchCollection*) NativePtr, dfForeignRate);
+        Module1.CBPaymentAllocationBatchCollection_SetForeignRate((global::CBPaymentAllocationBatchCollection*) NativePtr, dfForeignRate);
         GC.KeepAlive(this);
     }
 
@@ -47,7 +47,7 @@ public unsafe CBPaymentAllocationBatchCollection(global::CBPaymentAllocationBatc
     {
         // The result is the native success flag, marshalled as a one-byte bool. Callers should
         // check it rather than assume the post happened.
-        bool ret = NativeMethods.CBPaymentAllocationBatchCollection_PostCISTaxTransactionsAndFixupVat((global::CBPaymentAllocationBatchCollection*) NativePtr);
+        bool ret = Module1.CBPaymentAllocationBatchCollection_PostCISTaxTransactionsAndFixupVat((global::CBPaymentAllocationBatchCollection*) NativePtr);
         GC.KeepAlive(this);
         return ret;
     }
@@ -57,7 +57,7 @@ public unsafe CBPaymentAllocationBatchCollection(global::CBPaymentAllocationBatc
     {
         // The managed enum is cast directly to the native enum, so both must keep identical
         // underlying values.
-        bool ret = NativeMethods.CBPaymentAllocationBatchCollection_SetMode((global::CBPaymentAllocationBatchCollection*) NativePtr, (global::CBPaymentAllocationBatch.Mode) mode);
+        bool ret = Module1.CBPaymentAllocationBatchCollection_SetMode((global::CBPaymentAllocationBatchCollection*) NativePtr, (global::CBPaymentAllocationBatch.Mode) mode);
         GC.KeepAlive(this);
         return ret;
     }
@@ -77,6 +77,20 @@ public unsafe CBPaymentAllocationBatchCollection(global::CBPaymentAllocationBatc
             } finally {
                 base.Dispose(false);
             }
+        }
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void FreeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBPaymentAllocationBatchCollection));
         }
     }
 }

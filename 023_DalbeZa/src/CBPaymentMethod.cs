@@ -64,7 +64,7 @@ public unsafe CBPaymentMethod(global::CBPaymentMethod* native, [MarshalAs(Unmana
     [return: MarshalAs(UnmanagedType.U1)]
     public unsafe bool IsDirectDebit()
     {
-        bool ret = NativeMethods.CBPaymentMethod_IsDirectDebit((global::CBPaymentMethod*) NativePtr);
+        bool ret = Module1.CBPaymentMethod_IsDirectDebit((global::CBPaymentMethod*) NativePtr);
         GC.KeepAlive(this);
         return ret;
     }
@@ -86,6 +86,20 @@ public unsafe CBPaymentMethod(global::CBPaymentMethod* native, [MarshalAs(Unmana
             }
         }
     }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void FreeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBPaymentMethod));
+        }
+    }
 }
 internal unsafe partial class PaymentMethodEnumerator : IEnumerator<CBPaymentMethod>
 {
@@ -101,7 +115,7 @@ internal unsafe partial class PaymentMethodEnumerator : IEnumerator<CBPaymentMet
 
     public virtual CBPaymentMethod Current
     {
-        get;
+        get; private set;
     }
 
     object IEnumerator.Current
@@ -129,6 +143,39 @@ internal unsafe partial class PaymentMethodEnumerator : IEnumerator<CBPaymentMet
         Dispose(true);
         // Native state is already released, so a finalizer pass would be redundant.
         GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Steps the native enumerator to the next record and wraps it as Current; false, with
+    /// Current null, once it is past the last one.
+    /// </summary>
+    public bool MoveNext()
+    {
+        var __next = (void*) global::Module1.PaymentMethodEnumerator_MoveNext(this.NativePtr);
+        this.Current = __next == null ? null : global::DalbeZa.CBPaymentMethod.__CreateInstance(new global::System.IntPtr(__next));
+        global::System.GC.KeepAlive(this);
+        return __next != null;
+    }
+
+    public void Reset()
+    {
+        global::Module1.PaymentMethodEnumerator_Reset(this.NativePtr);
+        this.Current = null;
+        global::System.GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once. The pointer is cleared first, so a second call frees
+    /// nothing.
+    /// </summary>
+    private unsafe void FreeNative()
+    {
+        if (this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBPaymentMethod.Enumerator));
+        }
     }
 }
 /// <summary>

@@ -7,6 +7,17 @@ namespace DalbeZa
     
     public unsafe partial class CBPaymentMethodCollection : ICppInstance, global::System.IDisposable
     {
+        public CBPaymentMethodCollection(global::CBPaymentMethodCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBPaymentMethodCollection(global::CBPaymentMethodCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Raw pointer to the native collection. Every method below casts it to Std.bzm and passes
         /// it to the native call.
@@ -127,6 +138,20 @@ namespace DalbeZa
             // Teardown has already run in Dispose(true), so the runtime is asked not to finalize
             // this object.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dtor()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBPaymentMethodCollection));
+            }
         }
     }
 }

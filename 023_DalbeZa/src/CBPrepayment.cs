@@ -55,6 +55,20 @@ public unsafe CBPrepayment(global::CBPrepayment* native, [MarshalAs(UnmanagedTyp
             }
         }
     }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void FreeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBPrepayment));
+        }
+    }
 }
 internal unsafe partial class PrepaymentEnumerator : IEnumerator<CBPrepayment>
 {
@@ -69,7 +83,7 @@ internal unsafe partial class PrepaymentEnumerator : IEnumerator<CBPrepayment>
 
     public virtual CBPrepayment Current
     {
-        get;
+        get; private set;
     }
 
     object IEnumerator.Current
@@ -95,6 +109,39 @@ internal unsafe partial class PrepaymentEnumerator : IEnumerator<CBPrepayment>
     {
         Dispose(true);
         GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Steps the native enumerator to the next record and wraps it as Current; false, with
+    /// Current null, once it is past the last one.
+    /// </summary>
+    public bool MoveNext()
+    {
+        var __next = (void*) global::Module1.PrepaymentEnumerator_MoveNext(this.NativePtr);
+        this.Current = __next == null ? null : global::DalbeZa.CBPrepayment.__CreateInstance(new global::System.IntPtr(__next));
+        global::System.GC.KeepAlive(this);
+        return __next != null;
+    }
+
+    public void Reset()
+    {
+        global::Module1.PrepaymentEnumerator_Reset(this.NativePtr);
+        this.Current = null;
+        global::System.GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once. The pointer is cleared first, so a second call frees
+    /// nothing.
+    /// </summary>
+    private unsafe void FreeNative()
+    {
+        if (this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBPrepayment.Enumerator));
+        }
     }
 }
 /// <summary>

@@ -7,6 +7,17 @@ namespace DalbeZa
     
     public unsafe partial class CBPrepaymentCollection : ICppInstance, global::System.IDisposable
     {
+        public CBPrepaymentCollection(global::CBPrepaymentCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBPrepaymentCollection(global::CBPrepaymentCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Raw pointer to the native collection. Every method below casts it to Std.bzu and passes
         /// it to the native call.
@@ -129,6 +140,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Native teardown already ran above, so finalization is suppressed.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dtor()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBPrepaymentCollection));
+            }
         }
     }
 }

@@ -110,10 +110,29 @@ namespace DalbeZa
 				}
 			}
 		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectBudget));
+		    }
+		}
 	}
 
 	internal partial class CBProjectBudgetEnumerator : IEnumerator<CBProjectBudget>
 	{
+		public unsafe CBProjectBudgetEnumerator(global::NativeCBProjectBudgetEnumerator* native)
+		{
+		    this.NativePtr = native;
+		}
+
 		public unsafe NativeCBProjectBudgetEnumerator* NativePtr;
 
 		private void Destroy()
@@ -121,7 +140,7 @@ namespace DalbeZa
 			ReleaseNative();
 		}
 
-		public virtual CBProjectBudget Current { get; }
+		public virtual CBProjectBudget Current { get; private set; }
 
 		object IEnumerator.Current => Current;
 
@@ -135,6 +154,39 @@ namespace DalbeZa
 		{
 			Dispose(disposing: true);
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Steps the native enumerator to the next record and wraps it as Current; false, with
+		/// Current null, once it is past the last one.
+		/// </summary>
+		public unsafe bool MoveNext()
+		{
+		    var __next = (void*) global::Module1.CBProjectBudgetEnumerator_MoveNext(this.NativePtr);
+		    this.Current = __next == null ? null : global::DalbeZa.CBProjectBudget.__CreateInstance(new global::System.IntPtr(__next));
+		    global::System.GC.KeepAlive(this);
+		    return __next != null;
+		}
+
+		public unsafe void Reset()
+		{
+		    global::Module1.CBProjectBudgetEnumerator_Reset(this.NativePtr);
+		    this.Current = null;
+		    global::System.GC.KeepAlive(this);
+		}
+
+		/// <summary>
+		/// Frees the native object once. The pointer is cleared first, so a second call frees
+		/// nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::NativeCBProjectBudgetEnumerator));
+		    }
 		}
 	}
 

@@ -51,7 +51,7 @@ namespace DalbeZa
                         && (object.ReferenceEquals(o, null) == false)))
             {
                 global::CBProjectCostCode* __arg1 = ((global::CBProjectCostCode*)(o.NativePtr));
-                return global::__Module.op_Equality(((global::CBProjectCostCode*)(__op.NativePtr)), __arg1);
+                return global::Module1.op_Equality(((global::CBProjectCostCode*)(__op.NativePtr)), __arg1);
             }
             return (object.ReferenceEquals(__op, null) 
                             && object.ReferenceEquals(o, null));
@@ -68,7 +68,7 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public unsafe bool CanDelete()
         {
-            bool __ret = global::__Module.CanDelete(((global::CBProjectCostCode*)(this.NativePtr)));
+            bool __ret = global::Module1.CanDelete(((global::CBProjectCostCode*)(this.NativePtr)));
             // Keeps this wrapper reachable until the native call returns, so finalization cannot
             // free the native record mid-call.
             global::System.GC.KeepAlive(this);
@@ -101,6 +101,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectCostCode));
             }
         }
     }

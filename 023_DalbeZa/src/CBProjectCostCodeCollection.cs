@@ -4,6 +4,17 @@ namespace DalbeZa
     
     public unsafe partial class CBProjectCostCodeCollection : ICppInstance, IDisposable
     {
+        public CBProjectCostCodeCollection(global::CBProjectCostCodeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectCostCodeCollection(global::CBProjectCostCodeCollection* native)
+            : this(native, false)
+        {
+        }
+
         
         public global::CBProjectCostCodeCollection* NativePtr { get; set; }
         
@@ -108,5 +119,19 @@ namespace DalbeZa
                 // called twice.
                 GC.SuppressFinalize(this);
             }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Release()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectCostCodeCollection));
+            }
+        }
     }
 }

@@ -4,6 +4,17 @@ namespace DalbeZa
     
     public unsafe partial class CBProjectCostTypeCollection : ICppInstance, IDisposable
     {
+        public CBProjectCostTypeCollection(global::CBProjectCostTypeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectCostTypeCollection(global::CBProjectCostTypeCollection* native)
+            : this(native, false)
+        {
+        }
+
         
         public global::CBProjectCostTypeCollection* NativePtr { get; set; }
         
@@ -107,5 +118,19 @@ namespace DalbeZa
                 // avoid a second __Release.
                 GC.SuppressFinalize(this);
             }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Release()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectCostTypeCollection));
+            }
+        }
     }
 }

@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBProjectOnlyTransactionCollection : ICppInstance, IDisposable
     {
+        public CBProjectOnlyTransactionCollection(global::CBProjectOnlyTransactionCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectOnlyTransactionCollection(global::CBProjectOnlyTransactionCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Raw native pointer. The garbage collector does not track what it points to, so the
         /// native object's lifetime has to be managed explicitly.
@@ -106,6 +117,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectOnlyTransactionCollection));
+            }
         }
     }
 }

@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBProjectRecordCollection : ICppInstance, IDisposable
     {
+        public CBProjectRecordCollection(global::CBProjectRecordCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectRecordCollection(global::CBProjectRecordCollection* native)
+            : this(native, false)
+        {
+        }
+
         public global::CBProjectRecordCollection* NativePtr { get; set; }
 
         public virtual IntPtr __Instance
@@ -109,6 +120,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectRecordCollection));
+            }
         }
     }
 }

@@ -10,6 +10,11 @@ namespace DalbeZa
 
     internal unsafe partial class CBProjectRecordEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectRecord>
     {
+        public CBProjectRecordEnumerator(global::NativeProjectRecord* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Native enumeration state; it is left non-null after cleanup.
         /// </summary>
@@ -25,7 +30,7 @@ namespace DalbeZa
         /// </summary>
         public virtual global::DalbeZa.CBProjectRecord Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
@@ -51,6 +56,39 @@ namespace DalbeZa
             Dispose(true);
             // Suppresses finalization so the native cleanup is not repeated.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBProjectRecordEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBProjectRecord.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBProjectRecordEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void auqq()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeProjectRecord));
+            }
         }
     }
 }

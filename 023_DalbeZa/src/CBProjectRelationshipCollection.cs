@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBProjectRelationshipCollection : ICppInstance, IDisposable
     {
+        public CBProjectRelationshipCollection(global::CBProjectRelationshipCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectRelationshipCollection(global::CBProjectRelationshipCollection* native)
+            : this(native, false)
+        {
+        }
+
         public global::CBProjectRelationshipCollection* NativePtr { get; set; }
 
         public virtual IntPtr __Instance
@@ -104,6 +115,20 @@ namespace DalbeZa
             // Runs only after Dispose(true) completes. If cleanup throws, finalization is still
             // possible.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectRelationshipCollection));
+            }
         }
     }
 }

@@ -11,6 +11,17 @@ namespace DalbeZa
     /// </summary>
     public unsafe partial class CBProjectResourceCollection : ICppInstance, IDisposable
     {
+        public CBProjectResourceCollection(global::CBProjectResourceCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectResourceCollection(global::CBProjectResourceCollection* native)
+            : this(native, false)
+        {
+        }
+
         public global::CBProjectResourceCollection* NativePtr { get; set; }
         
         /// <summary>
@@ -139,6 +150,20 @@ namespace DalbeZa
             // Called after the release so the finalizer does not run and release the native
             // instance a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectResourceCollection));
+            }
         }
     }
 }

@@ -11,6 +11,17 @@ namespace DalbeZa
     /// </summary>
     public unsafe partial class CBProjectResourceTypeCollection : ICppInstance, IDisposable
     {
+        public CBProjectResourceTypeCollection(global::CBProjectResourceTypeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectResourceTypeCollection(global::CBProjectResourceTypeCollection* native)
+            : this(native, false)
+        {
+        }
+
         public global::CBProjectResourceTypeCollection* NativePtr { get; set; }
         
         /// <summary>
@@ -139,6 +150,20 @@ namespace DalbeZa
             // Suppressing finalization after the release stops the finalizer from releasing the
             // same native instance again.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectResourceTypeCollection));
+            }
         }
     }
 }

@@ -11,6 +11,17 @@ namespace DalbeZa
     /// </summary>
     public unsafe partial class CBProjectRevenueCodeCollection : ICppInstance, IDisposable
     {
+        public CBProjectRevenueCodeCollection(global::CBProjectRevenueCodeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectRevenueCodeCollection(global::CBProjectRevenueCodeCollection* native)
+            : this(native, false)
+        {
+        }
+
         public global::CBProjectRevenueCodeCollection* NativePtr { get; set; }
         
         /// <summary>
@@ -141,6 +152,20 @@ namespace DalbeZa
             // Runs after the release has finished, so the finalizer cannot release the native
             // instance a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectRevenueCodeCollection));
+            }
         }
     }
 }

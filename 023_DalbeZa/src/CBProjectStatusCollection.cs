@@ -11,6 +11,17 @@ namespace DalbeZa
     /// </summary>
     public unsafe partial class CBProjectStatusCollection : ICppInstance, IDisposable
     {
+        public CBProjectStatusCollection(global::CBProjectStatusCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectStatusCollection(global::CBProjectStatusCollection* native)
+            : this(native, false)
+        {
+        }
+
         public global::CBProjectStatusCollection* NativePtr { get; set; }
         
         /// <summary>
@@ -138,6 +149,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Stops the finalizer from repeating the release that Dispose(true) has just done.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectStatusCollection));
+            }
         }
     }
 }

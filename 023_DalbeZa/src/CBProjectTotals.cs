@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class CBProjectTotals : ICppInstance, IDisposable
     {
+        public CBProjectTotals(global::CBProjectTotals* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectTotals(global::CBProjectTotals* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Passed to the native functions as is, without the casts the collection wrappers apply.
         /// </summary>
@@ -155,6 +166,20 @@ namespace DalbeZa
             // Reached only after cleanup returns. If Dispose(true) throws, finalization is not
             // suppressed.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectTotals));
+            }
         }
     }
 }

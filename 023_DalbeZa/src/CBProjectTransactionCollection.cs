@@ -6,6 +6,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBProjectTransactionCollection : ICppInstance, IDisposable
     {
+        public CBProjectTransactionCollection(global::CBProjectTransactionCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectTransactionCollection(global::CBProjectTransactionCollection* native)
+            : this(native, false)
+        {
+        }
+
         protected bool __ownsNativeInstance;
 
         public global::CBProjectTransactionCollection* NativePtr { get; set; }
@@ -106,6 +117,20 @@ namespace DalbeZa
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectTransactionCollection));
+            }
         }
     }
 }

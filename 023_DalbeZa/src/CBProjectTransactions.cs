@@ -4,6 +4,17 @@ namespace DalbeZa
     
     public unsafe partial class CBProjectTransactions : ICppInstance, IDisposable
     {
+        public CBProjectTransactions(global::CBProjectTransactions* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectTransactions(global::CBProjectTransactions* native)
+            : this(native, false)
+        {
+        }
+
         
         public global::CBProjectTransactions* NativePtr { get; set; }
         
@@ -109,5 +120,19 @@ namespace DalbeZa
                 // calling __Release a second time.
                 GC.SuppressFinalize(this);
             }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Release()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectTransactions));
+            }
+        }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBProtxPaymentCollection : ICppInstance, IDisposable
     {
+        public CBProtxPaymentCollection(global::CBProtxPaymentCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProtxPaymentCollection(global::CBProtxPaymentCollection* native)
+            : this(native, false)
+        {
+        }
+
         protected bool __ownsNativeInstance;
 
         public global::CBProtxPaymentCollection* NativePtr { get; set; }
@@ -107,6 +118,20 @@ namespace DalbeZa
             // Comes after the release so that a release which throws still leaves finalization in
             // place.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProtxPaymentCollection));
+            }
         }
         
     }   

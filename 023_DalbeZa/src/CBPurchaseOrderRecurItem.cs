@@ -61,6 +61,20 @@ namespace DalbeZa
                 base.Dispose(false);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Dispose()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBPurchaseOrderRecurItem));
+            }
+        }
         
     }
     internal partial class PurchaseOrderRecurItemEnumerator : global::System.Collections.Generic.IEnumerator<DalbeZa.CBPurchaseOrderRecurItem>
@@ -75,7 +89,7 @@ namespace DalbeZa
             __ReleaseNative();
         }
         
-        public virtual DalbeZa.CBPurchaseOrderRecurItem Current { get; }
+        public virtual DalbeZa.CBPurchaseOrderRecurItem Current { get; private set; }
 
         /// <summary>
         /// The non-generic IEnumerator view returns the same object as the typed Current.
@@ -104,6 +118,39 @@ namespace DalbeZa
             // After an explicit release the finalizer is skipped, so __ReleaseNative is not run a
             // second time from the finalizer.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public unsafe bool MoveNext()
+        {
+            var __next = (void*) global::Module1.PurchaseOrderRecurItemEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBPurchaseOrderRecurItem.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public unsafe void Reset()
+        {
+            global::Module1.PurchaseOrderRecurItemEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativePurchaseOrderRecurItem));
+            }
         }
         
     }
@@ -172,7 +219,7 @@ namespace DalbeZa
         /// Read-only auto-property. Nothing in this part of the class assigns it, so it returns
         /// whatever the other part of the partial class sets.
         /// </summary>
-        public virtual DalbeZa.CBPurchaseOrderRecur Current { get; }
+        public virtual DalbeZa.CBPurchaseOrderRecur Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {
@@ -193,6 +240,39 @@ namespace DalbeZa
             Dispose(true);
             // Prevents the finalizer from calling __ReleaseNative again after an explicit Dispose.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public unsafe bool MoveNext()
+        {
+            var __next = (void*) global::Module1.PurchaseOrderRecurEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBPurchaseOrderRecur.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public unsafe void Reset()
+        {
+            global::Module1.PurchaseOrderRecurEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativePurchaseOrderRecur));
+            }
         }
         
     }

@@ -72,6 +72,20 @@ namespace DalbeZa
                 base.Dispose(false);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Release()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBQueue));
+            }
+        }
         
     }
     internal partial class QueueEnumerator : global::System.Collections.Generic.IEnumerator<DalbeZa.CBQueue>
@@ -87,7 +101,7 @@ namespace DalbeZa
             __ReleaseNative();
         }
         
-        public virtual DalbeZa.CBQueue Current { get; }
+        public virtual DalbeZa.CBQueue Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {
@@ -109,6 +123,39 @@ namespace DalbeZa
             Dispose(true);
             // Stops the finalizer from releasing the native enumerator a second time.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public unsafe bool MoveNext()
+        {
+            var __next = (void*) global::Module1.QueueEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBQueue.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public unsafe void Reset()
+        {
+            global::Module1.QueueEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeQueue));
+            }
         }
         
     }

@@ -13,6 +13,17 @@ namespace DalbeZa
 
     public unsafe partial class CBRTDArchiveCollection : ICppInstance, IDisposable
     {
+        public CBRTDArchiveCollection(global::CBRTDArchiveCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBRTDArchiveCollection(global::CBRTDArchiveCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Address of the native collection. Every call below hands it to the native side
         /// unchanged, so it must stay valid until disposal.
@@ -162,6 +173,20 @@ namespace DalbeZa
             // Once teardown has run explicitly, finalization is suppressed so it does not run a
             // second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dtorInternal()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBRTDArchiveCollection));
+            }
         }
     }
     

@@ -43,7 +43,7 @@ namespace DalbeZa
         {
             // Reinterprets the pointer stored by the base as this derived native type. This relies
             // on the constructors only ever receiving a global::CBRecurringEntry*.
-            var __ret = global::NativeMethods.RecurringEntryIsComplete((global::CBRecurringEntry*) this.NativePtr);
+            var __ret = global::Module1.RecurringEntryIsComplete((global::CBRecurringEntry*) this.NativePtr);
             // Keeps the wrapper reachable until the native call returns. Otherwise a finalizer
             // could release the native entry while the call is still using it.
             GC.KeepAlive(this);
@@ -79,6 +79,20 @@ namespace DalbeZa
             finally
             {
                 base.Dispose(false);
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __CheckNextOccurDate()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBRecurringEntry));
             }
         }
         

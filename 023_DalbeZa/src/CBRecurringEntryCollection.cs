@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public unsafe partial class CBRecurringEntryCollection : ICppInstance, IDisposable
     {
+        public CBRecurringEntryCollection(global::CBRecurringEntryCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBRecurringEntryCollection(global::CBRecurringEntryCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// The native collection this wrapper forwards every call to.
         /// </summary>
@@ -90,6 +101,20 @@ namespace DalbeZa
             // finalizer still runs.
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBRecurringEntryCollection));
+            }
         }
     }
 }

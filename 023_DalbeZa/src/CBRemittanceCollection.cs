@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public unsafe partial class CBRemittanceCollection : ICppInstance, IDisposable
     {
+        public CBRemittanceCollection(global::CBRemittanceCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBRemittanceCollection(global::CBRemittanceCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBRemittanceCollection* nativePtr;
 
         protected bool __ownsNativeInstance;
@@ -88,6 +99,20 @@ namespace DalbeZa
             // Stops the finalizer from calling DestroyNative a second time after an explicit
             // Dispose.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBRemittanceCollection));
+            }
         }
     }
 }

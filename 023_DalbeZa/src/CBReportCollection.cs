@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public unsafe partial class CBReportCollection : ICppInstance, IDisposable
     {
+        public CBReportCollection(global::CBReportCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBReportCollection(global::CBReportCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBReportCollection* nativePtr;
 
         protected bool __ownsNativeInstance;
@@ -86,6 +97,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Called after the release so a throwing Dispose leaves the finalizer registered.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBReportCollection));
+            }
         }
     }
 }

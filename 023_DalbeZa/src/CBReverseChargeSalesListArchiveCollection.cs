@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public unsafe partial class CBReverseChargeSalesListArchiveCollection : ICppInstance, IDisposable
     {
+        public CBReverseChargeSalesListArchiveCollection(global::CBReverseChargeSalesListArchiveCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBReverseChargeSalesListArchiveCollection(global::CBReverseChargeSalesListArchiveCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBReverseChargeSalesListArchiveCollection* nativePtr;
 
         protected bool __ownsNativeInstance;
@@ -95,6 +106,20 @@ namespace DalbeZa
             // finalizer to run. After a successful one, the finalizer does not release a second
             // time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBReverseChargeSalesListArchiveCollection));
+            }
         }
     }
 }

@@ -9,6 +9,17 @@ namespace DalbeZa
     /// </summary>
     public partial class CBSalesOrderCollection : ICppInstance, global::System.IDisposable
     {
+        public unsafe CBSalesOrderCollection(global::CBSalesOrderCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBSalesOrderCollection(global::CBSalesOrderCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every native call in this class passes this pointer unchecked; nothing here tests it for
         /// null.
@@ -73,7 +84,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetPageSize()
         {
-            uint result = NativeMethods.CBSalesOrderCollection_GetPageSize(nativeInstance);
+            uint result = Module1.CBSalesOrderCollection_GetPageSize(nativeInstance);
             // Keeps this wrapper reachable until the native call returns, so the collector cannot
             // treat it as dead while nativeInstance is still in use.
             GC.KeepAlive(this);
@@ -89,7 +100,7 @@ namespace DalbeZa
         public unsafe void SetPageSize(uint uiPageSize)
         {
             // Later "next" and "prev" pages are fetched in pages of this size.
-            NativeMethods.CBSalesOrderCollection_SetPageSize(nativeInstance, uiPageSize);
+            Module1.CBSalesOrderCollection_SetPageSize(nativeInstance, uiPageSize);
             GC.KeepAlive(this);
         }
 
@@ -105,7 +116,7 @@ namespace DalbeZa
         /// </param>
         public unsafe void SetIndexHint(uint uiIndexNo)
         {
-            NativeMethods.CBSalesOrderCollection_SetIndexHint(nativeInstance, uiIndexNo);
+            Module1.CBSalesOrderCollection_SetIndexHint(nativeInstance, uiIndexNo);
             GC.KeepAlive(this);
         }
 
@@ -115,7 +126,7 @@ namespace DalbeZa
         public unsafe void SetPageStart(uint uiPageStart)
         {
             // The start is held only by the native object; GetPageStart reads it back from there.
-            NativeMethods.CBSalesOrderCollection_SetPageStart(nativeInstance, uiPageStart);
+            Module1.CBSalesOrderCollection_SetPageStart(nativeInstance, uiPageStart);
             GC.KeepAlive(this);
         }
 
@@ -124,7 +135,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetPageStart()
         {
-            uint result = NativeMethods.CBSalesOrderCollection_GetPageStart(nativeInstance);
+            uint result = Module1.CBSalesOrderCollection_GetPageStart(nativeInstance);
             GC.KeepAlive(this);
             return result;
         }
@@ -135,7 +146,7 @@ namespace DalbeZa
         public unsafe bool Delete()
         {
             // The result is the native call's own flag, returned unchanged.
-            bool result = NativeMethods.CBSalesOrderCollection_Delete(nativeInstance);
+            bool result = Module1.CBSalesOrderCollection_Delete(nativeInstance);
             GC.KeepAlive(this);
             return result;
         }
@@ -145,7 +156,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void UpdateProgressOnMoveNext(bool updateIt)
         {
-            NativeMethods.CBSalesOrderCollection_UpdateProgressOnMoveNext(nativeInstance, updateIt);
+            Module1.CBSalesOrderCollection_UpdateProgressOnMoveNext(nativeInstance, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -165,6 +176,20 @@ namespace DalbeZa
             Dispose(true);
             // Called after release so the runtime does not finalize this object as well.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSalesOrderCollection));
+            }
         }
     }
 }

@@ -9,6 +9,17 @@ namespace DalbeZa
     /// </summary>
     public partial class CBSalesOrderItemCollection : ICppInstance, global::System.IDisposable
     {
+        public unsafe CBSalesOrderItemCollection(global::CBSalesOrderItemCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBSalesOrderItemCollection(global::CBSalesOrderItemCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// All native calls below pass this pointer as it stands; none checks it for null first.
         /// </summary>
@@ -71,7 +82,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetPageSize()
         {
-            uint result = NativeMethods.CBSalesOrderItemCollection_GetPageSize(nativeInstance);
+            uint result = Module1.CBSalesOrderItemCollection_GetPageSize(nativeInstance);
             // Keeps this wrapper reachable until the native call has returned, so it cannot be
             // collected while nativeInstance is still being used.
             GC.KeepAlive(this);
@@ -87,7 +98,7 @@ namespace DalbeZa
         public unsafe void SetPageSize(uint uiPageSize)
         {
             // The size applies to every later "next" or "prev" page fetch.
-            NativeMethods.CBSalesOrderItemCollection_SetPageSize(nativeInstance, uiPageSize);
+            Module1.CBSalesOrderItemCollection_SetPageSize(nativeInstance, uiPageSize);
             GC.KeepAlive(this);
         }
 
@@ -104,7 +115,7 @@ namespace DalbeZa
         public unsafe void SetIndexHint(uint uiIndexNo)
         {
             // The hint is handed straight to the native object and is not stored in this wrapper.
-            NativeMethods.CBSalesOrderItemCollection_SetIndexHint(nativeInstance, uiIndexNo);
+            Module1.CBSalesOrderItemCollection_SetIndexHint(nativeInstance, uiIndexNo);
             GC.KeepAlive(this);
         }
 
@@ -113,7 +124,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void SetPageStart(uint uiPageStart)
         {
-            NativeMethods.CBSalesOrderItemCollection_SetPageStart(nativeInstance, uiPageStart);
+            Module1.CBSalesOrderItemCollection_SetPageStart(nativeInstance, uiPageStart);
             GC.KeepAlive(this);
         }
 
@@ -122,7 +133,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetPageStart()
         {
-            uint result = NativeMethods.CBSalesOrderItemCollection_GetPageStart(nativeInstance);
+            uint result = Module1.CBSalesOrderItemCollection_GetPageStart(nativeInstance);
             GC.KeepAlive(this);
             return result;
         }
@@ -133,7 +144,7 @@ namespace DalbeZa
         public unsafe bool Delete()
         {
             // Passes back the native call's own result without change.
-            bool result = NativeMethods.CBSalesOrderItemCollection_Delete(nativeInstance);
+            bool result = Module1.CBSalesOrderItemCollection_Delete(nativeInstance);
             GC.KeepAlive(this);
             return result;
         }
@@ -143,7 +154,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void UpdateProgressOnMoveNext(bool updateIt)
         {
-            NativeMethods.CBSalesOrderItemCollection_UpdateProgressOnMoveNext(nativeInstance, updateIt);
+            Module1.CBSalesOrderItemCollection_UpdateProgressOnMoveNext(nativeInstance, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -163,6 +174,20 @@ namespace DalbeZa
             Dispose(true);
             // Runs after release so that finalization does not follow as well.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSalesOrderItemCollection));
+            }
         }
     }
 }

@@ -9,6 +9,17 @@ namespace DalbeZa
     /// </summary>
     public partial class CBSalesOrderRecurCollection : ICppInstance, global::System.IDisposable
     {
+        public unsafe CBSalesOrderRecurCollection(global::CBSalesOrderRecurCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBSalesOrderRecurCollection(global::CBSalesOrderRecurCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every native call here passes this pointer without a null check.
         /// </summary>
@@ -71,7 +82,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetPageSize()
         {
-            uint result = NativeMethods.CBSalesOrderRecurCollection_GetPageSize(nativeInstance);
+            uint result = Module1.CBSalesOrderRecurCollection_GetPageSize(nativeInstance);
             // Keeps this wrapper reachable until the native call returns, so the collector cannot
             // treat it as dead while nativeInstance is still needed.
             GC.KeepAlive(this);
@@ -87,7 +98,7 @@ namespace DalbeZa
         public unsafe void SetPageSize(uint uiPageSize)
         {
             // Governs how many records each later "next" or "prev" page fetch brings back.
-            NativeMethods.CBSalesOrderRecurCollection_SetPageSize(nativeInstance, uiPageSize);
+            Module1.CBSalesOrderRecurCollection_SetPageSize(nativeInstance, uiPageSize);
             GC.KeepAlive(this);
         }
 
@@ -104,7 +115,7 @@ namespace DalbeZa
         public unsafe void SetIndexHint(uint uiIndexNo)
         {
             // The hint lives in the native object; this wrapper keeps no copy of it.
-            NativeMethods.CBSalesOrderRecurCollection_SetIndexHint(nativeInstance, uiIndexNo);
+            Module1.CBSalesOrderRecurCollection_SetIndexHint(nativeInstance, uiIndexNo);
             GC.KeepAlive(this);
         }
 
@@ -113,7 +124,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void SetPageStart(uint uiPageStart)
         {
-            NativeMethods.CBSalesOrderRecurCollection_SetPageStart(nativeInstance, uiPageStart);
+            Module1.CBSalesOrderRecurCollection_SetPageStart(nativeInstance, uiPageStart);
             GC.KeepAlive(this);
         }
 
@@ -122,7 +133,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetPageStart()
         {
-            uint result = NativeMethods.CBSalesOrderRecurCollection_GetPageStart(nativeInstance);
+            uint result = Module1.CBSalesOrderRecurCollection_GetPageStart(nativeInstance);
             GC.KeepAlive(this);
             return result;
         }
@@ -133,7 +144,7 @@ namespace DalbeZa
         public unsafe bool Delete()
         {
             // The native call's result is returned unchanged.
-            bool result = NativeMethods.CBSalesOrderRecurCollection_Delete(nativeInstance);
+            bool result = Module1.CBSalesOrderRecurCollection_Delete(nativeInstance);
             GC.KeepAlive(this);
             return result;
         }
@@ -143,7 +154,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void UpdateProgressOnMoveNext(bool updateIt)
         {
-            NativeMethods.CBSalesOrderRecurCollection_UpdateProgressOnMoveNext(nativeInstance, updateIt);
+            Module1.CBSalesOrderRecurCollection_UpdateProgressOnMoveNext(nativeInstance, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -163,6 +174,20 @@ namespace DalbeZa
             Dispose(true);
             // Comes after release so the runtime does not finalize this object as well.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSalesOrderRecurCollection));
+            }
         }
     }
 }

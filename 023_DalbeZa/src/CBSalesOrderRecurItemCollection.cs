@@ -9,6 +9,17 @@ namespace DalbeZa
     /// </summary>
     public partial class CBSalesOrderRecurItemCollection : ICppInstance, global::System.IDisposable
     {
+        public unsafe CBSalesOrderRecurItemCollection(global::CBSalesOrderRecurItemCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBSalesOrderRecurItemCollection(global::CBSalesOrderRecurItemCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// This pointer goes to every native call in the class as it stands, with no null check.
         /// </summary>
@@ -71,7 +82,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetPageSize()
         {
-            uint result = NativeMethods.CBSalesOrderRecurItemCollection_GetPageSize(nativeInstance);
+            uint result = Module1.CBSalesOrderRecurItemCollection_GetPageSize(nativeInstance);
             // Keeps this wrapper reachable until the native call returns, so it cannot be
             // collected while nativeInstance is still in use.
             GC.KeepAlive(this);
@@ -87,7 +98,7 @@ namespace DalbeZa
         public unsafe void SetPageSize(uint uiPageSize)
         {
             // Every later "next" or "prev" page is read in pages of this size.
-            NativeMethods.CBSalesOrderRecurItemCollection_SetPageSize(nativeInstance, uiPageSize);
+            Module1.CBSalesOrderRecurItemCollection_SetPageSize(nativeInstance, uiPageSize);
             GC.KeepAlive(this);
         }
 
@@ -104,7 +115,7 @@ namespace DalbeZa
         public unsafe void SetIndexHint(uint uiIndexNo)
         {
             // Forwarded directly to the native object; this wrapper holds no copy of the hint.
-            NativeMethods.CBSalesOrderRecurItemCollection_SetIndexHint(nativeInstance, uiIndexNo);
+            Module1.CBSalesOrderRecurItemCollection_SetIndexHint(nativeInstance, uiIndexNo);
             GC.KeepAlive(this);
         }
 
@@ -113,7 +124,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void SetPageStart(uint uiPageStart)
         {
-            NativeMethods.CBSalesOrderRecurItemCollection_SetPageStart(nativeInstance, uiPageStart);
+            Module1.CBSalesOrderRecurItemCollection_SetPageStart(nativeInstance, uiPageStart);
             GC.KeepAlive(this);
         }
 
@@ -122,7 +133,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetPageStart()
         {
-            uint result = NativeMethods.CBSalesOrderRecurItemCollection_GetPageStart(nativeInstance);
+            uint result = Module1.CBSalesOrderRecurItemCollection_GetPageStart(nativeInstance);
             GC.KeepAlive(this);
             return result;
         }
@@ -133,7 +144,7 @@ namespace DalbeZa
         public unsafe bool Delete()
         {
             // Returns the native call's own flag unchanged.
-            bool result = NativeMethods.CBSalesOrderRecurItemCollection_Delete(nativeInstance);
+            bool result = Module1.CBSalesOrderRecurItemCollection_Delete(nativeInstance);
             GC.KeepAlive(this);
             return result;
         }
@@ -143,7 +154,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void UpdateProgressOnMoveNext(bool updateIt)
         {
-            NativeMethods.CBSalesOrderRecurItemCollection_UpdateProgressOnMoveNext(nativeInstance, updateIt);
+            Module1.CBSalesOrderRecurItemCollection_UpdateProgressOnMoveNext(nativeInstance, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -163,6 +174,20 @@ namespace DalbeZa
             Dispose(true);
             // Follows release so that the object is not finalized afterwards as well.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSalesOrderRecurItemCollection));
+            }
         }
     }
 }

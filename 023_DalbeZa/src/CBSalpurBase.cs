@@ -37,7 +37,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe int GetPostingDepartment(int iDepartment)
         {
-            var __ret = NativeMethods.rny((global::CBSalpurBase*) NativePtr, iDepartment);
+            var __ret = Module1.rny((global::CBSalpurBase*) NativePtr, iDepartment);
             // Keeps this wrapper alive until the native call returns, so finalization cannot free
             // the record mid-call.
             global::System.GC.KeepAlive(this);
@@ -46,7 +46,7 @@ namespace DalbeZa
 
         public unsafe double GetOverdue(int iMaxDate)
         {
-            var __ret = NativeMethods.rnc((global::CBSalpurBase*) NativePtr, iMaxDate);
+            var __ret = Module1.rnc((global::CBSalpurBase*) NativePtr, iMaxDate);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -57,28 +57,28 @@ namespace DalbeZa
         /// </summary>
         public unsafe ushort GetDueDateFor(ushort transactionDate)
         {
-            var __ret = NativeMethods.rnw((global::CBSalpurBase*) NativePtr, transactionDate);
+            var __ret = Module1.rnw((global::CBSalpurBase*) NativePtr, transactionDate);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe bool IsSIPSTrader()
         {
-            var __ret = NativeMethods.rnv((global::CBSalpurBase*) NativePtr);
+            var __ret = Module1.rnv((global::CBSalpurBase*) NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe double GetUnallocatedTotal(bool bIncludeRefunds)
         {
-            var __ret = NativeMethods.rnu((global::CBSalpurBase*) NativePtr, bIncludeRefunds);
+            var __ret = Module1.rnu((global::CBSalpurBase*) NativePtr, bIncludeRefunds);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe bool HasTransactionsPosted()
         {
-            var __ret = NativeMethods.rnt((global::CBSalpurBase*) NativePtr);
+            var __ret = Module1.rnt((global::CBSalpurBase*) NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -90,13 +90,13 @@ namespace DalbeZa
         public unsafe void UpdateSIPSStatusIfCriticalFieldChanged(salpurmap trader)
         {
             var __arg0 = trader.NativePtr;
-            NativeMethods.rns((global::CBSalpurBase*) NativePtr, __arg0);
+            Module1.rns((global::CBSalpurBase*) NativePtr, __arg0);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void ResetPaymentMethodFields()
         {
-            NativeMethods.rnr((global::CBSalpurBase*) NativePtr);
+            Module1.rnr((global::CBSalpurBase*) NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
@@ -106,26 +106,26 @@ namespace DalbeZa
         /// </summary>
         public unsafe void ResetSipsFieldsAndPaymentMethodFields()
         {
-            NativeMethods.rnq((global::CBSalpurBase*) NativePtr);
+            Module1.rnq((global::CBSalpurBase*) NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe bool CreateTradeContactAddressRecordDuringConvert(int addressNumber)
         {
-            var __ret = NativeMethods.rnl((global::CBSalpurBase*) NativePtr, addressNumber);
+            var __ret = Module1.rnl((global::CBSalpurBase*) NativePtr, addressNumber);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void ClearDefaultDeliveryAddress()
         {
-            NativeMethods.rnj((global::CBSalpurBase*) NativePtr);
+            Module1.rnj((global::CBSalpurBase*) NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe ushort GetOldestFollowUpDate()
         {
-            var __ret = NativeMethods.rne((global::CBSalpurBase*) NativePtr);
+            var __ret = Module1.rne((global::CBSalpurBase*) NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -143,7 +143,7 @@ namespace DalbeZa
 
                 finally
                 {
-                    base.Dispose(disposing: true);
+                    base.Dispose(true);
                 }
             }
             else
@@ -155,8 +155,22 @@ namespace DalbeZa
 
                 finally
                 {
-                    base.Dispose(disposing: false);
+                    base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dtorphase1()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSalpurBase));
             }
         }
     }

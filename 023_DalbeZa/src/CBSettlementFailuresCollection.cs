@@ -8,6 +8,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBSettlementFailuresCollection : ICppInstance, IDisposable
     {
+        public CBSettlementFailuresCollection(global::CBSettlementFailuresCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBSettlementFailuresCollection(global::CBSettlementFailuresCollection* native)
+            : this(native, false)
+        {
+        }
+
         public unsafe global::CBSettlementFailuresCollection* NativePtr { get; set; }
         
         protected bool __ownsNativeInstance;
@@ -111,6 +122,20 @@ namespace DalbeZa
             // Dispose(true) has already freed the native object, so the finalizer is suppressed to
             // keep it from being destroyed a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSettlementFailuresCollection));
+            }
         }
     }
 }

@@ -45,7 +45,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool CreateDefault()
         {
-            bool __ret = global::__Global.CLI_CBSetup_CreateDefault((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_CreateDefault((global::CBSetup*)NativePtr);
             // Keeps this wrapper reachable until the native call returns, so a finaliser cannot
             // free the native object while it is still in use.
             global::System.GC.KeepAlive(this);
@@ -54,7 +54,7 @@ namespace DalbeZa
         
         public void UpdateVersionStamp()
         {
-            global::__Global.CLI_CBSetup_UpdateVersionStamp((global::CBSetup*)NativePtr);
+            global::Module1.CLI_CBSetup_UpdateVersionStamp((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
@@ -63,14 +63,14 @@ namespace DalbeZa
         /// </summary>
         public void UpdateVersionStamp(short iMaj, short iMin, short iBui, short iBuf)
         {
-            global::__Global.CLI_CBSetup_UpdateVersionStamp((global::CBSetup*)NativePtr, iMaj, iMin, iBui, iBuf);
+            global::Module1.CLI_CBSetup_UpdateVersionStamp((global::CBSetup*)NativePtr, iMaj, iMin, iBui, iBuf);
             global::System.GC.KeepAlive(this);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
         public bool EnableVatCashAccounting([MarshalAs(UnmanagedType.U1)] bool bEnabled)
         {
-            bool __ret = global::__Global.CLI_CBSetup_EnableVatCashAccounting((global::CBSetup*)NativePtr, bEnabled);
+            bool __ret = global::Module1.CLI_CBSetup_EnableVatCashAccounting((global::CBSetup*)NativePtr, bEnabled);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -78,7 +78,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool CanChangeVatCashStatus()
         {
-            bool __ret = global::__Global.CLI_CBSetup_CanChangeVatCashStatus((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_CanChangeVatCashStatus((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -88,20 +88,20 @@ namespace DalbeZa
         /// </summary>
         public sbyte GetDefaultTaxCode()
         {
-            sbyte __ret = global::__Global.CLI_CBSetup_GetDefaultTaxCode((global::CBSetup*)NativePtr);
+            sbyte __ret = global::Module1.CLI_CBSetup_GetDefaultTaxCode((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetDefaultTaxCode(short iTaxCode)
         {
-            global::__Global.CLI_CBSetup_SetDefaultTaxCode((global::CBSetup*)NativePtr, iTaxCode);
+            global::Module1.CLI_CBSetup_SetDefaultTaxCode((global::CBSetup*)NativePtr, iTaxCode);
             global::System.GC.KeepAlive(this);
         }
         
         public void ClearDefaultDeliveryAddress()
         {
-            global::__Global.CLI_CBSetup_ClearDefaultDeliveryAddress((global::CBSetup*)NativePtr);
+            global::Module1.CLI_CBSetup_ClearDefaultDeliveryAddress((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
@@ -111,21 +111,21 @@ namespace DalbeZa
         /// </summary>
         public int GetFinancialYearEndYear(ushort dateInFinancialYear)
         {
-            int __ret = global::__Global.CLI_CBSetup_GetFinancialYearEndYear((global::CBSetup*)NativePtr, dateInFinancialYear);
+            int __ret = global::Module1.CLI_CBSetup_GetFinancialYearEndYear((global::CBSetup*)NativePtr, dateInFinancialYear);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public int GetFinancialYearEndYear()
         {
-            int __ret = global::__Global.CLI_CBSetup_GetFinancialYearEndYear((global::CBSetup*)NativePtr);
+            int __ret = global::Module1.CLI_CBSetup_GetFinancialYearEndYear((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public int GetCurrentFinancialMonth()
         {
-            int __ret = global::__Global.CLI_CBSetup_GetCurrentFinancialMonth((global::CBSetup*)NativePtr);
+            int __ret = global::Module1.CLI_CBSetup_GetCurrentFinancialMonth((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -133,7 +133,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsForeignTraderEnabled()
         {
-            bool __ret = global::__Global.CLI_CBSetup_IsForeignTraderEnabled((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_IsForeignTraderEnabled((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -141,7 +141,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool CreateRegisteredAddressRecord()
         {
-            bool __ret = global::__Global.CLI_CBSetup_CreateRegisteredAddressRecord((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_CreateRegisteredAddressRecord((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -149,7 +149,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool UpdateRegisteredAddressRecord()
         {
-            bool __ret = global::__Global.CLI_CBSetup_UpdateRegisteredAddressRecord((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_UpdateRegisteredAddressRecord((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -157,62 +157,62 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GetCheckSuppDuplicates()
         {
-            bool __ret = global::__Global.CLI_CBSetup_GetCheckSuppDuplicates((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_GetCheckSuppDuplicates((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetCheckSuppDuplicates([MarshalAs(UnmanagedType.U1)] bool value)
         {
-            global::__Global.CLI_CBSetup_SetCheckSuppDuplicates((global::CBSetup*)NativePtr, value);
+            global::Module1.CLI_CBSetup_SetCheckSuppDuplicates((global::CBSetup*)NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GetCheckCustDuplicates()
         {
-            bool __ret = global::__Global.CLI_CBSetup_GetCheckCustDuplicates((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_GetCheckCustDuplicates((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetCheckCustDuplicates([MarshalAs(UnmanagedType.U1)] bool value)
         {
-            global::__Global.CLI_CBSetup_SetCheckCustDuplicates((global::CBSetup*)NativePtr, value);
+            global::Module1.CLI_CBSetup_SetCheckCustDuplicates((global::CBSetup*)NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GetNorsaToDownloadEInvoices()
         {
-            bool __ret = global::__Global.CLI_CBSetup_GetNorsaToDownloadEInvoices((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_GetNorsaToDownloadEInvoices((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetNorsaToDownloadEInvoices([MarshalAs(UnmanagedType.U1)] bool value)
         {
-            global::__Global.CLI_CBSetup_SetNorsaToDownloadEInvoices((global::CBSetup*)NativePtr, value);
+            global::Module1.CLI_CBSetup_SetNorsaToDownloadEInvoices((global::CBSetup*)NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
         public bool GetNorsaToDownloadMyNorsaToInvoices()
         {
-            bool __ret = global::__Global.CLI_CBSetup_GetNorsaToDownloadMyNorsaToInvoices((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_GetNorsaToDownloadMyNorsaToInvoices((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetNorsaToDownloadMyNorsaToInvoices([MarshalAs(UnmanagedType.U1)] bool value)
         {
-            global::__Global.CLI_CBSetup_SetNorsaToDownloadMyNorsaToInvoices((global::CBSetup*)NativePtr, value);
+            global::Module1.CLI_CBSetup_SetNorsaToDownloadMyNorsaToInvoices((global::CBSetup*)NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         public void UpdateContextCopy()
         {
-            global::__Global.CLI_CBSetup_UpdateContextCopy((global::CBSetup*)NativePtr);
+            global::Module1.CLI_CBSetup_UpdateContextCopy((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
@@ -221,26 +221,26 @@ namespace DalbeZa
         /// </summary>
         public void UpdateDirectDebitDatesFromSetupDate(double setupDate, [MarshalAs(UnmanagedType.U1)] bool overrideSettlementsCreatedDate)
         {
-            global::__Global.CLI_CBSetup_UpdateDirectDebitDatesFromSetupDate((global::CBSetup*)NativePtr, setupDate, overrideSettlementsCreatedDate);
+            global::Module1.CLI_CBSetup_UpdateDirectDebitDatesFromSetupDate((global::CBSetup*)NativePtr, setupDate, overrideSettlementsCreatedDate);
             global::System.GC.KeepAlive(this);
         }
         
         public void CheckDefaultNominalCodes()
         {
-            global::__Global.CLI_CBSetup_CheckDefaultNominalCodes((global::CBSetup*)NativePtr);
+            global::Module1.CLI_CBSetup_CheckDefaultNominalCodes((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
         public void ReSyncSIPSWatermarks()
         {
-            global::__Global.CLI_CBSetup_ReSyncSIPSWatermarks((global::CBSetup*)NativePtr);
+            global::Module1.CLI_CBSetup_ReSyncSIPSWatermarks((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
         public bool HasExistingAuthServiceCredentials()
         {
-            bool __ret = global::__Global.CLI_CBSetup_HasExistingAuthServiceCredentials((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_HasExistingAuthServiceCredentials((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -248,7 +248,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool HasExistingConnectedCloudCredentials([MarshalAs(UnmanagedType.U1)] bool usePersisted)
         {
-            bool __ret = global::__Global.CLI_CBSetup_HasExistingConnectedCloudCredentials((global::CBSetup*)NativePtr, usePersisted);
+            bool __ret = global::Module1.CLI_CBSetup_HasExistingConnectedCloudCredentials((global::CBSetup*)NativePtr, usePersisted);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -256,7 +256,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool HasExistingConnectedCloudCredentials()
         {
-            bool __ret = global::__Global.CLI_CBSetup_HasExistingConnectedCloudCredentials((global::CBSetup*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSetup_HasExistingConnectedCloudCredentials((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -264,14 +264,14 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool SaveInvoicePaymentsEnabled([MarshalAs(UnmanagedType.U1)] bool isFirstTimeOnboarding)
         {
-            bool __ret = global::__Global.CLI_CBSetup_SaveInvoicePaymentsEnabled((global::CBSetup*)NativePtr, isFirstTimeOnboarding);
+            bool __ret = global::Module1.CLI_CBSetup_SaveInvoicePaymentsEnabled((global::CBSetup*)NativePtr, isFirstTimeOnboarding);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public void NotifyOrgServiceCompanyDetailsChanged()
         {
-            global::__Global.CLI_CBSetup_NotifyOrgServiceCompanyDetailsChanged((global::CBSetup*)NativePtr);
+            global::Module1.CLI_CBSetup_NotifyOrgServiceCompanyDetailsChanged((global::CBSetup*)NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
@@ -290,7 +290,7 @@ namespace DalbeZa
             // The native pointer of the error collection is passed, so the native save can fill in
             // that same collection.
             var __arg1 = changedCompanyDetailsErrors.NativePtr;
-            __ret = global::__Global.CLI_CBSetup_Save((global::CBSetup*)NativePtr, priorityLevel, __arg1);
+            __ret = global::Module1.CLI_CBSetup_Save((global::CBSetup*)NativePtr, priorityLevel, __arg1);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -317,6 +317,20 @@ namespace DalbeZa
             finally
             {
                 base.Dispose(disposing);
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Dispose1()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSetup));
             }
         }
     }

@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public partial class CBSetupCollection : ICppInstance, IDisposable
     {
+        public unsafe CBSetupCollection(global::CBSetupCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBSetupCollection(global::CBSetupCollection* native)
+            : this(native, false)
+        {
+        }
+
         private unsafe global::CBSetupCollection* _native;
         protected bool __ownsNativeInstance;
 
@@ -127,6 +138,20 @@ namespace DalbeZa
             // Native state has already been released, so the runtime is asked not to finalize this
             // object.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSetupCollection));
+            }
         }
     }
 }

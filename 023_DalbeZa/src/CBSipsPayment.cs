@@ -39,7 +39,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsFailed()
         {
-            bool __ret = global::__Global.CLI_CBSipsPayment_IsFailed((global::CBSipsPayment*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSipsPayment_IsFailed((global::CBSipsPayment*)NativePtr);
             // Keeps the wrapper alive until the native call has finished.
             global::System.GC.KeepAlive(this);
             return __ret;
@@ -48,7 +48,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsRejected()
         {
-            bool __ret = global::__Global.CLI_CBSipsPayment_IsRejected((global::CBSipsPayment*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSipsPayment_IsRejected((global::CBSipsPayment*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -56,7 +56,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsPaid()
         {
-            bool __ret = global::__Global.CLI_CBSipsPayment_IsPaid((global::CBSipsPayment*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSipsPayment_IsPaid((global::CBSipsPayment*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -64,7 +64,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsRequiringAuthorisation()
         {
-            bool __ret = global::__Global.CLI_CBSipsPayment_IsRequiringAuthorisation((global::CBSipsPayment*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSipsPayment_IsRequiringAuthorisation((global::CBSipsPayment*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -72,7 +72,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsAuthorised()
         {
-            bool __ret = global::__Global.CLI_CBSipsPayment_IsAuthorised((global::CBSipsPayment*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSipsPayment_IsAuthorised((global::CBSipsPayment*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -80,7 +80,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool IsQueried()
         {
-            bool __ret = global::__Global.CLI_CBSipsPayment_IsQueried((global::CBSipsPayment*)NativePtr);
+            bool __ret = global::Module1.CLI_CBSipsPayment_IsQueried((global::CBSipsPayment*)NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -107,6 +107,20 @@ namespace DalbeZa
             finally
             {
                 base.Dispose(disposing);
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Dispose1()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSipsPayment));
             }
         }
     }

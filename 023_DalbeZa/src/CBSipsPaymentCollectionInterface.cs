@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public partial class CBSipsPaymentCollection : ICppInstance, IDisposable
     {
+        public unsafe CBSipsPaymentCollection(global::CBSipsPaymentCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBSipsPaymentCollection(global::CBSipsPaymentCollection* native)
+            : this(native, false)
+        {
+        }
+
         private unsafe global::CBSipsPaymentCollection* _native;
         protected bool __ownsNativeInstance;
 
@@ -132,6 +143,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // No finalizer call is needed once native state has been released here.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSipsPaymentCollection));
+            }
         }
     }
 }

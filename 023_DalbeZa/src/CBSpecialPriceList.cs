@@ -7,6 +7,16 @@ namespace DalbeZa {
     using System.Security.Permissions;
 public partial class CBSpecialPriceList : CBPriceListNamed
 {
+    public unsafe CBSpecialPriceList(global::CBSpecialPriceList* native, bool ownNativeInstance)
+        : base((global::CBPriceListNamed*) native, ownNativeInstance)
+    {
+    }
+
+    public unsafe CBSpecialPriceList(global::CBSpecialPriceList* native)
+        : base((global::CBPriceListNamed*) native)
+    {
+    }
+
     /// <summary>
     /// The unchecked cast assumes the native object is a special price list.
     /// </summary>
@@ -40,6 +50,20 @@ public partial class CBSpecialPriceList : CBPriceListNamed
             } finally {
                 base.Dispose(false);
             }
+        }
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void FreeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBSpecialPriceList));
         }
     }
 }

@@ -77,6 +77,20 @@ namespace DalbeZa
                 base.Dispose(false);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBStkcat));
+            }
+        }
     }
     
     internal unsafe partial class StkcatEnumerator : global::System.IDisposable, global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBStkcat>
@@ -91,7 +105,7 @@ namespace DalbeZa
             ReleaseInstance();
         }
 
-        public virtual global::DalbeZa.CBStkcat Current { get; }
+        public virtual global::DalbeZa.CBStkcat Current { get; private set; }
 
         object System.Collections.IEnumerator.Current
         {
@@ -121,6 +135,39 @@ namespace DalbeZa
             this.Dispose(true);
             // Prevents a second release from the finalizer after an explicit Dispose.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.StkcatEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBStkcat.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.StkcatEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseInstance()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::StkcatNativeIterator));
+            }
         }
     }
     

@@ -51,10 +51,39 @@ namespace DalbeZa
             // Skips finalization because the native collection has already been released.
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseInstance()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::StocktranNativeCollection));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBStocktran> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.StocktranEnumerator((global::StocktranNativeIterator*) global::Module1.StocktranEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
     
     internal unsafe partial class StocktranEnumerator : global::System.IDisposable, global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBStocktran>
     {
+        public StocktranEnumerator(global::StocktranNativeIterator* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Native iterator this enumerator advances.
         /// </summary>
@@ -65,7 +94,7 @@ namespace DalbeZa
             ReleaseInstance();
         }
 
-        public virtual global::DalbeZa.CBStocktran Current { get; }
+        public virtual global::DalbeZa.CBStocktran Current { get; private set; }
 
         /// <summary>
         /// Returns the same object as the typed Current, boxed only as an object reference.
@@ -97,6 +126,39 @@ namespace DalbeZa
             this.Dispose(true);
             // Prevents the finalizer from releasing the iterator a second time.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.StocktranEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBStocktran.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.StocktranEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseInstance()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::StocktranNativeIterator));
+            }
         }
     }
     

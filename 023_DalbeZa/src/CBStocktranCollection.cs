@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBStocktranCollection : ICppInstance, global::System.IDisposable
     {
+        public CBStocktranCollection(global::CBStocktranCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBStocktranCollection(global::CBStocktranCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Each method dereferences this pointer in native code, so it has to stay valid until
         /// disposal.
@@ -46,7 +57,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = DalbeZa.Module1.CBStocktranCollection_GetPageSize((global::CBStocktranCollection*)this.NativePtr);
+            var __ret = global::Module1.CBStocktranCollection_GetPageSize((global::CBStocktranCollection*)this.NativePtr);
             // Holds the wrapper alive until the native result is back, so it cannot be collected
             // while the pointer is in use.
             global::System.GC.KeepAlive(this);
@@ -56,25 +67,25 @@ namespace DalbeZa
         public void SetPageSize(uint uiPageSize)
         {
             // The size is handed over as given; no range is enforced on the managed side.
-            DalbeZa.Module1.CBStocktranCollection_SetPageSize((global::CBStocktranCollection*)this.NativePtr, uiPageSize);
+            global::Module1.CBStocktranCollection_SetPageSize((global::CBStocktranCollection*)this.NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            DalbeZa.Module1.CBStocktranCollection_SetIndexHint((global::CBStocktranCollection*)this.NativePtr, uiIndexNo);
+            global::Module1.CBStocktranCollection_SetIndexHint((global::CBStocktranCollection*)this.NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            DalbeZa.Module1.CBStocktranCollection_SetPageStart((global::CBStocktranCollection*)this.NativePtr, uiPageStart);
+            global::Module1.CBStocktranCollection_SetPageStart((global::CBStocktranCollection*)this.NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            var __ret = DalbeZa.Module1.CBStocktranCollection_GetPageStart((global::CBStocktranCollection*)this.NativePtr);
+            var __ret = global::Module1.CBStocktranCollection_GetPageStart((global::CBStocktranCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -83,14 +94,14 @@ namespace DalbeZa
         {
             // Returns the native result unchanged; false is the only failure signal, as nothing is
             // thrown here.
-            var __ret = DalbeZa.Module1.CBStocktranCollection_Delete((global::CBStocktranCollection*)this.NativePtr);
+            var __ret = global::Module1.CBStocktranCollection_Delete((global::CBStocktranCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            DalbeZa.Module1.CBStocktranCollection_UpdateProgressOnMoveNext((global::CBStocktranCollection*)this.NativePtr, updateIt);
+            global::Module1.CBStocktranCollection_UpdateProgressOnMoveNext((global::CBStocktranCollection*)this.NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
 
@@ -106,6 +117,20 @@ namespace DalbeZa
             // runs for an object whose native side is already gone.
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBStocktranCollection));
+            }
         }
     }
 }

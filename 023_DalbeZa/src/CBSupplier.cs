@@ -40,42 +40,42 @@ namespace DalbeZa
         /// </summary>
         public bool CanBeDeleted()
         {
-            var __ret = global::NativeMethods.SupplierCanBeDeleted((global::CBSupplier*) NativePtr);
+            var __ret = global::Module1.SupplierCanBeDeleted((global::CBSupplier*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public void ClearNonDuplicateFields()
         {
-            global::NativeMethods.SupplierClearNonDuplicateFields((global::CBSupplier*) NativePtr);
+            global::Module1.SupplierClearNonDuplicateFields((global::CBSupplier*) NativePtr);
             GC.KeepAlive(this);
         }
         public bool CanOverrideTaxCode()
         {
-            var __ret = global::NativeMethods.SupplierCanOverrideTaxCode((global::CBSupplier*) NativePtr);
+            var __ret = global::Module1.SupplierCanOverrideTaxCode((global::CBSupplier*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public bool CanChangeCurrency()
         {
-            var __ret = global::NativeMethods.SupplierCanChangeCurrency((global::CBSupplier*) NativePtr);
+            var __ret = global::Module1.SupplierCanChangeCurrency((global::CBSupplier*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public bool IsSubcontractor()
         {
-            var __ret = global::NativeMethods.SupplierIsSubcontractor((global::CBSupplier*) NativePtr);
+            var __ret = global::Module1.SupplierIsSubcontractor((global::CBSupplier*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public bool UpdateTradeContactAddressRecord()
         {
-            var __ret = global::NativeMethods.SupplierUpdateTradeContactAddressRecord((global::CBSupplier*) NativePtr);
+            var __ret = global::Module1.SupplierUpdateTradeContactAddressRecord((global::CBSupplier*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         public bool DeleteTradeContactAddressRecord()
         {
-            var __ret = global::NativeMethods.SupplierDeleteTradeContactAddressRecord((global::CBSupplier*) NativePtr);
+            var __ret = global::Module1.SupplierDeleteTradeContactAddressRecord((global::CBSupplier*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -90,7 +90,7 @@ namespace DalbeZa
             // Only the native pointer of errors crosses over; the result depends on the native
             // call filling that object.
             var arg0 = errors.NativePtr;
-            var __ret = global::NativeMethods.SupplierIsValidToSubmitToSips((global::CBSupplier*) NativePtr, arg0);
+            var __ret = global::Module1.SupplierIsValidToSubmitToSips((global::CBSupplier*) NativePtr, arg0);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -99,13 +99,13 @@ namespace DalbeZa
         /// </summary>
         public bool CanSetPaymentMethodID(uint iPaymentMethodID)
         {
-            var __ret = global::NativeMethods.SupplierCanSetPaymentMethodID((global::CBSupplier*) NativePtr, iPaymentMethodID);
+            var __ret = global::Module1.SupplierCanSetPaymentMethodID((global::CBSupplier*) NativePtr, iPaymentMethodID);
             GC.KeepAlive(this);
             return __ret;
         }
         public bool IsCurrencyValidForSIPS()
         {
-            var __ret = global::NativeMethods.SupplierIsCurrencyValidForSIPS((global::CBSupplier*) NativePtr);
+            var __ret = global::Module1.SupplierIsCurrencyValidForSIPS((global::CBSupplier*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -136,6 +136,20 @@ namespace DalbeZa
             finally
             {
                 base.Dispose(false);
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSupplier));
             }
         }
     }

@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBSupplierCollection : ICppInstance, global::System.IDisposable
     {
+        public CBSupplierCollection(global::CBSupplierCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBSupplierCollection(global::CBSupplierCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Raw pointer to the native supplier collection; it has to stay valid for every call until
         /// the wrapper is disposed.
@@ -44,7 +55,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = DalbeZa.Module1.CBSupplierCollection_GetPageSize((global::CBSupplierCollection*)this.NativePtr);
+            var __ret = global::Module1.CBSupplierCollection_GetPageSize((global::CBSupplierCollection*)this.NativePtr);
             // The wrapper stays reachable until after the native call, so it cannot be collected
             // while the pointer is in use.
             global::System.GC.KeepAlive(this);
@@ -53,7 +64,7 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            DalbeZa.Module1.CBSupplierCollection_SetPageSize((global::CBSupplierCollection*)this.NativePtr, uiPageSize);
+            global::Module1.CBSupplierCollection_SetPageSize((global::CBSupplierCollection*)this.NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
 
@@ -61,26 +72,26 @@ namespace DalbeZa
         {
             // The index number goes straight to native code; which numbers are valid is decided
             // there.
-            DalbeZa.Module1.CBSupplierCollection_SetIndexHint((global::CBSupplierCollection*)this.NativePtr, uiIndexNo);
+            global::Module1.CBSupplierCollection_SetIndexHint((global::CBSupplierCollection*)this.NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            DalbeZa.Module1.CBSupplierCollection_SetPageStart((global::CBSupplierCollection*)this.NativePtr, uiPageStart);
+            global::Module1.CBSupplierCollection_SetPageStart((global::CBSupplierCollection*)this.NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            var __ret = DalbeZa.Module1.CBSupplierCollection_GetPageStart((global::CBSupplierCollection*)this.NativePtr);
+            var __ret = global::Module1.CBSupplierCollection_GetPageStart((global::CBSupplierCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public bool Delete()
         {
-            var __ret = DalbeZa.Module1.CBSupplierCollection_Delete((global::CBSupplierCollection*)this.NativePtr);
+            var __ret = global::Module1.CBSupplierCollection_Delete((global::CBSupplierCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -88,7 +99,7 @@ namespace DalbeZa
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
             // Only forwards the flag; this wrapper does no progress reporting itself.
-            DalbeZa.Module1.CBSupplierCollection_UpdateProgressOnMoveNext((global::CBSupplierCollection*)this.NativePtr, updateIt);
+            global::Module1.CBSupplierCollection_UpdateProgressOnMoveNext((global::CBSupplierCollection*)this.NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
 
@@ -104,6 +115,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSupplierCollection));
+            }
         }
     }
 }

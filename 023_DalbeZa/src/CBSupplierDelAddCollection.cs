@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBSupplierDelAddCollection : ICppInstance, global::System.IDisposable
     {
+        public CBSupplierDelAddCollection(global::CBSupplierDelAddCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBSupplierDelAddCollection(global::CBSupplierDelAddCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Points at the native supplier delivery address collection; every method below needs it
         /// valid.
@@ -47,7 +58,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = DalbeZa.Module1.CBSupplierDelAddCollection_GetPageSize((global::CBSupplierDelAddCollection*)this.NativePtr);
+            var __ret = global::Module1.CBSupplierDelAddCollection_GetPageSize((global::CBSupplierDelAddCollection*)this.NativePtr);
             // Keeps this wrapper alive until the native call is done, so it cannot be reclaimed
             // with the pointer still in use.
             global::System.GC.KeepAlive(this);
@@ -56,13 +67,13 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            DalbeZa.Module1.CBSupplierDelAddCollection_SetPageSize((global::CBSupplierDelAddCollection*)this.NativePtr, uiPageSize);
+            global::Module1.CBSupplierDelAddCollection_SetPageSize((global::CBSupplierDelAddCollection*)this.NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            DalbeZa.Module1.CBSupplierDelAddCollection_SetIndexHint((global::CBSupplierDelAddCollection*)this.NativePtr, uiIndexNo);
+            global::Module1.CBSupplierDelAddCollection_SetIndexHint((global::CBSupplierDelAddCollection*)this.NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
 
@@ -70,27 +81,27 @@ namespace DalbeZa
         {
             // Page start and page size are separate values handed over as given; no ordering
             // between the calls is enforced here.
-            DalbeZa.Module1.CBSupplierDelAddCollection_SetPageStart((global::CBSupplierDelAddCollection*)this.NativePtr, uiPageStart);
+            global::Module1.CBSupplierDelAddCollection_SetPageStart((global::CBSupplierDelAddCollection*)this.NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            var __ret = DalbeZa.Module1.CBSupplierDelAddCollection_GetPageStart((global::CBSupplierDelAddCollection*)this.NativePtr);
+            var __ret = global::Module1.CBSupplierDelAddCollection_GetPageStart((global::CBSupplierDelAddCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public bool Delete()
         {
-            var __ret = DalbeZa.Module1.CBSupplierDelAddCollection_Delete((global::CBSupplierDelAddCollection*)this.NativePtr);
+            var __ret = global::Module1.CBSupplierDelAddCollection_Delete((global::CBSupplierDelAddCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            DalbeZa.Module1.CBSupplierDelAddCollection_UpdateProgressOnMoveNext((global::CBSupplierDelAddCollection*)this.NativePtr, updateIt);
+            global::Module1.CBSupplierDelAddCollection_UpdateProgressOnMoveNext((global::CBSupplierDelAddCollection*)this.NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
 
@@ -104,6 +115,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSupplierDelAddCollection));
+            }
         }
     }
 }

@@ -7,6 +7,16 @@ namespace DalbeZa {
     using System.Security.Permissions;
 public partial class CBSupplierPriceList : CBPriceListNamed
 {
+    public unsafe CBSupplierPriceList(global::CBSupplierPriceList* native, bool ownNativeInstance)
+        : base((global::CBPriceListNamed*) native, ownNativeInstance)
+    {
+    }
+
+    public unsafe CBSupplierPriceList(global::CBSupplierPriceList* native)
+        : base((global::CBPriceListNamed*) native)
+    {
+    }
+
     /// <summary>
     /// Reinterprets the pointer as a supplier price list. The pointer must really refer to that
     /// native type.
@@ -41,6 +51,20 @@ public partial class CBSupplierPriceList : CBPriceListNamed
             } finally {
                 base.Dispose(false);
             }
+        }
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void FreeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBSupplierPriceList));
         }
     }
 }

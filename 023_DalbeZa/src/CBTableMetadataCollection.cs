@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBTableMetadataCollection : ICppInstance, global::System.IDisposable
     {
+        public CBTableMetadataCollection(global::CBTableMetadataCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBTableMetadataCollection(global::CBTableMetadataCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Native table metadata collection; it must remain valid for each call until disposal.
         /// </summary>
@@ -44,7 +55,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = DalbeZa.Module1.CBTableMetadataCollection_GetPageSize((global::CBTableMetadataCollection*)this.NativePtr);
+            var __ret = global::Module1.CBTableMetadataCollection_GetPageSize((global::CBTableMetadataCollection*)this.NativePtr);
             // Without this, the wrapper could become unreachable while native code still uses its
             // pointer.
             global::System.GC.KeepAlive(this);
@@ -53,25 +64,25 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            DalbeZa.Module1.CBTableMetadataCollection_SetPageSize((global::CBTableMetadataCollection*)this.NativePtr, uiPageSize);
+            global::Module1.CBTableMetadataCollection_SetPageSize((global::CBTableMetadataCollection*)this.NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            DalbeZa.Module1.CBTableMetadataCollection_SetIndexHint((global::CBTableMetadataCollection*)this.NativePtr, uiIndexNo);
+            global::Module1.CBTableMetadataCollection_SetIndexHint((global::CBTableMetadataCollection*)this.NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            DalbeZa.Module1.CBTableMetadataCollection_SetPageStart((global::CBTableMetadataCollection*)this.NativePtr, uiPageStart);
+            global::Module1.CBTableMetadataCollection_SetPageStart((global::CBTableMetadataCollection*)this.NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            var __ret = DalbeZa.Module1.CBTableMetadataCollection_GetPageStart((global::CBTableMetadataCollection*)this.NativePtr);
+            var __ret = global::Module1.CBTableMetadataCollection_GetPageStart((global::CBTableMetadataCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -80,14 +91,14 @@ namespace DalbeZa
         {
             // Native result passed back untouched; false is the only failure signal and nothing is
             // thrown here.
-            var __ret = DalbeZa.Module1.CBTableMetadataCollection_Delete((global::CBTableMetadataCollection*)this.NativePtr);
+            var __ret = global::Module1.CBTableMetadataCollection_Delete((global::CBTableMetadataCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
-            DalbeZa.Module1.CBTableMetadataCollection_UpdateProgressOnMoveNext((global::CBTableMetadataCollection*)this.NativePtr, updateIt);
+            global::Module1.CBTableMetadataCollection_UpdateProgressOnMoveNext((global::CBTableMetadataCollection*)this.NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
 
@@ -104,6 +115,20 @@ namespace DalbeZa
             // finalizes a wrapper whose native object is gone.
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTableMetadataCollection));
+            }
         }
     }
 }

@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CBTaxCollection : ICppInstance, global::System.IDisposable
     {
+        public CBTaxCollection(global::CBTaxCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBTaxCollection(global::CBTaxCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Native tax collection pointer; every method dereferences it in native code, so it must
         /// stay valid.
@@ -43,7 +54,7 @@ namespace DalbeZa
 
         public uint GetPageSize()
         {
-            var __ret = DalbeZa.Module1.CBTaxCollection_GetPageSize((global::CBTaxCollection*)this.NativePtr);
+            var __ret = global::Module1.CBTaxCollection_GetPageSize((global::CBTaxCollection*)this.NativePtr);
             // Keeps the wrapper reachable until the native call returns, so it is not collected
             // while the pointer is in use.
             global::System.GC.KeepAlive(this);
@@ -53,32 +64,32 @@ namespace DalbeZa
         public void SetPageSize(uint uiPageSize)
         {
             // No bounds are applied here; zero and large values reach the native side as given.
-            DalbeZa.Module1.CBTaxCollection_SetPageSize((global::CBTaxCollection*)this.NativePtr, uiPageSize);
+            global::Module1.CBTaxCollection_SetPageSize((global::CBTaxCollection*)this.NativePtr, uiPageSize);
             global::System.GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            DalbeZa.Module1.CBTaxCollection_SetIndexHint((global::CBTaxCollection*)this.NativePtr, uiIndexNo);
+            global::Module1.CBTaxCollection_SetIndexHint((global::CBTaxCollection*)this.NativePtr, uiIndexNo);
             global::System.GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            DalbeZa.Module1.CBTaxCollection_SetPageStart((global::CBTaxCollection*)this.NativePtr, uiPageStart);
+            global::Module1.CBTaxCollection_SetPageStart((global::CBTaxCollection*)this.NativePtr, uiPageStart);
             global::System.GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            var __ret = DalbeZa.Module1.CBTaxCollection_GetPageStart((global::CBTaxCollection*)this.NativePtr);
+            var __ret = global::Module1.CBTaxCollection_GetPageStart((global::CBTaxCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public bool Delete()
         {
-            var __ret = DalbeZa.Module1.CBTaxCollection_Delete((global::CBTaxCollection*)this.NativePtr);
+            var __ret = global::Module1.CBTaxCollection_Delete((global::CBTaxCollection*)this.NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -86,7 +97,7 @@ namespace DalbeZa
         public void UpdateProgressOnMoveNext(bool updateIt)
         {
             // Only forwards the flag; the wrapper itself reports no progress.
-            DalbeZa.Module1.CBTaxCollection_UpdateProgressOnMoveNext((global::CBTaxCollection*)this.NativePtr, updateIt);
+            global::Module1.CBTaxCollection_UpdateProgressOnMoveNext((global::CBTaxCollection*)this.NativePtr, updateIt);
             global::System.GC.KeepAlive(this);
         }
 
@@ -101,6 +112,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTaxCollection));
+            }
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public unsafe partial class CBToDoCollection : ICppInstance, System.IDisposable
     {
+        public CBToDoCollection(global::CBToDoCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBToDoCollection(global::CBToDoCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Raw native instance. Every member below passes it as-is to the native module, so it must
         /// stay valid until this wrapper is disposed.
@@ -15,7 +26,7 @@ namespace DalbeZa
         public virtual nint __Instance
         {
             get { return new IntPtr(NativePtr); }
-            set { NativePtr = (global::CBToDoCollection*)value.ToPointer(); }
+            set { NativePtr = (global::CBToDoCollection*)((IntPtr) value).ToPointer(); }
         }
         
         protected bool __ownsNativeInstance;
@@ -37,7 +48,7 @@ namespace DalbeZa
         
         public uint GetPageSize()
         {
-            var __ret = __Module.CBToDoCollection_GetPageSize((global::CBToDoCollection*) NativePtr);
+            var __ret = Module1.CBToDoCollection_GetPageSize((global::CBToDoCollection*) NativePtr);
             // KeepAlive holds this wrapper reachable until the native call returns, so it cannot
             // be collected while NativePtr is still in use.
             GC.KeepAlive(this);
@@ -46,25 +57,25 @@ namespace DalbeZa
         
         public void SetPageSize(uint uiPageSize)
         {
-            __Module.CBToDoCollection_SetPageSize((global::CBToDoCollection*) NativePtr, uiPageSize);
+            Module1.CBToDoCollection_SetPageSize((global::CBToDoCollection*) NativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
         
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Module.CBToDoCollection_SetIndexHint((global::CBToDoCollection*) NativePtr, uiIndexNo);
+            Module1.CBToDoCollection_SetIndexHint((global::CBToDoCollection*) NativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
         
         public void SetPageStart(uint uiPageStart)
         {
-            __Module.CBToDoCollection_SetPageStart((global::CBToDoCollection*) NativePtr, uiPageStart);
+            Module1.CBToDoCollection_SetPageStart((global::CBToDoCollection*) NativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
         
         public uint GetPageStart()
         {
-            var __ret = __Module.CBToDoCollection_GetPageStart((global::CBToDoCollection*) NativePtr);
+            var __ret = Module1.CBToDoCollection_GetPageStart((global::CBToDoCollection*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -76,14 +87,14 @@ namespace DalbeZa
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool Delete()
         {
-            var __ret = __Module.CBToDoCollection_Delete((global::CBToDoCollection*) NativePtr);
+            var __ret = Module1.CBToDoCollection_Delete((global::CBToDoCollection*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void UpdateProgressOnMoveNext([MarshalAsAttribute(UnmanagedType.U1)] bool updateIt)
         {
-            __Module.CBToDoCollection_UpdateProgressOnMoveNext((global::CBToDoCollection*) NativePtr, updateIt);
+            Module1.CBToDoCollection_UpdateProgressOnMoveNext((global::CBToDoCollection*) NativePtr, updateIt);
             GC.KeepAlive(this);
         }
         
@@ -107,6 +118,20 @@ namespace DalbeZa
             // The native instance has already been freed, so finalization of this wrapper is
             // skipped.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __FreeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBToDoCollection));
+            }
         }
     }
 }

@@ -77,6 +77,20 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTotalTransactionCount));
+            }
+        }
     }
 
     /// <summary>
@@ -98,7 +112,7 @@ namespace DalbeZa
         /// <summary>
         /// Current <see cref="CBTotalTransactionCount"/> item returned during the enumeration.
         /// </summary>
-        public virtual CBTotalTransactionCount Current { get; }
+        public virtual CBTotalTransactionCount Current { get; private set; }
 
         object IEnumerator.Current => Current;
         
@@ -122,6 +136,39 @@ namespace DalbeZa
             Dispose(true);
             // Skips the finalizer because the native enumerator has already been released.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.TotalTransactionCountEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBTotalTransactionCount.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.TotalTransactionCountEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeTotalTransactionCountEnumerator));
+            }
         }
     }
 

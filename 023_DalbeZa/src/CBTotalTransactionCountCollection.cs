@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public unsafe partial class CBTotalTransactionCountCollection : ICppInstance, System.IDisposable
     {
+        public CBTotalTransactionCountCollection(global::CBTotalTransactionCountCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBTotalTransactionCountCollection(global::CBTotalTransactionCountCollection* native)
+            : this(native, false)
+        {
+        }
+
         public global::CBTotalTransactionCountCollection* NativePtr { get; set; }
         
         /// <summary>
@@ -15,7 +26,7 @@ namespace DalbeZa
         public virtual nint __Instance
         {
             get { return new IntPtr(NativePtr); }
-            set { NativePtr = (global::CBTotalTransactionCountCollection*)value.ToPointer(); }
+            set { NativePtr = (global::CBTotalTransactionCountCollection*)((IntPtr) value).ToPointer(); }
         }
         
         protected bool __ownsNativeInstance;
@@ -45,33 +56,33 @@ namespace DalbeZa
         /// </summary>
         public uint GetPageSize()
         {
-            var __ret = __Module.CBTotalTransactionCountCollection_GetPageSize((global::CBTotalTransactionCountCollection*) NativePtr);
+            var __ret = Module1.CBTotalTransactionCountCollection_GetPageSize((global::CBTotalTransactionCountCollection*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetPageSize(uint uiPageSize)
         {
-            __Module.CBTotalTransactionCountCollection_SetPageSize((global::CBTotalTransactionCountCollection*) NativePtr, uiPageSize);
+            Module1.CBTotalTransactionCountCollection_SetPageSize((global::CBTotalTransactionCountCollection*) NativePtr, uiPageSize);
             // Keeps the wrapper reachable until the native setter has finished with NativePtr.
             GC.KeepAlive(this);
         }
         
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Module.CBTotalTransactionCountCollection_SetIndexHint((global::CBTotalTransactionCountCollection*) NativePtr, uiIndexNo);
+            Module1.CBTotalTransactionCountCollection_SetIndexHint((global::CBTotalTransactionCountCollection*) NativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
         
         public void SetPageStart(uint uiPageStart)
         {
-            __Module.CBTotalTransactionCountCollection_SetPageStart((global::CBTotalTransactionCountCollection*) NativePtr, uiPageStart);
+            Module1.CBTotalTransactionCountCollection_SetPageStart((global::CBTotalTransactionCountCollection*) NativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
         
         public uint GetPageStart()
         {
-            var __ret = __Module.CBTotalTransactionCountCollection_GetPageStart((global::CBTotalTransactionCountCollection*) NativePtr);
+            var __ret = Module1.CBTotalTransactionCountCollection_GetPageStart((global::CBTotalTransactionCountCollection*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -79,7 +90,7 @@ namespace DalbeZa
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool Delete()
         {
-            var __ret = __Module.CBTotalTransactionCountCollection_Delete((global::CBTotalTransactionCountCollection*) NativePtr);
+            var __ret = Module1.CBTotalTransactionCountCollection_Delete((global::CBTotalTransactionCountCollection*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -90,7 +101,7 @@ namespace DalbeZa
         /// </summary>
         public void UpdateProgressOnMoveNext([MarshalAsAttribute(UnmanagedType.U1)] bool updateIt)
         {
-            __Module.CBTotalTransactionCountCollection_UpdateProgressOnMoveNext((global::CBTotalTransactionCountCollection*) NativePtr, updateIt);
+            Module1.CBTotalTransactionCountCollection_UpdateProgressOnMoveNext((global::CBTotalTransactionCountCollection*) NativePtr, updateIt);
             GC.KeepAlive(this);
         }
         
@@ -112,6 +123,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __FreeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTotalTransactionCountCollection));
+            }
         }
     }
 }

@@ -44,7 +44,7 @@ namespace DalbeZa
         {
             // Delegates to native code; KeepAlive below stops the wrapper being finalized while
             // that call runs.
-            global::DalbeZa.Module1.sft(((global::CBTranHeadHistorical*)NativePtr));
+            global::Module1.sft(((global::CBTranHeadHistorical*)NativePtr));
             global::System.GC.KeepAlive(this);
         }
         
@@ -53,7 +53,7 @@ namespace DalbeZa
             var __arg0 = iCATEventID;
             // Sets the event id through a native call rather than a direct field write, unlike the
             // audit trail's m_iCATEventID setter.
-            global::DalbeZa.Module1.sfs(((global::CBTranHeadHistorical*)NativePtr), __arg0);
+            global::Module1.sfs(((global::CBTranHeadHistorical*)NativePtr), __arg0);
             global::System.GC.KeepAlive(this);
         }
         
@@ -85,6 +85,20 @@ namespace DalbeZa
                 {
                     base.Dispose(A_0);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTranHeadHistorical));
             }
         }
     }

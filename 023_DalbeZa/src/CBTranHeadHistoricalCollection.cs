@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public partial class CBTranHeadHistoricalCollection : ICppInstance, IDisposable
     {
+        public unsafe CBTranHeadHistoricalCollection(global::CBTranHeadHistoricalCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBTranHeadHistoricalCollection(global::CBTranHeadHistoricalCollection* native)
+            : this(native, false)
+        {
+        }
+
         #region Fields
 
         /// <summary>
@@ -134,6 +145,20 @@ namespace DalbeZa
             // Dispose(true) has already released the native instance, so finalization is not
             // needed for this object.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTranHeadHistoricalCollection));
+            }
         }
 
         #endregion

@@ -20,7 +20,7 @@ namespace DalbeZa
             ReleaseNative();
         }
 
-        public virtual CBTranSplitHistorical Current { get; }
+        public virtual CBTranSplitHistorical Current { get; private set; }
 
         object IEnumerator.Current
         {
@@ -42,6 +42,39 @@ namespace DalbeZa
             // SuppressFinalize follows only a successful Dispose(true).
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBTranSplitHistoricalEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBTranSplitHistorical.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBTranSplitHistoricalEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTranSplitHistoricalInternal));
+            }
         }
     }
 

@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public partial class CBTranSplitHistoricalCollection : ICppInstance, IDisposable
     {
+        public unsafe CBTranSplitHistoricalCollection(global::CBTranSplitHistoricalCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBTranSplitHistoricalCollection(global::CBTranSplitHistoricalCollection* native)
+            : this(native, false)
+        {
+        }
+
         #region Fields
 
         /// <summary>
@@ -136,6 +147,20 @@ namespace DalbeZa
             // Finalization is suppressed because Dispose(true) has already released the native
             // instance.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTranSplitHistoricalCollection));
+            }
         }
 
         #endregion

@@ -50,6 +50,36 @@ namespace DalbeZa
         {
             get { return Current; }
         }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record; false once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            bool __ret = global::Module1.UsageHistoricalEnumerator_MoveNext(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        public void Reset()
+        {
+            global::Module1.UsageHistoricalEnumerator_Reset(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::UsageHistoricalNative));
+            }
+        }
     }
 
     public static class UsageHistoricalMarshaller

@@ -44,7 +44,7 @@ namespace DalbeZa
         {
             // Delegates to native code; KeepAlive below stops the wrapper being finalized while
             // that call runs.
-            global::DalbeZa.Module1.sll(((global::CBTranUsageHistorical*)NativePtr));
+            global::Module1.sll(((global::CBTranUsageHistorical*)NativePtr));
             global::System.GC.KeepAlive(this);
         }
         
@@ -77,6 +77,20 @@ namespace DalbeZa
                 {
                     base.Dispose(A_0);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTranUsageHistorical));
             }
         }
     }

@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public unsafe partial class CBTranheadCollection : ICppInstance, System.IDisposable
     {
+        public CBTranheadCollection(global::CBTranheadCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBTranheadCollection(global::CBTranheadCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every member casts this back to CBTranheadCollection, so any pointer assigned here must
         /// point at that native type.
@@ -15,7 +26,7 @@ namespace DalbeZa
         public virtual nint __Instance
         {
             get { return new IntPtr(NativePtr); }
-            set { NativePtr = (global::CBTranheadCollection*)value.ToPointer(); }
+            set { NativePtr = (global::CBTranheadCollection*)((IntPtr) value).ToPointer(); }
         }
         
         protected bool __ownsNativeInstance;
@@ -40,7 +51,7 @@ namespace DalbeZa
         
         public uint GetPageSize()
         {
-            var __ret = __Module.CBTranheadCollection_GetPageSize((global::CBTranheadCollection*) NativePtr);
+            var __ret = Module1.CBTranheadCollection_GetPageSize((global::CBTranheadCollection*) NativePtr);
             // NativePtr is read before the native code runs. KeepAlive keeps the wrapper alive
             // until the call completes.
             GC.KeepAlive(this);
@@ -49,19 +60,19 @@ namespace DalbeZa
         
         public void SetPageSize(uint uiPageSize)
         {
-            __Module.CBTranheadCollection_SetPageSize((global::CBTranheadCollection*) NativePtr, uiPageSize);
+            Module1.CBTranheadCollection_SetPageSize((global::CBTranheadCollection*) NativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
         
         public void SetIndexHint(uint uiIndexNo)
         {
-            __Module.CBTranheadCollection_SetIndexHint((global::CBTranheadCollection*) NativePtr, uiIndexNo);
+            Module1.CBTranheadCollection_SetIndexHint((global::CBTranheadCollection*) NativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
         
         public void SetPageStart(uint uiPageStart)
         {
-            __Module.CBTranheadCollection_SetPageStart((global::CBTranheadCollection*) NativePtr, uiPageStart);
+            Module1.CBTranheadCollection_SetPageStart((global::CBTranheadCollection*) NativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
         
@@ -71,7 +82,7 @@ namespace DalbeZa
         /// </summary>
         public uint GetPageStart()
         {
-            var __ret = __Module.CBTranheadCollection_GetPageStart((global::CBTranheadCollection*) NativePtr);
+            var __ret = Module1.CBTranheadCollection_GetPageStart((global::CBTranheadCollection*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -82,14 +93,14 @@ namespace DalbeZa
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool Delete()
         {
-            var __ret = __Module.CBTranheadCollection_Delete((global::CBTranheadCollection*) NativePtr);
+            var __ret = Module1.CBTranheadCollection_Delete((global::CBTranheadCollection*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void UpdateProgressOnMoveNext([MarshalAsAttribute(UnmanagedType.U1)] bool updateIt)
         {
-            __Module.CBTranheadCollection_UpdateProgressOnMoveNext((global::CBTranheadCollection*) NativePtr, updateIt);
+            Module1.CBTranheadCollection_UpdateProgressOnMoveNext((global::CBTranheadCollection*) NativePtr, updateIt);
             GC.KeepAlive(this);
         }
         
@@ -112,6 +123,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __FreeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTranheadCollection));
+            }
         }
     }
 }

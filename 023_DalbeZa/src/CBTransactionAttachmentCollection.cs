@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public partial class CBTransactionAttachmentCollection : ICppInstance, IDisposable
     {
+        public unsafe CBTransactionAttachmentCollection(global::CBTransactionAttachmentCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBTransactionAttachmentCollection(global::CBTransactionAttachmentCollection* native)
+            : this(native, false)
+        {
+        }
+
         #region Fields
 
         /// <summary>
@@ -137,6 +148,20 @@ namespace DalbeZa
             // The native instance is gone after Dispose(true), so the object is removed from
             // finalization.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTransactionAttachmentCollection));
+            }
         }
 
         #endregion

@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public partial class CBTransplitCollection : ICppInstance, IDisposable
     {
+        public unsafe CBTransplitCollection(global::CBTransplitCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBTransplitCollection(global::CBTransplitCollection* native)
+            : this(native, false)
+        {
+        }
+
         #region Fields
 
         /// <summary>
@@ -133,6 +144,20 @@ namespace DalbeZa
             Dispose(true);
             // The native side is already released, so the object no longer needs finalizing.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTransplitCollection));
+            }
         }
 
         #endregion

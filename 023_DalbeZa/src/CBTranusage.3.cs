@@ -38,13 +38,13 @@ public unsafe CBTranusage(global::CBTranusage* native, [MarshalAs(UnmanagedType.
     public unsafe bool IsLinkRemoved() {
         // GC.KeepAlive after the native call keeps this wrapper from being finalized, and its
         // native object freed, while the call is still using NativePtr.
-        bool ret = NativeMethods.CBTranusage_IsLinkRemoved((global::CBTranusage*) NativePtr);
+        bool ret = Module1.CBTranusage_IsLinkRemoved((global::CBTranusage*) NativePtr);
         GC.KeepAlive(this);
         return ret;
     }
 
     public unsafe double GetCISNet() {
-        double ret = NativeMethods.CBTranusage_GetCISNet((global::CBTranusage*) NativePtr);
+        double ret = Module1.CBTranusage_GetCISNet((global::CBTranusage*) NativePtr);
         GC.KeepAlive(this);
         return ret;
     }
@@ -66,6 +66,20 @@ public unsafe CBTranusage(global::CBTranusage* native, [MarshalAs(UnmanagedType.
             } finally {
                 base.Dispose(false);
             }
+        }
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void FreeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBTranusage));
         }
     }
 }

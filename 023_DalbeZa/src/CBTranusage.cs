@@ -16,6 +16,6 @@ public struct CBTranusage
     public static unsafe void Destruct(global::CBTranusage* native)
     {
         // Native destructor only. The caller still owns the storage.
-        NativeMethods.CBTranusage_Destruct(native);
+        Module1.CBTranusage_Destruct(native);
     }
 }

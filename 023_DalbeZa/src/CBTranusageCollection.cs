@@ -5,6 +5,17 @@ namespace DalbeZa
 {
     public partial class CBTranusageCollection : ICppInstance, IDisposable
     {
+        public unsafe CBTranusageCollection(global::CBTranusageCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBTranusageCollection(global::CBTranusageCollection* native)
+            : this(native, false)
+        {
+        }
+
         #region Fields
 
         /// <summary>
@@ -132,6 +143,20 @@ namespace DalbeZa
             Dispose(true);
             // With the native instance already released, this object is taken out of finalization.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTranusageCollection));
+            }
         }
 
         #endregion

@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public partial class CBUserToolbarStateCollection : ICppInstance, IDisposable
     {
+        public unsafe CBUserToolbarStateCollection(global::CBUserToolbarStateCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBUserToolbarStateCollection(global::CBUserToolbarStateCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Stored as one byte, matching a native bool.
         /// </summary>
@@ -113,6 +124,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // The native object is gone, so finalization is skipped.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeObject()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBUserToolbarStateCollection));
+            }
         }
     }
 }

@@ -9,6 +9,17 @@ namespace DalbeZa
     ///</summary>
     public unsafe partial class CBVatCashPayment : ICppInstance, IDisposable
     {
+        public CBVatCashPayment(global::CBVatCashPayment* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBVatCashPayment(global::CBVatCashPayment* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Wraps one native breakdown record held in __nativePtr. Every getter and setter forwards
         /// that pointer to its Module1 entry point and does no checking of its own.
@@ -268,6 +279,20 @@ namespace DalbeZa
             // Finalization is suppressed only after the release has run, so the runtime does not
             // finalize an instance that has already been released.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBVatCashPayment));
+            }
         }
     }
 }

@@ -5,6 +5,16 @@ namespace DalbeZa
 {
     public unsafe partial class CDContext : DDataContext
     {
+        public CDContext(global::CDContext* native, bool ownNativeInstance)
+            : base((global::DDataContext*) native, ownNativeInstance)
+        {
+        }
+
+        public CDContext(global::CDContext* native)
+            : base((global::DDataContext*) native)
+        {
+        }
+
         /// <summary>
         /// Wraps an existing native pointer; ownership decides whether disposal releases it.
         /// </summary>
@@ -52,6 +62,20 @@ namespace DalbeZa
                 {
                     base.Dispose(disposing);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void arlp()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDContext));
             }
         }
 

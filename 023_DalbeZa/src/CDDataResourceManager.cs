@@ -6,12 +6,23 @@ namespace DalbeZa
     
     public unsafe partial class CDDataResourceManager : ICppInstance, System.IDisposable
     {
+        public CDDataResourceManager(global::CDDataResourceManager* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDDataResourceManager(global::CDDataResourceManager* native)
+            : this(native, false)
+        {
+        }
+
         public global::CDDataResourceManager* NativePtr { get; set; }
         
         public virtual nint __Instance
         {
             get { return new IntPtr(NativePtr); }
-            set { NativePtr = (global::CDDataResourceManager*)value.ToPointer(); }
+            set { NativePtr = (global::CDDataResourceManager*)((IntPtr) value).ToPointer(); }
         }
         
         protected bool __ownsNativeInstance;
@@ -33,7 +44,7 @@ namespace DalbeZa
         
         public void AddAllFilesExclusive()
         {
-            __Module.CDDataResourceManager_AddAllFilesExclusive((global::CDDataResourceManager*) NativePtr);
+            Module1.CDDataResourceManager_AddAllFilesExclusive((global::CDDataResourceManager*) NativePtr);
             GC.KeepAlive(this);
         }
         
@@ -41,7 +52,7 @@ namespace DalbeZa
         {
             // CacheHint is cast to the native enum by value, so the managed and native enums must
             // keep the same numbering.
-            __Module.CDDataResourceManager_ObtainResources((global::CDDataResourceManager*) NativePtr, (global::CacheHint) cacheHint);
+            Module1.CDDataResourceManager_ObtainResources((global::CDDataResourceManager*) NativePtr, (global::CacheHint) cacheHint);
             GC.KeepAlive(this);
         }
         
@@ -50,14 +61,14 @@ namespace DalbeZa
         /// </summary>
         public void ObtainResources()
         {
-            __Module.CDDataResourceManager_ObtainResources((global::CDDataResourceManager*) NativePtr);
+            Module1.CDDataResourceManager_ObtainResources((global::CDDataResourceManager*) NativePtr);
             GC.KeepAlive(this);
         }
         
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool TryObtainResources([MarshalAsAttribute(UnmanagedType.U1)] bool block, CacheHint hint)
         {
-            var __ret = __Module.CDDataResourceManager_TryObtainResources((global::CDDataResourceManager*) NativePtr, block, (global::CacheHint) hint);
+            var __ret = Module1.CDDataResourceManager_TryObtainResources((global::CDDataResourceManager*) NativePtr, block, (global::CacheHint) hint);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -65,20 +76,20 @@ namespace DalbeZa
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool TryObtainResources(CacheHint hint)
         {
-            var __ret = __Module.CDDataResourceManager_TryObtainResources((global::CDDataResourceManager*) NativePtr, (global::CacheHint) hint);
+            var __ret = Module1.CDDataResourceManager_TryObtainResources((global::CDDataResourceManager*) NativePtr, (global::CacheHint) hint);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void ReleaseResources()
         {
-            __Module.CDDataResourceManager_ReleaseResources((global::CDDataResourceManager*) NativePtr);
+            Module1.CDDataResourceManager_ReleaseResources((global::CDDataResourceManager*) NativePtr);
             GC.KeepAlive(this);
         }
         
         public CDContext GetContext()
         {
-            var __ret = __Module.CDDataResourceManager_GetContext((global::CDDataResourceManager*) NativePtr);
+            var __ret = Module1.CDDataResourceManager_GetContext((global::CDDataResourceManager*) NativePtr);
             GC.KeepAlive(this);
             // A null native context yields null. Otherwise a new CDContext wrapper is created on
             // every call, so two calls never return the same managed object.
@@ -88,14 +99,14 @@ namespace DalbeZa
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public bool HasResourcesObtainedButNotReleased()
         {
-            var __ret = __Module.CDDataResourceManager_HasResourcesObtainedButNotReleased((global::CDDataResourceManager*) NativePtr);
+            var __ret = Module1.CDDataResourceManager_HasResourcesObtainedButNotReleased((global::CDDataResourceManager*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetPerformingBatchOperation()
         {
-            __Module.CDDataResourceManager_SetPerformingBatchOperation((global::CDDataResourceManager*) NativePtr);
+            Module1.CDDataResourceManager_SetPerformingBatchOperation((global::CDDataResourceManager*) NativePtr);
             GC.KeepAlive(this);
         }
         
@@ -110,14 +121,14 @@ namespace DalbeZa
             {
                 // Reads native static storage through a pointer each time. Nothing is copied or
                 // cached, and no lock is taken around the read or the write.
-                var __ptr = (bool*)__Module.CDDataResourceManager_s_bAllFilesAreExclusivelyOpened_GetPointer();
+                var __ptr = (bool*)Module1.CDDataResourceManager_s_bAllFilesAreExclusivelyOpened_GetPointer();
                 return *__ptr;
             }
             
             [param: MarshalAsAttribute(UnmanagedType.U1)]
             set
             {
-                var __ptr = (bool*)__Module.CDDataResourceManager_s_bAllFilesAreExclusivelyOpened_GetPointer();
+                var __ptr = (bool*)Module1.CDDataResourceManager_s_bAllFilesAreExclusivelyOpened_GetPointer();
                 *__ptr = value;
             }
         }
@@ -140,6 +151,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __FreeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDDataResourceManager));
+            }
         }
     }
 }

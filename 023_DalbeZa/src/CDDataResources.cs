@@ -5,6 +5,17 @@ namespace DalbeZa
     
     public unsafe partial class CDDataResources : ICppInstance, IDisposable
     {
+        public CDDataResources(global::CDDataResources* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDDataResources(global::CDDataResources* native)
+            : this(native, false)
+        {
+        }
+
         //
         //  Native instance:
         //
@@ -51,7 +62,7 @@ namespace DalbeZa
         {
             // The managed access mode is cast to the native enum, so its numeric value passes
             // through unchanged.
-            global::Module.AddDataFile(NativePtr, dataFileID, (global::classAccessMode)accessMode);
+            global::Module1.AddDataFile(NativePtr, dataFileID, (global::classAccessMode)accessMode);
             // Holds this wrapper alive across the native call so NativePtr stays valid until it
             // returns.
             global::System.GC.KeepAlive(this);
@@ -59,7 +70,7 @@ namespace DalbeZa
 
         public unsafe void AddIndexFile(uint indexFileID, classAccessMode accessMode)
         {
-            global::Module.AddIndexFile(NativePtr, indexFileID, (global::classAccessMode)accessMode);
+            global::Module1.AddIndexFile(NativePtr, indexFileID, (global::classAccessMode)accessMode);
             global::System.GC.KeepAlive(this);
         }
 
@@ -67,14 +78,14 @@ namespace DalbeZa
         {
             // Reading NativePtr on a null dataFilePointer throws before any native call is made.
             global::datafilemap* __arg0 = dataFilePointer.NativePtr;
-            global::Module.AddDataFilePointer(NativePtr, __arg0, (global::classAccessMode)accessMode);
+            global::Module1.AddDataFilePointer(NativePtr, __arg0, (global::classAccessMode)accessMode);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void AddIndexFilePointer(datafilemap indexFilePointer, classAccessMode accessMode)
         {
             global::datafilemap* __arg0 = indexFilePointer.NativePtr;
-            global::Module.AddIndexFilePointer(NativePtr, __arg0, (global::classAccessMode)accessMode);
+            global::Module1.AddIndexFilePointer(NativePtr, __arg0, (global::classAccessMode)accessMode);
             global::System.GC.KeepAlive(this);
         }
 
@@ -83,7 +94,7 @@ namespace DalbeZa
             // The wrapper's pointer is cast to the native CDPersistentObject type the native call
             // expects.
             global::CDPersistentObject* __arg0 = (global::CDPersistentObject*)theObject.NativePtr;
-            global::Module.AddClass(NativePtr, __arg0, (global::classAccessMode)accessMode);
+            global::Module1.AddClass(NativePtr, __arg0, (global::classAccessMode)accessMode);
             global::System.GC.KeepAlive(this);
         }
         [HandleProcessCorruptedStateExceptions]
@@ -104,6 +115,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Stops a later finalizer pass from releasing the native object again.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDDataResources));
+            }
         }
     }
 }

@@ -59,6 +59,11 @@ namespace DalbeZa
 
     internal partial class CDFieldMetaDataEnumerator : IEnumerator<DalbeZa.MetaData.CDFieldMetaData>
     {
+        public unsafe CDFieldMetaDataEnumerator(global::NativeCDFieldMetaDataEnumerator* native)
+        {
+            this.NativePtr = native;
+        }
+
         public unsafe NativeCDFieldMetaDataEnumerator* NativePtr;
 
         private void DisposeNative()
@@ -66,7 +71,7 @@ namespace DalbeZa
             avlg();
         }
 
-        public virtual DalbeZa.MetaData.CDFieldMetaData Current { get; }
+        public virtual DalbeZa.MetaData.CDFieldMetaData Current { get; private set; }
 
         object System.Collections.IEnumerator.Current => Current;
 
@@ -109,6 +114,39 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public unsafe bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CDFieldMetaDataEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.MetaData.CDFieldMetaData.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public unsafe void Reset()
+        {
+            global::Module1.CDFieldMetaDataEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void avlg()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeCDFieldMetaDataEnumerator));
+            }
         }
     }
 }

@@ -9,6 +9,17 @@ namespace DalbeZa
     
     public unsafe partial class CDFieldSequence : ICppInstance, IDisposable
     {
+        public CDFieldSequence(global::CDFieldSequence* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDFieldSequence(global::CDFieldSequence* native)
+            : this(native, false)
+        {
+        }
+
         public global::CDFieldSequence* NativePtr { get; set; }
         
         protected bool __ownsNativeInstance;
@@ -51,6 +62,20 @@ namespace DalbeZa
             // After the explicit release, the garbage collector is told not to run a finalizer for
             // this object.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDFieldSequence));
+            }
         }
     }
 }

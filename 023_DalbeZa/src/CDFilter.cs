@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public unsafe partial class CDFilter : ICppInstance, IDisposable
     {
+        public CDFilter(global::CDFilter* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDFilter(global::CDFilter* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Values match the native type codes by position: Comparison is 0, so Function is 5.
         /// Reordering them breaks the cast in _GetType.
@@ -52,7 +63,7 @@ namespace DalbeZa
 
         public unsafe EFilterType _GetType ()
         {
-            var __ret = NativeMethods.CDFilter_GetType(NativePtr);
+            var __ret = Module1.CDFilter_GetType(NativePtr);
             // Keeps this wrapper reachable until the native call returns, since nothing refers to
             // this once NativePtr has been read.
             GC.KeepAlive(this);
@@ -63,7 +74,7 @@ namespace DalbeZa
 
         public unsafe EComparison GetComparison ()
         {
-            var __ret = NativeMethods.CDFilter_GetComparison(NativePtr);
+            var __ret = Module1.CDFilter_GetComparison(NativePtr);
             GC.KeepAlive(this);
             return (EComparison) __ret;
         }
@@ -74,14 +85,14 @@ namespace DalbeZa
             // reference, which cannot be null.
             if (ReferenceEquals(o, null))
                 throw new ArgumentNullException("o", "Cannot be null because it is a C++ reference (&).");
-            NativeMethods.CDFilter_DeepAssign(NativePtr, o.NativePtr);
+            Module1.CDFilter_DeepAssign(NativePtr, o.NativePtr);
             GC.KeepAlive(this);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsActive ()
         {
-            var __ret = NativeMethods.CDFilter_IsActive(NativePtr);
+            var __ret = Module1.CDFilter_IsActive(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -89,7 +100,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEmpty ()
         {
-            var __ret = NativeMethods.CDFilter_IsEmpty(NativePtr);
+            var __ret = Module1.CDFilter_IsEmpty(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -107,6 +118,20 @@ namespace DalbeZa
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDFilter));
+            }
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public unsafe partial class CDFunctionFilter : ICppInstance, IDisposable
     {
+        public CDFunctionFilter(global::CDFunctionFilter* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDFunctionFilter(global::CDFunctionFilter* native)
+            : this(native, false)
+        {
+        }
+
         private global::CDFunctionFilter* nativeInstance;
         protected bool __ownsNativeInstance;
 
@@ -54,6 +65,20 @@ namespace DalbeZa
             // Called after Dispose(true) so the finalizer does not run once the native object has
             // been released.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDFunctionFilter));
+            }
         }
     }
 }

@@ -7,6 +7,11 @@ namespace DalbeZa
 {
     internal partial class CDIndexFieldEnumerable : IEnumerable<DalbeZa.MetaData.CDIndexField>
     {
+        public unsafe CDIndexFieldEnumerable(global::NativeCDIndexFieldEnumerable* native)
+        {
+            this.NativePtr = native;
+        }
+
         public unsafe NativeCDIndexFieldEnumerable* NativePtr;
 
         private void DisposeNative()
@@ -61,6 +66,30 @@ namespace DalbeZa
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void avmc()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeCDIndexFieldEnumerable));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.MetaData.CDIndexField> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.IndexFieldEnumerator((global::NativeIndexFieldEnumerator*) global::Module1.CDIndexFieldEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
         #endregion
     }
 
@@ -73,6 +102,23 @@ namespace DalbeZa
         public unsafe CDIndexFieldSequence(NativeCDIndexFieldSequence* nativePtr)
             : base((NativeCDIndexFieldEnumerable*)nativePtr)
         {
+        }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.CDIndexFieldSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.MetaData.CDIndexField Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.CDIndexFieldSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.MetaData.CDIndexField.__CreateInstance(new global::System.IntPtr(__native));
         }
 
     }

@@ -6,6 +6,16 @@ using System.Security;
 
 public unsafe partial class CDIndexedPersistentObject : global::DalbeZa.CDPersistentObject
 {
+    public CDIndexedPersistentObject(global::CDIndexedPersistentObject* native, bool ownNativeInstance)
+        : base((global::CDPersistentObject*) native, ownNativeInstance)
+    {
+    }
+
+    public CDIndexedPersistentObject(global::CDIndexedPersistentObject* native)
+        : base((global::CDPersistentObject*) native)
+    {
+    }
+
     
     /// <summary>
     /// Wraps a native pointer as the indexed subtype without checking its real type.
@@ -70,6 +80,20 @@ public unsafe partial class CDIndexedPersistentObject : global::DalbeZa.CDPersis
             {
                 base.Dispose(false);
             }
+        }
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void ReleaseNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CDIndexedPersistentObject));
         }
     }
 }

@@ -6,6 +6,16 @@ using System.Security;
 
 public unsafe partial class CDNonIndexedPersistentObject : global::DalbeZa.CDPersistentObject
 {
+    public CDNonIndexedPersistentObject(global::CDNonIndexedPersistentObject* native, bool ownNativeInstance)
+        : base((global::CDPersistentObject*) native, ownNativeInstance)
+    {
+    }
+
+    public CDNonIndexedPersistentObject(global::CDNonIndexedPersistentObject* native)
+        : base((global::CDPersistentObject*) native)
+    {
+    }
+
     
     /// <summary>
     /// Wraps a native pointer as the non-indexed subtype without checking its real type.
@@ -62,6 +72,20 @@ public unsafe partial class CDNonIndexedPersistentObject : global::DalbeZa.CDPer
             {
                 base.Dispose(false);
             }
+        }
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void ReleaseNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CDNonIndexedPersistentObject));
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public unsafe partial class CDNullEventLogger : ICppInstance, IDisposable
     {
+        public CDNullEventLogger(global::CDNullEventLogger* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDNullEventLogger(global::CDNullEventLogger* native)
+            : this(native, false)
+        {
+        }
+
         public unsafe global::CDNullEventLogger* NativePtr { get; set; }
         
         public virtual unsafe nint __Instance
@@ -66,6 +77,20 @@ namespace DalbeZa
             Dispose(true);
             // __Finalize has already run, so the finalizer is suppressed.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDNullEventLogger));
+            }
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
 
     public partial class CDObject : ICppInstance, IDisposable
     {
+        public unsafe CDObject(global::CDObject* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CDObject(global::CDObject* native)
+            : this(native, false)
+        {
+        }
+
         private unsafe global::CDObject* __n;
         protected bool __ownsNativeInstance;
 
@@ -73,6 +84,20 @@ namespace DalbeZa
             this.Dispose(true);
             // Stops finalization from running cleanup again after an explicit dispose.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Dispose()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDObject));
+            }
         }
     }
 }

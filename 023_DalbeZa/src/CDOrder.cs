@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public partial class CDOrder : ICppInstance, global::System.IDisposable
     {
+        public unsafe CDOrder(global::CDOrder* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CDOrder(global::CDOrder* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Holds the native order-list pointer. Each method below passes it straight to the native
         /// side, so it must be set before any call.
@@ -93,6 +104,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // The native side is already released here, so finalization is skipped.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __MarshalFree()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDOrder));
+            }
         }
     }
 }

@@ -42,7 +42,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe tagBANKWWWMAP GetpStruct()
         {
-            global::tagBANKWWWMAP* __result0 = NativeMethods.POY_BANKWWW_p((global::CDPersistentBANKWWW*)NativePtr);
+            global::tagBANKWWWMAP* __result0 = Module1.POY_BANKWWW_p((global::CDPersistentBANKWWW*)NativePtr);
             if (__result0 == null) { GC.KeepAlive(this); return null; }
             GC.KeepAlive(this);
             return new tagBANKWWWMAP(__result0);
@@ -76,6 +76,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBANKWWW));
             }
         }
     }

@@ -69,7 +69,7 @@ namespace DalbeZa
 			// GC.KeepAlive after the call keeps this wrapper, and so the native record, alive
 			// until the native call has returned. Without it the finalizer could run mid-call and
 			// free the record under the native code.
-			global::bankmap* _native_ = NativeMethods.CDPersistentBank_GetpStruct((global::CDPersistentBank*)NativePtr);
+			global::bankmap* _native_ = Module1.CDPersistentBank_GetpStruct((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			// A null native pointer becomes a null wrapper rather than an exception, so callers
 			// must check the result before use.
@@ -88,7 +88,7 @@ namespace DalbeZa
 		{
 			// The returned wrapper is built with the one-argument constructor, so it points into
 			// this record and does not outlive it safely once this bank is disposed.
-			global::bankdetmap* _native_ = NativeMethods.CDPersistentBank_RefDetails((global::CDPersistentBank*)NativePtr);
+			global::bankdetmap* _native_ = Module1.CDPersistentBank_RefDetails((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			if (_native_ == null)
 				return null;
@@ -105,7 +105,7 @@ namespace DalbeZa
 		{
 			// The count comes from the native side on every call, so loops should read it once
 			// instead of assuming a fixed length.
-			int _result_ = NativeMethods.CDPersistentBank_GetAddressElementCount((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetAddressElementCount((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -119,7 +119,7 @@ namespace DalbeZa
 		{
 			// Currency is carried as a signed byte and passed through unchanged, so values above
 			// 127 cannot be stored here.
-			sbyte _result_ = NativeMethods.CDPersistentBank_GetCurrency((global::CDPersistentBank*)NativePtr);
+			sbyte _result_ = Module1.CDPersistentBank_GetCurrency((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -131,7 +131,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetCurrency(sbyte value)
 		{
-			NativeMethods.CDPersistentBank_SetCurrency((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetCurrency((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -142,7 +142,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public sbyte GetAccountType()
 		{
-			sbyte _result_ = NativeMethods.CDPersistentBank_GetAccountType((global::CDPersistentBank*)NativePtr);
+			sbyte _result_ = Module1.CDPersistentBank_GetAccountType((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -154,7 +154,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetAccountType(sbyte value)
 		{
-			NativeMethods.CDPersistentBank_SetAccountType((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetAccountType((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -167,7 +167,7 @@ namespace DalbeZa
 		{
 			// Flags such as this one are plain shorts passed through unchanged; nothing on this
 			// side limits them to zero or one.
-			short _result_ = NativeMethods.CDPersistentBank_GetIgnoreReconciliation((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetIgnoreReconciliation((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -179,7 +179,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetIgnoreReconciliation(short value)
 		{
-			NativeMethods.CDPersistentBank_SetIgnoreReconciliation((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetIgnoreReconciliation((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -192,7 +192,7 @@ namespace DalbeZa
 		{
 			// Dates here are 16-bit unsigned values handed over unconverted, so any translation to
 			// a calendar date happens elsewhere.
-			ushort _result_ = NativeMethods.CDPersistentBank_GetExpDate((global::CDPersistentBank*)NativePtr);
+			ushort _result_ = Module1.CDPersistentBank_GetExpDate((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -204,7 +204,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetExpDate(ushort value)
 		{
-			NativeMethods.CDPersistentBank_SetExpDate((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetExpDate((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -217,7 +217,7 @@ namespace DalbeZa
 		{
 			// The limit is a double passed through as is; no sign or range rule is applied on this
 			// side.
-			double _result_ = NativeMethods.CDPersistentBank_GetOverdraftLimit((global::CDPersistentBank*)NativePtr);
+			double _result_ = Module1.CDPersistentBank_GetOverdraftLimit((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -229,7 +229,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetOverdraftLimit(double value)
 		{
-			NativeMethods.CDPersistentBank_SetOverdraftLimit((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetOverdraftLimit((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -240,7 +240,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetElec()
 		{
-			short _result_ = NativeMethods.CDPersistentBank_GetElec((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetElec((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -252,7 +252,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetElec(short value)
 		{
-			NativeMethods.CDPersistentBank_SetElec((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetElec((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -263,7 +263,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetBank()
 		{
-			short _result_ = NativeMethods.CDPersistentBank_GetBank((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetBank((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -275,7 +275,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetBank(short value)
 		{
-			NativeMethods.CDPersistentBank_SetBank((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetBank((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -286,7 +286,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public int GetExternalUsage()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetExternalUsage((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetExternalUsage((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -298,7 +298,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetExternalUsage(int value)
 		{
-			NativeMethods.CDPersistentBank_SetExternalUsage((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetExternalUsage((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -309,7 +309,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetIsDeleted()
 		{
-			short _result_ = NativeMethods.CDPersistentBank_GetIsDeleted((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetIsDeleted((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -321,7 +321,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetIsDeleted(short value)
 		{
-			NativeMethods.CDPersistentBank_SetIsDeleted((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetIsDeleted((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -332,7 +332,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetDaysToClear()
 		{
-			short _result_ = NativeMethods.CDPersistentBank_GetDaysToClear((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetDaysToClear((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -344,7 +344,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetDaysToClear(short value)
 		{
-			NativeMethods.CDPersistentBank_SetDaysToClear((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetDaysToClear((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -357,7 +357,7 @@ namespace DalbeZa
 		{
 			// Balances are doubles, so sums of many values can pick up rounding error and exact
 			// equality checks are unreliable.
-			double _result_ = NativeMethods.CDPersistentBank_GetForeignBalance((global::CDPersistentBank*)NativePtr);
+			double _result_ = Module1.CDPersistentBank_GetForeignBalance((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -369,7 +369,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetForeignBalance(double value)
 		{
-			NativeMethods.CDPersistentBank_SetForeignBalance((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetForeignBalance((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -380,7 +380,7 @@ namespace DalbeZa
 		/// <returns> The number of elements of the array </returns>
 		public int GetAdditionalRefElementCount()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetAdditionalRefElementCount((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetAdditionalRefElementCount((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -392,7 +392,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public ushort GetLastRecDate()
 		{
-			ushort _result_ = NativeMethods.CDPersistentBank_GetLastRecDate((global::CDPersistentBank*)NativePtr);
+			ushort _result_ = Module1.CDPersistentBank_GetLastRecDate((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -404,7 +404,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetLastRecDate(ushort value)
 		{
-			NativeMethods.CDPersistentBank_SetLastRecDate((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetLastRecDate((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -415,7 +415,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public double GetLastRecBalance()
 		{
-			double _result_ = NativeMethods.CDPersistentBank_GetLastRecBalance((global::CDPersistentBank*)NativePtr);
+			double _result_ = Module1.CDPersistentBank_GetLastRecBalance((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -427,7 +427,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetLastRecBalance(double value)
 		{
-			NativeMethods.CDPersistentBank_SetLastRecBalance((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetLastRecBalance((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -438,7 +438,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public int GetInCashFlow()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetInCashFlow((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetInCashFlow((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -450,7 +450,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetInCashFlow(int value)
 		{
-			NativeMethods.CDPersistentBank_SetInCashFlow((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetInCashFlow((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -463,7 +463,7 @@ namespace DalbeZa
 		{
 			// The five checksum parts are separate signed bytes; each is read and written on its
 			// own, with no step keeping them consistent together.
-			sbyte _result_ = NativeMethods.CDPersistentBank_GetPasswordCheckSum1((global::CDPersistentBank*)NativePtr);
+			sbyte _result_ = Module1.CDPersistentBank_GetPasswordCheckSum1((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -475,7 +475,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetPasswordCheckSum1(sbyte value)
 		{
-			NativeMethods.CDPersistentBank_SetPasswordCheckSum1((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetPasswordCheckSum1((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -486,7 +486,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public sbyte GetPasswordCheckSum2()
 		{
-			sbyte _result_ = NativeMethods.CDPersistentBank_GetPasswordCheckSum2((global::CDPersistentBank*)NativePtr);
+			sbyte _result_ = Module1.CDPersistentBank_GetPasswordCheckSum2((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -498,7 +498,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetPasswordCheckSum2(sbyte value)
 		{
-			NativeMethods.CDPersistentBank_SetPasswordCheckSum2((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetPasswordCheckSum2((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -509,7 +509,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public sbyte GetPasswordCheckSum3()
 		{
-			sbyte _result_ = NativeMethods.CDPersistentBank_GetPasswordCheckSum3((global::CDPersistentBank*)NativePtr);
+			sbyte _result_ = Module1.CDPersistentBank_GetPasswordCheckSum3((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -521,7 +521,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetPasswordCheckSum3(sbyte value)
 		{
-			NativeMethods.CDPersistentBank_SetPasswordCheckSum3((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetPasswordCheckSum3((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -532,7 +532,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public sbyte GetPasswordCheckSum4()
 		{
-			sbyte _result_ = NativeMethods.CDPersistentBank_GetPasswordCheckSum4((global::CDPersistentBank*)NativePtr);
+			sbyte _result_ = Module1.CDPersistentBank_GetPasswordCheckSum4((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -544,7 +544,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetPasswordCheckSum4(sbyte value)
 		{
-			NativeMethods.CDPersistentBank_SetPasswordCheckSum4((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetPasswordCheckSum4((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -555,7 +555,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public sbyte GetPasswordCheckSum5()
 		{
-			sbyte _result_ = NativeMethods.CDPersistentBank_GetPasswordCheckSum5((global::CDPersistentBank*)NativePtr);
+			sbyte _result_ = Module1.CDPersistentBank_GetPasswordCheckSum5((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -567,7 +567,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetPasswordCheckSum5(sbyte value)
 		{
-			NativeMethods.CDPersistentBank_SetPasswordCheckSum5((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetPasswordCheckSum5((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -580,7 +580,7 @@ namespace DalbeZa
 		{
 			// The defaults wrapper shares this record's native memory, so keep the bank alive
 			// while the defaults are in use.
-			global::BankChargeDefaults* _native_ = NativeMethods.CDPersistentBank_RefBankChargeDefaults((global::CDPersistentBank*)NativePtr);
+			global::BankChargeDefaults* _native_ = Module1.CDPersistentBank_RefBankChargeDefaults((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			if (_native_ == null)
 				return null;
@@ -595,7 +595,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetBankChargeDefaultDepartment()
 		{
-			short _result_ = NativeMethods.CDPersistentBank_GetBankChargeDefaultDepartment((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetBankChargeDefaultDepartment((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -607,7 +607,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetBankChargeDefaultDepartment(short value)
 		{
-			NativeMethods.CDPersistentBank_SetBankChargeDefaultDepartment((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetBankChargeDefaultDepartment((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -618,7 +618,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetBankChargeDefaultTaxCode()
 		{
-			short _result_ = NativeMethods.CDPersistentBank_GetBankChargeDefaultTaxCode((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetBankChargeDefaultTaxCode((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -630,7 +630,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetBankChargeDefaultTaxCode(short value)
 		{
-			NativeMethods.CDPersistentBank_SetBankChargeDefaultTaxCode((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetBankChargeDefaultTaxCode((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -641,7 +641,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public int GetIsVirtualBank()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetIsVirtualBank((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetIsVirtualBank((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -653,7 +653,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetIsVirtualBank(int value)
 		{
-			NativeMethods.CDPersistentBank_SetIsVirtualBank((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetIsVirtualBank((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -664,7 +664,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public int GetIsInactive()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetIsInactive((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetIsInactive((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -676,7 +676,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetIsInactive(int value)
 		{
-			NativeMethods.CDPersistentBank_SetIsInactive((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetIsInactive((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -690,7 +690,7 @@ namespace DalbeZa
 		{
 			// The index goes straight to native code with no bounds check here; keep it between
 			// zero and GetReservedElementCount() minus one.
-			byte _result_ = NativeMethods.CDPersistentBank_GetReservedElement((global::CDPersistentBank*)NativePtr, index);
+			byte _result_ = Module1.CDPersistentBank_GetReservedElement((global::CDPersistentBank*)NativePtr, index);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -702,7 +702,7 @@ namespace DalbeZa
 		/// <returns> The number of elements of the array </returns>
 		public int GetReservedElementCount()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetReservedElementCount((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetReservedElementCount((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -717,7 +717,7 @@ namespace DalbeZa
 		{
 			// Argument order is value first, then index, the reverse of most indexers, and the
 			// index is not checked on this side.
-			NativeMethods.CDPersistentBank_SetReservedElement((global::CDPersistentBank*)NativePtr, value, index);
+			Module1.CDPersistentBank_SetReservedElement((global::CDPersistentBank*)NativePtr, value, index);
 			GC.KeepAlive(this);
 		}
 
@@ -728,7 +728,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public bankpostmap RefPosting()
 		{
-			global::bankpostmap* _native_ = NativeMethods.CDPersistentBank_RefPosting((global::CDPersistentBank*)NativePtr);
+			global::bankpostmap* _native_ = Module1.CDPersistentBank_RefPosting((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			if (_native_ == null)
 				return null;
@@ -745,7 +745,7 @@ namespace DalbeZa
 		{
 			// Counters are unsigned 32-bit values, so a value set from a negative int wraps to a
 			// large number.
-			uint _result_ = NativeMethods.CDPersistentBank_GetNoOfTrans((global::CDPersistentBank*)NativePtr);
+			uint _result_ = Module1.CDPersistentBank_GetNoOfTrans((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -757,7 +757,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetNoOfTrans(uint value)
 		{
-			NativeMethods.CDPersistentBank_SetNoOfTrans((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetNoOfTrans((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -768,7 +768,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public uint GetNoOfUnreconciledItems()
 		{
-			uint _result_ = NativeMethods.CDPersistentBank_GetNoOfUnreconciledItems((global::CDPersistentBank*)NativePtr);
+			uint _result_ = Module1.CDPersistentBank_GetNoOfUnreconciledItems((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -780,7 +780,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetNoOfUnreconciledItems(uint value)
 		{
-			NativeMethods.CDPersistentBank_SetNoOfUnreconciledItems((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetNoOfUnreconciledItems((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -791,7 +791,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public uint GetNoOfSplits()
 		{
-			uint _result_ = NativeMethods.CDPersistentBank_GetNoOfSplits((global::CDPersistentBank*)NativePtr);
+			uint _result_ = Module1.CDPersistentBank_GetNoOfSplits((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -803,7 +803,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetNoOfSplits(uint value)
 		{
-			NativeMethods.CDPersistentBank_SetNoOfSplits((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetNoOfSplits((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -814,7 +814,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public uint GetFirst()
 		{
-			uint _result_ = NativeMethods.CDPersistentBank_GetFirst((global::CDPersistentBank*)NativePtr);
+			uint _result_ = Module1.CDPersistentBank_GetFirst((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -826,7 +826,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetFirst(uint value)
 		{
-			NativeMethods.CDPersistentBank_SetFirst((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetFirst((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -837,7 +837,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public uint GetLast()
 		{
-			uint _result_ = NativeMethods.CDPersistentBank_GetLast((global::CDPersistentBank*)NativePtr);
+			uint _result_ = Module1.CDPersistentBank_GetLast((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -849,7 +849,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetLast(uint value)
 		{
-			NativeMethods.CDPersistentBank_SetLast((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetLast((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -860,7 +860,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public int GetModify()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetModify((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetModify((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -872,7 +872,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetModify(int value)
 		{
-			NativeMethods.CDPersistentBank_SetModify((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetModify((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -885,7 +885,7 @@ namespace DalbeZa
 		{
 			// The time stamp is a double passed through unconverted; its epoch and unit are
 			// defined by the native record.
-			double _result_ = NativeMethods.CDPersistentBank_GetDateTimeStamp((global::CDPersistentBank*)NativePtr);
+			double _result_ = Module1.CDPersistentBank_GetDateTimeStamp((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -897,7 +897,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetDateTimeStamp(double value)
 		{
-			NativeMethods.CDPersistentBank_SetDateTimeStamp((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetDateTimeStamp((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -908,7 +908,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public BankFeedSettings RefBankFeedSettings()
 		{
-			global::BankFeedSettings* _native_ = NativeMethods.CDPersistentBank_RefBankFeedSettings((global::CDPersistentBank*)NativePtr);
+			global::BankFeedSettings* _native_ = Module1.CDPersistentBank_RefBankFeedSettings((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			if (_native_ == null)
 				return null;
@@ -923,7 +923,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public int GetBankFeedEnabled()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetBankFeedEnabled((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetBankFeedEnabled((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -935,7 +935,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetBankFeedEnabled(int value)
 		{
-			NativeMethods.CDPersistentBank_SetBankFeedEnabled((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetBankFeedEnabled((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -946,7 +946,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public double GetBankFeedLastSyncDate()
 		{
-			double _result_ = NativeMethods.CDPersistentBank_GetBankFeedLastSyncDate((global::CDPersistentBank*)NativePtr);
+			double _result_ = Module1.CDPersistentBank_GetBankFeedLastSyncDate((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -958,7 +958,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetBankFeedLastSyncDate(double value)
 		{
-			NativeMethods.CDPersistentBank_SetBankFeedLastSyncDate((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetBankFeedLastSyncDate((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -969,7 +969,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public int GetBankFeedLastTransactionDownloadCount()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetBankFeedLastTransactionDownloadCount((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetBankFeedLastTransactionDownloadCount((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -981,7 +981,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetBankFeedLastTransactionDownloadCount(int value)
 		{
-			NativeMethods.CDPersistentBank_SetBankFeedLastTransactionDownloadCount((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetBankFeedLastTransactionDownloadCount((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -994,7 +994,7 @@ namespace DalbeZa
 		{
 			// The enum is cast between the native and managed types by value, so both enums must
 			// keep the same underlying numbers for each member.
-			global::nseBankFeedProvider.eBankFeedProvider _native_ = NativeMethods.CDPersistentBank_GetBankFeedProvider((global::CDPersistentBank*)NativePtr);
+			global::nseBankFeedProvider.eBankFeedProvider _native_ = Module1.CDPersistentBank_GetBankFeedProvider((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return (nseBankFeedProvider.eBankFeedProvider)_native_;
 		}
@@ -1008,7 +1008,7 @@ namespace DalbeZa
 		{
 			// Any int value can reach native code through this cast, including ones that match no
 			// defined member.
-			NativeMethods.CDPersistentBank_SetBankFeedProvider((global::CDPersistentBank*)NativePtr, (global::nseBankFeedProvider.eBankFeedProvider)value);
+			Module1.CDPersistentBank_SetBankFeedProvider((global::CDPersistentBank*)NativePtr, (global::nseBankFeedProvider.eBankFeedProvider)value);
 			GC.KeepAlive(this);
 		}
 
@@ -1019,7 +1019,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public int GetBankCloudLastTransactionId()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetBankCloudLastTransactionId((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetBankCloudLastTransactionId((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -1031,7 +1031,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetBankCloudLastTransactionId(int value)
 		{
-			NativeMethods.CDPersistentBank_SetBankCloudLastTransactionId((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetBankCloudLastTransactionId((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -1042,7 +1042,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetAccessToAccountantGranted()
 		{
-			short _result_ = NativeMethods.CDPersistentBank_GetAccessToAccountantGranted((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetAccessToAccountantGranted((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -1054,7 +1054,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetAccessToAccountantGranted(short value)
 		{
-			NativeMethods.CDPersistentBank_SetAccessToAccountantGranted((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetAccessToAccountantGranted((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -1065,7 +1065,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetTransactionsAreReconciled()
 		{
-			short _result_ = NativeMethods.CDPersistentBank_GetTransactionsAreReconciled((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetTransactionsAreReconciled((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -1077,7 +1077,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetTransactionsAreReconciled(short value)
 		{
-			NativeMethods.CDPersistentBank_SetTransactionsAreReconciled((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetTransactionsAreReconciled((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -1088,7 +1088,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetBankFeedHasFailedRules()
 		{
-			short _result_ = NativeMethods.CDPersistentBank_GetBankFeedHasFailedRules((global::CDPersistentBank*)NativePtr);
+			short _result_ = Module1.CDPersistentBank_GetBankFeedHasFailedRules((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -1100,7 +1100,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetBankFeedHasFailedRules(short value)
 		{
-			NativeMethods.CDPersistentBank_SetBankFeedHasFailedRules((global::CDPersistentBank*)NativePtr, value);
+			Module1.CDPersistentBank_SetBankFeedHasFailedRules((global::CDPersistentBank*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -1114,7 +1114,7 @@ namespace DalbeZa
 		{
 			// As with the other reserved array, the index is neither bounds checked nor clamped
 			// before the native call.
-			byte _result_ = NativeMethods.CDPersistentBank_GetBankFeedReservedElement((global::CDPersistentBank*)NativePtr, index);
+			byte _result_ = Module1.CDPersistentBank_GetBankFeedReservedElement((global::CDPersistentBank*)NativePtr, index);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -1126,7 +1126,7 @@ namespace DalbeZa
 		/// <returns> The number of elements of the array </returns>
 		public int GetBankFeedReservedElementCount()
 		{
-			int _result_ = NativeMethods.CDPersistentBank_GetBankFeedReservedElementCount((global::CDPersistentBank*)NativePtr);
+			int _result_ = Module1.CDPersistentBank_GetBankFeedReservedElementCount((global::CDPersistentBank*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -1139,7 +1139,7 @@ namespace DalbeZa
 		/// <param name="index"> The index position in the BankFeedReservedElement array. </param>
 		public void SetBankFeedReservedElement(byte value, int index)
 		{
-			NativeMethods.CDPersistentBank_SetBankFeedReservedElement((global::CDPersistentBank*)NativePtr, value, index);
+			Module1.CDPersistentBank_SetBankFeedReservedElement((global::CDPersistentBank*)NativePtr, value, index);
 			GC.KeepAlive(this);
 		}
 
@@ -1178,6 +1178,20 @@ namespace DalbeZa
 					base.Dispose(false /* dispose-managed*/);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void Release_native_objects_CDPersistentBank()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBank));
+		    }
 		}
 
 	}

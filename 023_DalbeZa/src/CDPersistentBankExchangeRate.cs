@@ -63,7 +63,7 @@ namespace DalbeZa
 		{
 			// GC.KeepAlive keeps the wrapper alive until the native call returns; a null native
 			// pointer comes back as null.
-			global::BankExchangeRate* _native_ = NativeMethods.CDPersistentBankExchangeRate_GetpStruct((global::CDPersistentBankExchangeRate*)NativePtr);
+			global::BankExchangeRate* _native_ = Module1.CDPersistentBankExchangeRate_GetpStruct((global::CDPersistentBankExchangeRate*)NativePtr);
 			GC.KeepAlive(this);
 			if (_native_ == null)
 				return null;
@@ -78,7 +78,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public ushort GetDate()
 		{
-			ushort _result_ = NativeMethods.CDPersistentBankExchangeRate_GetDate((global::CDPersistentBankExchangeRate*)NativePtr);
+			ushort _result_ = Module1.CDPersistentBankExchangeRate_GetDate((global::CDPersistentBankExchangeRate*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -90,7 +90,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetDate(ushort value)
 		{
-			NativeMethods.CDPersistentBankExchangeRate_SetDate((global::CDPersistentBankExchangeRate*)NativePtr, value);
+			Module1.CDPersistentBankExchangeRate_SetDate((global::CDPersistentBankExchangeRate*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -103,7 +103,7 @@ namespace DalbeZa
 		{
 			// The rate is passed through as a double with no check against zero or negative
 			// values.
-			double _result_ = NativeMethods.CDPersistentBankExchangeRate_GetRate((global::CDPersistentBankExchangeRate*)NativePtr);
+			double _result_ = Module1.CDPersistentBankExchangeRate_GetRate((global::CDPersistentBankExchangeRate*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -115,7 +115,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetRate(double value)
 		{
-			NativeMethods.CDPersistentBankExchangeRate_SetRate((global::CDPersistentBankExchangeRate*)NativePtr, value);
+			Module1.CDPersistentBankExchangeRate_SetRate((global::CDPersistentBankExchangeRate*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -126,7 +126,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public int GetDepartment()
 		{
-			int _result_ = NativeMethods.CDPersistentBankExchangeRate_GetDepartment((global::CDPersistentBankExchangeRate*)NativePtr);
+			int _result_ = Module1.CDPersistentBankExchangeRate_GetDepartment((global::CDPersistentBankExchangeRate*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -138,7 +138,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetDepartment(int value)
 		{
-			NativeMethods.CDPersistentBankExchangeRate_SetDepartment((global::CDPersistentBankExchangeRate*)NativePtr, value);
+			Module1.CDPersistentBankExchangeRate_SetDepartment((global::CDPersistentBankExchangeRate*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -173,6 +173,20 @@ namespace DalbeZa
 					base.Dispose(false /* dispose-managed*/);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void Release_native_objects_CDPersistentBankExchangeRate()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBankExchangeRate));
+		    }
 		}
 
 	}

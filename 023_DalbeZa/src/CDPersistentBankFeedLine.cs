@@ -63,7 +63,7 @@ namespace DalbeZa
 		{
 			// A null native pointer becomes a null result, and the returned wrapper shares this
 			// line's native memory, so keep this line alive while using it.
-			global::BankFeedLine* _native_ = NativeMethods.CDPersistentBankFeedLine_GetpStruct((global::CDPersistentBankFeedLine*)NativePtr);
+			global::BankFeedLine* _native_ = Module1.CDPersistentBankFeedLine_GetpStruct((global::CDPersistentBankFeedLine*)NativePtr);
 			GC.KeepAlive(this);
 			if (_native_ == null)
 				return null;
@@ -78,7 +78,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public double GetAmount()
 		{
-			double _result_ = NativeMethods.CDPersistentBankFeedLine_GetAmount((global::CDPersistentBankFeedLine*)NativePtr);
+			double _result_ = Module1.CDPersistentBankFeedLine_GetAmount((global::CDPersistentBankFeedLine*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -90,7 +90,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetAmount(double value)
 		{
-			NativeMethods.CDPersistentBankFeedLine_SetAmount((global::CDPersistentBankFeedLine*)NativePtr, value);
+			Module1.CDPersistentBankFeedLine_SetAmount((global::CDPersistentBankFeedLine*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -103,7 +103,7 @@ namespace DalbeZa
 		{
 			// The cast keeps the numeric value, so the managed and native transaction type enums
 			// must stay aligned member for member.
-			global::nseBankFeedsTransactionType.eBankFeedsTransactionType _native_ = NativeMethods.CDPersistentBankFeedLine_GetTransactionType((global::CDPersistentBankFeedLine*)NativePtr);
+			global::nseBankFeedsTransactionType.eBankFeedsTransactionType _native_ = Module1.CDPersistentBankFeedLine_GetTransactionType((global::CDPersistentBankFeedLine*)NativePtr);
 			GC.KeepAlive(this);
 			return (nseBankFeedsTransactionType.eBankFeedsTransactionType)_native_;
 		}
@@ -115,7 +115,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetTransactionType(nseBankFeedsTransactionType.eBankFeedsTransactionType value)
 		{
-			NativeMethods.CDPersistentBankFeedLine_SetTransactionType((global::CDPersistentBankFeedLine*)NativePtr, (global::nseBankFeedsTransactionType.eBankFeedsTransactionType)value);
+			Module1.CDPersistentBankFeedLine_SetTransactionType((global::CDPersistentBankFeedLine*)NativePtr, (global::nseBankFeedsTransactionType.eBankFeedsTransactionType)value);
 			GC.KeepAlive(this);
 		}
 
@@ -128,7 +128,7 @@ namespace DalbeZa
 		{
 			// The posting date is a double, unlike the 16-bit dates on the bank record, so the two
 			// cannot be compared without conversion.
-			double _result_ = NativeMethods.CDPersistentBankFeedLine_GetPostingDate((global::CDPersistentBankFeedLine*)NativePtr);
+			double _result_ = Module1.CDPersistentBankFeedLine_GetPostingDate((global::CDPersistentBankFeedLine*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -140,7 +140,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetPostingDate(double value)
 		{
-			NativeMethods.CDPersistentBankFeedLine_SetPostingDate((global::CDPersistentBankFeedLine*)NativePtr, value);
+			Module1.CDPersistentBankFeedLine_SetPostingDate((global::CDPersistentBankFeedLine*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -151,7 +151,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public nseBankFeedsState.eBankFeedsState GetState()
 		{
-			global::nseBankFeedsState.eBankFeedsState _native_ = NativeMethods.CDPersistentBankFeedLine_GetState((global::CDPersistentBankFeedLine*)NativePtr);
+			global::nseBankFeedsState.eBankFeedsState _native_ = Module1.CDPersistentBankFeedLine_GetState((global::CDPersistentBankFeedLine*)NativePtr);
 			GC.KeepAlive(this);
 			return (nseBankFeedsState.eBankFeedsState)_native_;
 		}
@@ -165,7 +165,7 @@ namespace DalbeZa
 		{
 			// Any numeric value can be stored through this cast, including one outside the defined
 			// states.
-			NativeMethods.CDPersistentBankFeedLine_SetState((global::CDPersistentBankFeedLine*)NativePtr, (global::nseBankFeedsState.eBankFeedsState)value);
+			Module1.CDPersistentBankFeedLine_SetState((global::CDPersistentBankFeedLine*)NativePtr, (global::nseBankFeedsState.eBankFeedsState)value);
 			GC.KeepAlive(this);
 		}
 
@@ -176,7 +176,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public short GetBankCloudTransactionType()
 		{
-			short _result_ = NativeMethods.CDPersistentBankFeedLine_GetBankCloudTransactionType((global::CDPersistentBankFeedLine*)NativePtr);
+			short _result_ = Module1.CDPersistentBankFeedLine_GetBankCloudTransactionType((global::CDPersistentBankFeedLine*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -188,7 +188,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetBankCloudTransactionType(short value)
 		{
-			NativeMethods.CDPersistentBankFeedLine_SetBankCloudTransactionType((global::CDPersistentBankFeedLine*)NativePtr, value);
+			Module1.CDPersistentBankFeedLine_SetBankCloudTransactionType((global::CDPersistentBankFeedLine*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -202,7 +202,7 @@ namespace DalbeZa
 		{
 			// The index is passed to native code unchecked; keep it below
 			// GetReservedElementCount().
-			byte _result_ = NativeMethods.CDPersistentBankFeedLine_GetReservedElement((global::CDPersistentBankFeedLine*)NativePtr, index);
+			byte _result_ = Module1.CDPersistentBankFeedLine_GetReservedElement((global::CDPersistentBankFeedLine*)NativePtr, index);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -214,7 +214,7 @@ namespace DalbeZa
 		/// <returns> The number of elements of the array </returns>
 		public int GetReservedElementCount()
 		{
-			int _result_ = NativeMethods.CDPersistentBankFeedLine_GetReservedElementCount((global::CDPersistentBankFeedLine*)NativePtr);
+			int _result_ = Module1.CDPersistentBankFeedLine_GetReservedElementCount((global::CDPersistentBankFeedLine*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -227,7 +227,7 @@ namespace DalbeZa
 		/// <param name="index"> The index position in the ReservedElement array. </param>
 		public void SetReservedElement(byte value, int index)
 		{
-			NativeMethods.CDPersistentBankFeedLine_SetReservedElement((global::CDPersistentBankFeedLine*)NativePtr, value, index);
+			Module1.CDPersistentBankFeedLine_SetReservedElement((global::CDPersistentBankFeedLine*)NativePtr, value, index);
 			GC.KeepAlive(this);
 		}
 
@@ -262,6 +262,20 @@ namespace DalbeZa
 					base.Dispose(false /* dispose-managed*/);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void Release_native_objects_CDPersistentBankFeedLine()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBankFeedLine));
+		    }
 		}
 
 	}

@@ -63,7 +63,7 @@ namespace DalbeZa
 		{
 			// A null native pointer yields null, and the wrapper is only valid while this posting
 			// is alive.
-			global::BankFeedPosting* _native_ = NativeMethods.CDPersistentBankFeedPosting_GetpStruct((global::CDPersistentBankFeedPosting*)NativePtr);
+			global::BankFeedPosting* _native_ = Module1.CDPersistentBankFeedPosting_GetpStruct((global::CDPersistentBankFeedPosting*)NativePtr);
 			GC.KeepAlive(this);
 			if (_native_ == null)
 				return null;
@@ -78,7 +78,7 @@ namespace DalbeZa
 		/// <returns> The value requested </returns>
 		public double GetTaxAmount()
 		{
-			double _result_ = NativeMethods.CDPersistentBankFeedPosting_GetTaxAmount((global::CDPersistentBankFeedPosting*)NativePtr);
+			double _result_ = Module1.CDPersistentBankFeedPosting_GetTaxAmount((global::CDPersistentBankFeedPosting*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -90,7 +90,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetTaxAmount(double value)
 		{
-			NativeMethods.CDPersistentBankFeedPosting_SetTaxAmount((global::CDPersistentBankFeedPosting*)NativePtr, value);
+			Module1.CDPersistentBankFeedPosting_SetTaxAmount((global::CDPersistentBankFeedPosting*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -103,7 +103,7 @@ namespace DalbeZa
 		{
 			// Net and tax amounts are set separately; nothing on this side keeps them consistent
 			// with each other or with the feed line amount.
-			double _result_ = NativeMethods.CDPersistentBankFeedPosting_GetNetAmount((global::CDPersistentBankFeedPosting*)NativePtr);
+			double _result_ = Module1.CDPersistentBankFeedPosting_GetNetAmount((global::CDPersistentBankFeedPosting*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -115,7 +115,7 @@ namespace DalbeZa
 		/// <param name="value"> The value to set </param>
 		public void SetNetAmount(double value)
 		{
-			NativeMethods.CDPersistentBankFeedPosting_SetNetAmount((global::CDPersistentBankFeedPosting*)NativePtr, value);
+			Module1.CDPersistentBankFeedPosting_SetNetAmount((global::CDPersistentBankFeedPosting*)NativePtr, value);
 			GC.KeepAlive(this);
 		}
 
@@ -128,7 +128,7 @@ namespace DalbeZa
 		public byte GetReservedElement(int index)
 		{
 			// The index reaches native code unchecked; stay below GetReservedElementCount().
-			byte _result_ = NativeMethods.CDPersistentBankFeedPosting_GetReservedElement((global::CDPersistentBankFeedPosting*)NativePtr, index);
+			byte _result_ = Module1.CDPersistentBankFeedPosting_GetReservedElement((global::CDPersistentBankFeedPosting*)NativePtr, index);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -140,7 +140,7 @@ namespace DalbeZa
 		/// <returns> The number of elements of the array </returns>
 		public int GetReservedElementCount()
 		{
-			int _result_ = NativeMethods.CDPersistentBankFeedPosting_GetReservedElementCount((global::CDPersistentBankFeedPosting*)NativePtr);
+			int _result_ = Module1.CDPersistentBankFeedPosting_GetReservedElementCount((global::CDPersistentBankFeedPosting*)NativePtr);
 			GC.KeepAlive(this);
 			return _result_;
 		}
@@ -153,7 +153,7 @@ namespace DalbeZa
 		/// <param name="index"> The index position in the ReservedElement array. </param>
 		public void SetReservedElement(byte value, int index)
 		{
-			NativeMethods.CDPersistentBankFeedPosting_SetReservedElement((global::CDPersistentBankFeedPosting*)NativePtr, value, index);
+			Module1.CDPersistentBankFeedPosting_SetReservedElement((global::CDPersistentBankFeedPosting*)NativePtr, value, index);
 			GC.KeepAlive(this);
 		}
 
@@ -188,6 +188,20 @@ namespace DalbeZa
 					base.Dispose(false /* dispose-managed*/);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void Release_native_objects_CDPersistentBankFeedPosting()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBankFeedPosting));
+		    }
 		}
 
 	}

@@ -49,7 +49,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe BankRecDifference GetpStruct()
         {
-            global::BankRecDifference* __result0 = NativeMethods.POY_BankRecDiff_p((global::CDPersistentBankRecDifference*)NativePtr);
+            global::BankRecDifference* __result0 = Module1.POY_BankRecDiff_p((global::CDPersistentBankRecDifference*)NativePtr);
             // KeepAlive runs on both paths so the finalizer cannot free the native object while
             // the native call is still using its pointer.
             if (__result0 == null) { GC.KeepAlive(this); return null; }
@@ -59,40 +59,40 @@ namespace DalbeZa
 
         public unsafe uint GetUniqueID()
         {
-            uint __ret = NativeMethods.POY_BankRecDiff_getUniqueID((global::CDPersistentBankRecDifference*)NativePtr);
+            uint __ret = Module1.POY_BankRecDiff_getUniqueID((global::CDPersistentBankRecDifference*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetUniqueID(uint value)
         {
-            NativeMethods.POY_BankRecDiff_setUniqueID((global::CDPersistentBankRecDifference*)NativePtr, value);
+            Module1.POY_BankRecDiff_setUniqueID((global::CDPersistentBankRecDifference*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe uint GetTransactionID()
         {
-            uint __ret = NativeMethods.POY_BankRecDiff_getTransactionID((global::CDPersistentBankRecDifference*)NativePtr);
+            uint __ret = Module1.POY_BankRecDiff_getTransactionID((global::CDPersistentBankRecDifference*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTransactionID(uint value)
         {
-            NativeMethods.POY_BankRecDiff_setTransactionID((global::CDPersistentBankRecDifference*)NativePtr, value);
+            Module1.POY_BankRecDiff_setTransactionID((global::CDPersistentBankRecDifference*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetEditedDate()
         {
-            ushort __ret = NativeMethods.POY_BankRecDiff_getEditedDate((global::CDPersistentBankRecDifference*)NativePtr);
+            ushort __ret = Module1.POY_BankRecDiff_getEditedDate((global::CDPersistentBankRecDifference*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetEditedDate(ushort value)
         {
-            NativeMethods.POY_BankRecDiff_setEditedDate((global::CDPersistentBankRecDifference*)NativePtr, value);
+            Module1.POY_BankRecDiff_setEditedDate((global::CDPersistentBankRecDifference*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -102,21 +102,21 @@ namespace DalbeZa
         /// </summary>
         public unsafe byte GetReservedElement(int index)
         {
-            byte __ret = NativeMethods.POY_BankRecDiff_getReservedElement((global::CDPersistentBankRecDifference*)NativePtr, index);
+            byte __ret = Module1.POY_BankRecDiff_getReservedElement((global::CDPersistentBankRecDifference*)NativePtr, index);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe int GetReservedElementCount()
         {
-            int __ret = NativeMethods.POY_BankRecDiff_getReservedElementCount((global::CDPersistentBankRecDifference*)NativePtr);
+            int __ret = Module1.POY_BankRecDiff_getReservedElementCount((global::CDPersistentBankRecDifference*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetReservedElement(byte value, int index)
         {
-            NativeMethods.POY_BankRecDiff_setReservedElement((global::CDPersistentBankRecDifference*)NativePtr, value, index);
+            Module1.POY_BankRecDiff_setReservedElement((global::CDPersistentBankRecDifference*)NativePtr, value, index);
             GC.KeepAlive(this);
         }
 
@@ -151,6 +151,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBankRecDifference));
             }
         }
     }

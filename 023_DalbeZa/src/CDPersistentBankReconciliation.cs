@@ -45,7 +45,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe BankReconciliation GetpStruct()
         {
-            global::BankReconciliation* __result0 = NativeMethods.POY_BankRec_p((global::CDPersistentBankReconciliation*)NativePtr);
+            global::BankReconciliation* __result0 = Module1.POY_BankRec_p((global::CDPersistentBankReconciliation*)NativePtr);
             // KeepAlive is called before the early return as well, so the native object stays
             // alive until the call has finished.
             if (__result0 == null) { GC.KeepAlive(this); return null; }
@@ -55,14 +55,14 @@ namespace DalbeZa
 
         public unsafe uint GetUniqueID()
         {
-            uint __ret = NativeMethods.POY_BankRec_getUniqueID((global::CDPersistentBankReconciliation*)NativePtr);
+            uint __ret = Module1.POY_BankRec_getUniqueID((global::CDPersistentBankReconciliation*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetUniqueID(uint value)
         {
-            NativeMethods.POY_BankRec_setUniqueID((global::CDPersistentBankReconciliation*)NativePtr, value);
+            Module1.POY_BankRec_setUniqueID((global::CDPersistentBankReconciliation*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -72,53 +72,53 @@ namespace DalbeZa
         /// </summary>
         public unsafe ushort GetReconciliationDate()
         {
-            ushort __ret = NativeMethods.POY_BankRec_getReconciliationDate((global::CDPersistentBankReconciliation*)NativePtr);
+            ushort __ret = Module1.POY_BankRec_getReconciliationDate((global::CDPersistentBankReconciliation*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetReconciliationDate(ushort value)
         {
-            NativeMethods.POY_BankRec_setReconciliationDate((global::CDPersistentBankReconciliation*)NativePtr, value);
+            Module1.POY_BankRec_setReconciliationDate((global::CDPersistentBankReconciliation*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetReconciliationEndDate()
         {
-            ushort __ret = NativeMethods.POY_BankRec_getReconciliationEndDate((global::CDPersistentBankReconciliation*)NativePtr);
+            ushort __ret = Module1.POY_BankRec_getReconciliationEndDate((global::CDPersistentBankReconciliation*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetReconciliationEndDate(ushort value)
         {
-            NativeMethods.POY_BankRec_setReconciliationEndDate((global::CDPersistentBankReconciliation*)NativePtr, value);
+            Module1.POY_BankRec_setReconciliationEndDate((global::CDPersistentBankReconciliation*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetOpeningBalance()
         {
-            double __ret = NativeMethods.POY_BankRec_getOpeningBalance((global::CDPersistentBankReconciliation*)NativePtr);
+            double __ret = Module1.POY_BankRec_getOpeningBalance((global::CDPersistentBankReconciliation*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetOpeningBalance(double value)
         {
-            NativeMethods.POY_BankRec_setOpeningBalance((global::CDPersistentBankReconciliation*)NativePtr, value);
+            Module1.POY_BankRec_setOpeningBalance((global::CDPersistentBankReconciliation*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetEndBalance()
         {
-            double __ret = NativeMethods.POY_BankRec_getEndBalance((global::CDPersistentBankReconciliation*)NativePtr);
+            double __ret = Module1.POY_BankRec_getEndBalance((global::CDPersistentBankReconciliation*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetEndBalance(double value)
         {
-            NativeMethods.POY_BankRec_setEndBalance((global::CDPersistentBankReconciliation*)NativePtr, value);
+            Module1.POY_BankRec_setEndBalance((global::CDPersistentBankReconciliation*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -128,40 +128,40 @@ namespace DalbeZa
         /// </summary>
         public unsafe int GetIsEReconciled()
         {
-            int __ret = NativeMethods.POY_BankRec_getIsEReconciled((global::CDPersistentBankReconciliation*)NativePtr);
+            int __ret = Module1.POY_BankRec_getIsEReconciled((global::CDPersistentBankReconciliation*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetIsEReconciled(int value)
         {
-            NativeMethods.POY_BankRec_setIsEReconciled((global::CDPersistentBankReconciliation*)NativePtr, value);
+            Module1.POY_BankRec_setIsEReconciled((global::CDPersistentBankReconciliation*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetEditedOn()
         {
-            ushort __ret = NativeMethods.POY_BankRec_getEditedOn((global::CDPersistentBankReconciliation*)NativePtr);
+            ushort __ret = Module1.POY_BankRec_getEditedOn((global::CDPersistentBankReconciliation*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetEditedOn(ushort value)
         {
-            NativeMethods.POY_BankRec_setEditedOn((global::CDPersistentBankReconciliation*)NativePtr, value);
+            Module1.POY_BankRec_setEditedOn((global::CDPersistentBankReconciliation*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetTrackChangesAware()
         {
-            short __ret = NativeMethods.POY_BankRec_getTrackChangesAware((global::CDPersistentBankReconciliation*)NativePtr);
+            short __ret = Module1.POY_BankRec_getTrackChangesAware((global::CDPersistentBankReconciliation*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTrackChangesAware(short value)
         {
-            NativeMethods.POY_BankRec_setTrackChangesAware((global::CDPersistentBankReconciliation*)NativePtr, value);
+            Module1.POY_BankRec_setTrackChangesAware((global::CDPersistentBankReconciliation*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -171,21 +171,21 @@ namespace DalbeZa
         /// </summary>
         public unsafe byte GetReservedElement(int index)
         {
-            byte __ret = NativeMethods.POY_BankRec_getReservedElement((global::CDPersistentBankReconciliation*)NativePtr, index);
+            byte __ret = Module1.POY_BankRec_getReservedElement((global::CDPersistentBankReconciliation*)NativePtr, index);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe int GetReservedElementCount()
         {
-            int __ret = NativeMethods.POY_BankRec_getReservedElementCount((global::CDPersistentBankReconciliation*)NativePtr);
+            int __ret = Module1.POY_BankRec_getReservedElementCount((global::CDPersistentBankReconciliation*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetReservedElement(byte value, int index)
         {
-            NativeMethods.POY_BankRec_setReservedElement((global::CDPersistentBankReconciliation*)NativePtr, value, index);
+            Module1.POY_BankRec_setReservedElement((global::CDPersistentBankReconciliation*)NativePtr, value, index);
             GC.KeepAlive(this);
         }
 
@@ -217,6 +217,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBankReconciliation));
             }
         }
     }

@@ -45,7 +45,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe bankStatement GetpStruct()
         {
-            global::bankStatement* __result0 = NativeMethods.POY_BankStat_p((global::CDPersistentBankStatement*)NativePtr);
+            global::bankStatement* __result0 = Module1.POY_BankStat_p((global::CDPersistentBankStatement*)NativePtr);
             // KeepAlive is also called on the null path, so the statement cannot be finalized
             // while the native call is still running.
             if (__result0 == null) { GC.KeepAlive(this); return null; }
@@ -59,27 +59,27 @@ namespace DalbeZa
         /// </summary>
         public unsafe double GetClosingBalance()
         {
-            double __ret = NativeMethods.POY_BankStat_getClosingBalance((global::CDPersistentBankStatement*)NativePtr);
+            double __ret = Module1.POY_BankStat_getClosingBalance((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetClosingBalance(double value)
         {
-            NativeMethods.POY_BankStat_setClosingBalance((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setClosingBalance((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetOpeningBalance()
         {
-            double __ret = NativeMethods.POY_BankStat_getOpeningBalance((global::CDPersistentBankStatement*)NativePtr);
+            double __ret = Module1.POY_BankStat_getOpeningBalance((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetOpeningBalance(double value)
         {
-            NativeMethods.POY_BankStat_setOpeningBalance((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setOpeningBalance((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -89,40 +89,40 @@ namespace DalbeZa
         /// </summary>
         public unsafe ushort GetStatementDate()
         {
-            ushort __ret = NativeMethods.POY_BankStat_getStatementDate((global::CDPersistentBankStatement*)NativePtr);
+            ushort __ret = Module1.POY_BankStat_getStatementDate((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetStatementDate(ushort value)
         {
-            NativeMethods.POY_BankStat_setStatementDate((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setStatementDate((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetInterest()
         {
-            double __ret = NativeMethods.POY_BankStat_getInterest((global::CDPersistentBankStatement*)NativePtr);
+            double __ret = Module1.POY_BankStat_getInterest((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetInterest(double value)
         {
-            NativeMethods.POY_BankStat_setInterest((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setInterest((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetInterestDate()
         {
-            ushort __ret = NativeMethods.POY_BankStat_getInterestDate((global::CDPersistentBankStatement*)NativePtr);
+            ushort __ret = Module1.POY_BankStat_getInterestDate((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetInterestDate(ushort value)
         {
-            NativeMethods.POY_BankStat_setInterestDate((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setInterestDate((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -131,92 +131,92 @@ namespace DalbeZa
         /// </summary>
         public unsafe int GetInterestPosn()
         {
-            int __ret = NativeMethods.POY_BankStat_getInterestPosn((global::CDPersistentBankStatement*)NativePtr);
+            int __ret = Module1.POY_BankStat_getInterestPosn((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetInterestPosn(int value)
         {
-            NativeMethods.POY_BankStat_setInterestPosn((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setInterestPosn((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetCharges()
         {
-            double __ret = NativeMethods.POY_BankStat_getCharges((global::CDPersistentBankStatement*)NativePtr);
+            double __ret = Module1.POY_BankStat_getCharges((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetCharges(double value)
         {
-            NativeMethods.POY_BankStat_setCharges((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setCharges((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetChargesDate()
         {
-            ushort __ret = NativeMethods.POY_BankStat_getChargesDate((global::CDPersistentBankStatement*)NativePtr);
+            ushort __ret = Module1.POY_BankStat_getChargesDate((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetChargesDate(ushort value)
         {
-            NativeMethods.POY_BankStat_setChargesDate((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setChargesDate((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe int GetChargesPosn()
         {
-            int __ret = NativeMethods.POY_BankStat_getChargesPosn((global::CDPersistentBankStatement*)NativePtr);
+            int __ret = Module1.POY_BankStat_getChargesPosn((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetChargesPosn(int value)
         {
-            NativeMethods.POY_BankStat_setChargesPosn((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setChargesPosn((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetPaidIn()
         {
-            double __ret = NativeMethods.POY_BankStat_getPaidIn((global::CDPersistentBankStatement*)NativePtr);
+            double __ret = Module1.POY_BankStat_getPaidIn((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetPaidIn(double value)
         {
-            NativeMethods.POY_BankStat_setPaidIn((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setPaidIn((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetPaidOut()
         {
-            double __ret = NativeMethods.POY_BankStat_getPaidOut((global::CDPersistentBankStatement*)NativePtr);
+            double __ret = Module1.POY_BankStat_getPaidOut((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetPaidOut(double value)
         {
-            NativeMethods.POY_BankStat_setPaidOut((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setPaidOut((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetReconciliationDate()
         {
-            ushort __ret = NativeMethods.POY_BankStat_getReconciliationDate((global::CDPersistentBankStatement*)NativePtr);
+            ushort __ret = Module1.POY_BankStat_getReconciliationDate((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetReconciliationDate(ushort value)
         {
-            NativeMethods.POY_BankStat_setReconciliationDate((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setReconciliationDate((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -226,27 +226,27 @@ namespace DalbeZa
         /// </summary>
         public unsafe short GetInterestTaxCode()
         {
-            short __ret = NativeMethods.POY_BankStat_getInterestTaxCode((global::CDPersistentBankStatement*)NativePtr);
+            short __ret = Module1.POY_BankStat_getInterestTaxCode((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetInterestTaxCode(short value)
         {
-            NativeMethods.POY_BankStat_setInterestTaxCode((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setInterestTaxCode((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetChargesTaxCode()
         {
-            short __ret = NativeMethods.POY_BankStat_getChargesTaxCode((global::CDPersistentBankStatement*)NativePtr);
+            short __ret = Module1.POY_BankStat_getChargesTaxCode((global::CDPersistentBankStatement*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetChargesTaxCode(short value)
         {
-            NativeMethods.POY_BankStat_setChargesTaxCode((global::CDPersistentBankStatement*)NativePtr, value);
+            Module1.POY_BankStat_setChargesTaxCode((global::CDPersistentBankStatement*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -278,6 +278,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBankStatement));
             }
         }
     }

@@ -45,7 +45,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe bankStatementLine GetpStruct()
         {
-            global::bankStatementLine* __result0 = NativeMethods.POY_BankStatLine_p((global::CDPersistentBankStatementLine*)NativePtr);
+            global::bankStatementLine* __result0 = Module1.POY_BankStatLine_p((global::CDPersistentBankStatementLine*)NativePtr);
             if (__result0 == null) { GC.KeepAlive(this); return null; }
             GC.KeepAlive(this);
             return new bankStatementLine(__result0);
@@ -53,14 +53,14 @@ namespace DalbeZa
 
         public unsafe int GetClearedPosn()
         {
-            int __ret = NativeMethods.POY_BankStatLine_getClearedPosn((global::CDPersistentBankStatementLine*)NativePtr);
+            int __ret = Module1.POY_BankStatLine_getClearedPosn((global::CDPersistentBankStatementLine*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetClearedPosn(int value)
         {
-            NativeMethods.POY_BankStatLine_setClearedPosn((global::CDPersistentBankStatementLine*)NativePtr, value);
+            Module1.POY_BankStatLine_setClearedPosn((global::CDPersistentBankStatementLine*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -69,14 +69,14 @@ namespace DalbeZa
         /// </summary>
         public unsafe uint GetHeaderTransId()
         {
-            uint __ret = NativeMethods.POY_BankStatLine_getHeaderTransId((global::CDPersistentBankStatementLine*)NativePtr);
+            uint __ret = Module1.POY_BankStatLine_getHeaderTransId((global::CDPersistentBankStatementLine*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetHeaderTransId(uint value)
         {
-            NativeMethods.POY_BankStatLine_setHeaderTransId((global::CDPersistentBankStatementLine*)NativePtr, value);
+            Module1.POY_BankStatLine_setHeaderTransId((global::CDPersistentBankStatementLine*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -85,14 +85,14 @@ namespace DalbeZa
         /// </summary>
         public unsafe short GetGrouped()
         {
-            short __ret = NativeMethods.POY_BankStatLine_getGrouped((global::CDPersistentBankStatementLine*)NativePtr);
+            short __ret = Module1.POY_BankStatLine_getGrouped((global::CDPersistentBankStatementLine*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetGrouped(short value)
         {
-            NativeMethods.POY_BankStatLine_setGrouped((global::CDPersistentBankStatementLine*)NativePtr, value);
+            Module1.POY_BankStatLine_setGrouped((global::CDPersistentBankStatementLine*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -124,6 +124,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBankStatementLine));
             }
         }
     }

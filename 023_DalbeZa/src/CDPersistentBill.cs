@@ -41,7 +41,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe tagBILLMAP GetpStruct()
         {
-            global::tagBILLMAP* __result0 = NativeMethods.POY_BILL_p((global::CDPersistentBill*)NativePtr);
+            global::tagBILLMAP* __result0 = Module1.POY_BILL_p((global::CDPersistentBill*)NativePtr);
             // KeepAlive runs before the early return too, so the bill outlives the native call
             // that reads its pointer.
             if (__result0 == null) { GC.KeepAlive(this); return null; }
@@ -51,53 +51,53 @@ namespace DalbeZa
 
         public unsafe short GetTaxCode()
         {
-            short __ret = NativeMethods.POY_BILL_getTaxCode((global::CDPersistentBill*)NativePtr);
+            short __ret = Module1.POY_BILL_getTaxCode((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTaxCode(short value)
         {
-            NativeMethods.POY_BILL_setTaxCode((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setTaxCode((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetBillDate()
         {
-            ushort __ret = NativeMethods.POY_BILL_getBillDate((global::CDPersistentBill*)NativePtr);
+            ushort __ret = Module1.POY_BILL_getBillDate((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetBillDate(ushort value)
         {
-            NativeMethods.POY_BILL_setBillDate((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setBillDate((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetDatePaid()
         {
-            ushort __ret = NativeMethods.POY_BILL_getDatePaid((global::CDPersistentBill*)NativePtr);
+            ushort __ret = Module1.POY_BILL_getDatePaid((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetDatePaid(ushort value)
         {
-            NativeMethods.POY_BILL_setDatePaid((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setDatePaid((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetPayByDate()
         {
-            ushort __ret = NativeMethods.POY_BILL_getPayByDate((global::CDPersistentBill*)NativePtr);
+            ushort __ret = Module1.POY_BILL_getPayByDate((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetPayByDate(ushort value)
         {
-            NativeMethods.POY_BILL_setPayByDate((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setPayByDate((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -107,53 +107,53 @@ namespace DalbeZa
         /// </summary>
         public unsafe double GetNet()
         {
-            double __ret = NativeMethods.POY_BILL_getNet((global::CDPersistentBill*)NativePtr);
+            double __ret = Module1.POY_BILL_getNet((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetNet(double value)
         {
-            NativeMethods.POY_BILL_setNet((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setNet((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetTax()
         {
-            double __ret = NativeMethods.POY_BILL_getTax((global::CDPersistentBill*)NativePtr);
+            double __ret = Module1.POY_BILL_getTax((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTax(double value)
         {
-            NativeMethods.POY_BILL_setTax((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setTax((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetPaidNet()
         {
-            double __ret = NativeMethods.POY_BILL_getPaidNet((global::CDPersistentBill*)NativePtr);
+            double __ret = Module1.POY_BILL_getPaidNet((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetPaidNet(double value)
         {
-            NativeMethods.POY_BILL_setPaidNet((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setPaidNet((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetPaidTax()
         {
-            double __ret = NativeMethods.POY_BILL_getPaidTax((global::CDPersistentBill*)NativePtr);
+            double __ret = Module1.POY_BILL_getPaidTax((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetPaidTax(double value)
         {
-            NativeMethods.POY_BILL_setPaidTax((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setPaidTax((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -163,14 +163,14 @@ namespace DalbeZa
         /// </summary>
         public unsafe ushort GetCFForecastDate()
         {
-            ushort __ret = NativeMethods.POY_BILL_getCFForecastDate((global::CDPersistentBill*)NativePtr);
+            ushort __ret = Module1.POY_BILL_getCFForecastDate((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetCFForecastDate(ushort value)
         {
-            NativeMethods.POY_BILL_setCFForecastDate((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setCFForecastDate((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -179,14 +179,14 @@ namespace DalbeZa
         /// </summary>
         public unsafe short GetCFIncluded()
         {
-            short __ret = NativeMethods.POY_BILL_getCFIncluded((global::CDPersistentBill*)NativePtr);
+            short __ret = Module1.POY_BILL_getCFIncluded((global::CDPersistentBill*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetCFIncluded(short value)
         {
-            NativeMethods.POY_BILL_setCFIncluded((global::CDPersistentBill*)NativePtr, value);
+            Module1.POY_BILL_setCFIncluded((global::CDPersistentBill*)NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -218,6 +218,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentBill));
             }
         }
     }

@@ -40,7 +40,7 @@ namespace DalbeZa
 		/// </summary>
 		public tagCOURIERWWWMAP GetpStruct()
 		{
-			global::tagCOURIERWWWMAP* __ret = NativeMethods.CDPersistentCOURIERWWW_GetpStruct_00((global::CDPersistentCOURIERWWW*) NativePtr);
+			global::tagCOURIERWWWMAP* __ret = Module1.CDPersistentCOURIERWWW_GetpStruct_00((global::CDPersistentCOURIERWWW*) NativePtr);
 			tagCOURIERWWWMAP __result0;
 			if (__ret == null) __result0 = null;
 			else __result0 = new tagCOURIERWWWMAP(__ret);
@@ -75,6 +75,20 @@ namespace DalbeZa
 			{
 				base.Dispose(disposing);
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentCOURIERWWW));
+		    }
 		}
 	}
 }

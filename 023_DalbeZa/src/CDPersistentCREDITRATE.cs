@@ -41,7 +41,7 @@ namespace DalbeZa
 		/// </summary>
 		public tagCREDITRATEMAP GetpStruct()
 		{
-			global::tagCREDITRATEMAP* __ret = NativeMethods.CDPersistentCREDITRATE_GetpStruct_00((global::CDPersistentCREDITRATE*) NativePtr);
+			global::tagCREDITRATEMAP* __ret = Module1.CDPersistentCREDITRATE_GetpStruct_00((global::CDPersistentCREDITRATE*) NativePtr);
 			tagCREDITRATEMAP __result0;
 			if (__ret == null) __result0 = null;
 			else __result0 = new tagCREDITRATEMAP(__ret);
@@ -54,14 +54,14 @@ namespace DalbeZa
 		/// </summary>
 		public short GetEmpty()
 		{
-			short __ret = NativeMethods.CDPersistentCREDITRATE_GetEmpty_01((global::CDPersistentCREDITRATE*) NativePtr);
+			short __ret = Module1.CDPersistentCREDITRATE_GetEmpty_01((global::CDPersistentCREDITRATE*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetEmpty(short value)
 		{
-			NativeMethods.CDPersistentCREDITRATE_SetEmpty_02((global::CDPersistentCREDITRATE*) NativePtr, value);
+			Module1.CDPersistentCREDITRATE_SetEmpty_02((global::CDPersistentCREDITRATE*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -70,14 +70,14 @@ namespace DalbeZa
 		/// </summary>
 		public ushort GetDateFrom()
 		{
-			ushort __ret = NativeMethods.CDPersistentCREDITRATE_GetDateFrom_03((global::CDPersistentCREDITRATE*) NativePtr);
+			ushort __ret = Module1.CDPersistentCREDITRATE_GetDateFrom_03((global::CDPersistentCREDITRATE*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetDateFrom(ushort value)
 		{
-			NativeMethods.CDPersistentCREDITRATE_SetDateFrom_04((global::CDPersistentCREDITRATE*) NativePtr, value);
+			Module1.CDPersistentCREDITRATE_SetDateFrom_04((global::CDPersistentCREDITRATE*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -87,27 +87,27 @@ namespace DalbeZa
 		/// </summary>
 		public double GetBaseRate()
 		{
-			double __ret = NativeMethods.CDPersistentCREDITRATE_GetBaseRate_05((global::CDPersistentCREDITRATE*) NativePtr);
+			double __ret = Module1.CDPersistentCREDITRATE_GetBaseRate_05((global::CDPersistentCREDITRATE*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetBaseRate(double value)
 		{
-			NativeMethods.CDPersistentCREDITRATE_SetBaseRate_06((global::CDPersistentCREDITRATE*) NativePtr, value);
+			Module1.CDPersistentCREDITRATE_SetBaseRate_06((global::CDPersistentCREDITRATE*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
 		public double GetAdditionalRate()
 		{
-			double __ret = NativeMethods.CDPersistentCREDITRATE_GetAdditionalRate_07((global::CDPersistentCREDITRATE*) NativePtr);
+			double __ret = Module1.CDPersistentCREDITRATE_GetAdditionalRate_07((global::CDPersistentCREDITRATE*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetAdditionalRate(double value)
 		{
-			NativeMethods.CDPersistentCREDITRATE_SetAdditionalRate_08((global::CDPersistentCREDITRATE*) NativePtr, value);
+			Module1.CDPersistentCREDITRATE_SetAdditionalRate_08((global::CDPersistentCREDITRATE*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -138,6 +138,20 @@ namespace DalbeZa
 			{
 				base.Dispose(disposing);
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentCREDITRATE));
+		    }
 		}
 	}
 }

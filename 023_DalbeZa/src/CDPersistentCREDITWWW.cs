@@ -40,7 +40,7 @@ namespace DalbeZa
 		/// </summary>
 		public tagCREDITWWWMAP GetpStruct()
 		{
-			global::tagCREDITWWWMAP* __ret = NativeMethods.CDPersistentCREDITWWW_GetpStruct_00((global::CDPersistentCREDITWWW*) NativePtr);
+			global::tagCREDITWWWMAP* __ret = Module1.CDPersistentCREDITWWW_GetpStruct_00((global::CDPersistentCREDITWWW*) NativePtr);
 			tagCREDITWWWMAP __result0;
 			if (__ret == null) __result0 = null;
 			else __result0 = new tagCREDITWWWMAP(__ret);
@@ -75,6 +75,20 @@ namespace DalbeZa
 			{
 				base.Dispose(disposing);
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentCREDITWWW));
+		    }
 		}
 	}
 }

@@ -48,7 +48,7 @@ namespace DalbeZa
 		/// </summary>
 		public ContactHistoryContactOutcome GetpStruct()
 		{
-			global::ContactHistoryContactOutcome* __ret = NativeMethods.CDPersistentContactHistoryContactOutcome_GetpStruct_00((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
+			global::ContactHistoryContactOutcome* __ret = Module1.CDPersistentContactHistoryContactOutcome_GetpStruct_00((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
 			ContactHistoryContactOutcome __result0;
 			if (__ret == null) __result0 = null;
 			else __result0 = new ContactHistoryContactOutcome(__ret);
@@ -60,14 +60,14 @@ namespace DalbeZa
 		
 		public uint GetUniqueID()
 		{
-			uint __ret = NativeMethods.CDPersistentContactHistoryContactOutcome_GetUniqueID_01((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
+			uint __ret = Module1.CDPersistentContactHistoryContactOutcome_GetUniqueID_01((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetUniqueID(uint value)
 		{
-			NativeMethods.CDPersistentContactHistoryContactOutcome_SetUniqueID_02((global::CDPersistentContactHistoryContactOutcome*) NativePtr, value);
+			Module1.CDPersistentContactHistoryContactOutcome_SetUniqueID_02((global::CDPersistentContactHistoryContactOutcome*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -77,7 +77,7 @@ namespace DalbeZa
 		/// </summary>
 		public eContactHistoryContactOutcome.eContactHistoryContactOutcome GetOutcome()
 		{
-			global::eContactHistoryContactOutcome.eContactHistoryContactOutcome __ret = NativeMethods.CDPersistentContactHistoryContactOutcome_GetOutcome_03((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
+			global::eContactHistoryContactOutcome.eContactHistoryContactOutcome __ret = Module1.CDPersistentContactHistoryContactOutcome_GetOutcome_03((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
 			eContactHistoryContactOutcome.eContactHistoryContactOutcome __result0 = (eContactHistoryContactOutcome.eContactHistoryContactOutcome) __ret;
 			global::System.GC.KeepAlive(this);
 			return __result0;
@@ -85,7 +85,7 @@ namespace DalbeZa
 		
 		public void SetOutcome(eContactHistoryContactOutcome.eContactHistoryContactOutcome value)
 		{
-			NativeMethods.CDPersistentContactHistoryContactOutcome_SetOutcome_04((global::CDPersistentContactHistoryContactOutcome*) NativePtr, (global::eContactHistoryContactOutcome.eContactHistoryContactOutcome) value);
+			Module1.CDPersistentContactHistoryContactOutcome_SetOutcome_04((global::CDPersistentContactHistoryContactOutcome*) NativePtr, (global::eContactHistoryContactOutcome.eContactHistoryContactOutcome) value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -94,27 +94,27 @@ namespace DalbeZa
 		/// </summary>
 		public int GetUsedForCustomers()
 		{
-			int __ret = NativeMethods.CDPersistentContactHistoryContactOutcome_GetUsedForCustomers_05((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
+			int __ret = Module1.CDPersistentContactHistoryContactOutcome_GetUsedForCustomers_05((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetUsedForCustomers(int value)
 		{
-			NativeMethods.CDPersistentContactHistoryContactOutcome_SetUsedForCustomers_06((global::CDPersistentContactHistoryContactOutcome*) NativePtr, value);
+			Module1.CDPersistentContactHistoryContactOutcome_SetUsedForCustomers_06((global::CDPersistentContactHistoryContactOutcome*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
 		public int GetUsedForSuppliers()
 		{
-			int __ret = NativeMethods.CDPersistentContactHistoryContactOutcome_GetUsedForSuppliers_07((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
+			int __ret = Module1.CDPersistentContactHistoryContactOutcome_GetUsedForSuppliers_07((global::CDPersistentContactHistoryContactOutcome*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetUsedForSuppliers(int value)
 		{
-			NativeMethods.CDPersistentContactHistoryContactOutcome_SetUsedForSuppliers_08((global::CDPersistentContactHistoryContactOutcome*) NativePtr, value);
+			Module1.CDPersistentContactHistoryContactOutcome_SetUsedForSuppliers_08((global::CDPersistentContactHistoryContactOutcome*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -152,6 +152,20 @@ namespace DalbeZa
 			{
 				base.Dispose(disposing);
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentContactHistoryContactOutcome));
+		    }
 		}
 	}
 }

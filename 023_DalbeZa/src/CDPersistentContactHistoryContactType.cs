@@ -41,7 +41,7 @@ namespace DalbeZa
 		/// </summary>
 		public ContactHistoryContactType GetpStruct()
 		{
-			global::ContactHistoryContactType* __ret = NativeMethods.CDPersistentContactHistoryContactType_GetpStruct_00((global::CDPersistentContactHistoryContactType*) NativePtr);
+			global::ContactHistoryContactType* __ret = Module1.CDPersistentContactHistoryContactType_GetpStruct_00((global::CDPersistentContactHistoryContactType*) NativePtr);
 			ContactHistoryContactType __result0;
 			if (__ret == null) __result0 = null;
 			else __result0 = new ContactHistoryContactType(__ret);
@@ -53,14 +53,14 @@ namespace DalbeZa
 		
 		public uint GetUniqueID()
 		{
-			uint __ret = NativeMethods.CDPersistentContactHistoryContactType_GetUniqueID_01((global::CDPersistentContactHistoryContactType*) NativePtr);
+			uint __ret = Module1.CDPersistentContactHistoryContactType_GetUniqueID_01((global::CDPersistentContactHistoryContactType*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetUniqueID(uint value)
 		{
-			NativeMethods.CDPersistentContactHistoryContactType_SetUniqueID_02((global::CDPersistentContactHistoryContactType*) NativePtr, value);
+			Module1.CDPersistentContactHistoryContactType_SetUniqueID_02((global::CDPersistentContactHistoryContactType*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -69,7 +69,7 @@ namespace DalbeZa
 		/// </summary>
 		public eContactHistoryContactType.eContactHistoryContactType _GetType()
 		{
-			global::eContactHistoryContactType.eContactHistoryContactType __ret = NativeMethods.CDPersistentContactHistoryContactType_GetType_03((global::CDPersistentContactHistoryContactType*) NativePtr);
+			global::eContactHistoryContactType.eContactHistoryContactType __ret = Module1.CDPersistentContactHistoryContactType_GetType_03((global::CDPersistentContactHistoryContactType*) NativePtr);
 			eContactHistoryContactType.eContactHistoryContactType __result0 = (eContactHistoryContactType.eContactHistoryContactType) __ret;
 			global::System.GC.KeepAlive(this);
 			return __result0;
@@ -77,7 +77,7 @@ namespace DalbeZa
 		
 		public void SetType(eContactHistoryContactType.eContactHistoryContactType value)
 		{
-			NativeMethods.CDPersistentContactHistoryContactType_SetType_04((global::CDPersistentContactHistoryContactType*) NativePtr, (global::eContactHistoryContactType.eContactHistoryContactType) value);
+			Module1.CDPersistentContactHistoryContactType_SetType_04((global::CDPersistentContactHistoryContactType*) NativePtr, (global::eContactHistoryContactType.eContactHistoryContactType) value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -86,7 +86,7 @@ namespace DalbeZa
 		/// </summary>
 		public eContactHistoryMajorContactType.eContactHistoryMajorContactType GetMajorType()
 		{
-			global::eContactHistoryMajorContactType.eContactHistoryMajorContactType __ret = NativeMethods.CDPersistentContactHistoryContactType_GetMajorType_05((global::CDPersistentContactHistoryContactType*) NativePtr);
+			global::eContactHistoryMajorContactType.eContactHistoryMajorContactType __ret = Module1.CDPersistentContactHistoryContactType_GetMajorType_05((global::CDPersistentContactHistoryContactType*) NativePtr);
 			eContactHistoryMajorContactType.eContactHistoryMajorContactType __result0 = (eContactHistoryMajorContactType.eContactHistoryMajorContactType) __ret;
 			global::System.GC.KeepAlive(this);
 			return __result0;
@@ -94,7 +94,7 @@ namespace DalbeZa
 		
 		public void SetMajorType(eContactHistoryMajorContactType.eContactHistoryMajorContactType value)
 		{
-			NativeMethods.CDPersistentContactHistoryContactType_SetMajorType_06((global::CDPersistentContactHistoryContactType*) NativePtr, (global::eContactHistoryMajorContactType.eContactHistoryMajorContactType) value);
+			Module1.CDPersistentContactHistoryContactType_SetMajorType_06((global::CDPersistentContactHistoryContactType*) NativePtr, (global::eContactHistoryMajorContactType.eContactHistoryMajorContactType) value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -128,6 +128,20 @@ namespace DalbeZa
 			{
 				base.Dispose(disposing);
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentContactHistoryContactType));
+		    }
 		}
 	}
 }

@@ -41,7 +41,7 @@ namespace DalbeZa
 		/// </summary>
 		public contmap GetpStruct()
 		{
-			global::contmap* __ret = NativeMethods.CDPersistentControl_GetpStruct_00((global::CDPersistentControl*) NativePtr);
+			global::contmap* __ret = Module1.CDPersistentControl_GetpStruct_00((global::CDPersistentControl*) NativePtr);
 			contmap __result0;
 			if (__ret == null) __result0 = null;
 			else __result0 = new contmap(__ret);
@@ -56,14 +56,14 @@ namespace DalbeZa
 		/// </summary>
 		public uint GetRecordElement(int index)
 		{
-			uint __ret = NativeMethods.CDPersistentControl_GetRecordElement_01((global::CDPersistentControl*) NativePtr, index);
+			uint __ret = Module1.CDPersistentControl_GetRecordElement_01((global::CDPersistentControl*) NativePtr, index);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public int GetRecordElementCount()
 		{
-			int __ret = NativeMethods.CDPersistentControl_GetRecordElementCount_02((global::CDPersistentControl*) NativePtr);
+			int __ret = Module1.CDPersistentControl_GetRecordElementCount_02((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
@@ -74,20 +74,20 @@ namespace DalbeZa
 		/// </summary>
 		public void SetRecordElement(uint value, int index)
 		{
-			NativeMethods.CDPersistentControl_SetRecordElement_03((global::CDPersistentControl*) NativePtr, value, index);
+			Module1.CDPersistentControl_SetRecordElement_03((global::CDPersistentControl*) NativePtr, value, index);
 			global::System.GC.KeepAlive(this);
 		}
 		
 		public uint GetUnique()
 		{
-			uint __ret = NativeMethods.CDPersistentControl_GetUnique_04((global::CDPersistentControl*) NativePtr);
+			uint __ret = Module1.CDPersistentControl_GetUnique_04((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetUnique(uint value)
 		{
-			NativeMethods.CDPersistentControl_SetUnique_05((global::CDPersistentControl*) NativePtr, value);
+			Module1.CDPersistentControl_SetUnique_05((global::CDPersistentControl*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -97,21 +97,21 @@ namespace DalbeZa
 		/// </summary>
 		public byte GetUnusedElement(int index)
 		{
-			byte __ret = NativeMethods.CDPersistentControl_GetUnusedElement_06((global::CDPersistentControl*) NativePtr, index);
+			byte __ret = Module1.CDPersistentControl_GetUnusedElement_06((global::CDPersistentControl*) NativePtr, index);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public int GetUnusedElementCount()
 		{
-			int __ret = NativeMethods.CDPersistentControl_GetUnusedElementCount_07((global::CDPersistentControl*) NativePtr);
+			int __ret = Module1.CDPersistentControl_GetUnusedElementCount_07((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetUnusedElement(byte value, int index)
 		{
-			NativeMethods.CDPersistentControl_SetUnusedElement_08((global::CDPersistentControl*) NativePtr, value, index);
+			Module1.CDPersistentControl_SetUnusedElement_08((global::CDPersistentControl*) NativePtr, value, index);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -121,7 +121,7 @@ namespace DalbeZa
 		/// </summary>
 		public int GetLastInvoice()
 		{
-			int __ret = NativeMethods.CDPersistentControl_GetLastInvoice_09((global::CDPersistentControl*) NativePtr);
+			int __ret = Module1.CDPersistentControl_GetLastInvoice_09((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
@@ -132,59 +132,59 @@ namespace DalbeZa
 		/// </summary>
 		public void SetLastInvoice(int value)
 		{
-			NativeMethods.CDPersistentControl_SetLastInvoice_10((global::CDPersistentControl*) NativePtr, value);
+			Module1.CDPersistentControl_SetLastInvoice_10((global::CDPersistentControl*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
 		public int GetLastCredit()
 		{
-			int __ret = NativeMethods.CDPersistentControl_GetLastCredit_11((global::CDPersistentControl*) NativePtr);
+			int __ret = Module1.CDPersistentControl_GetLastCredit_11((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetLastCredit(int value)
 		{
-			NativeMethods.CDPersistentControl_SetLastCredit_12((global::CDPersistentControl*) NativePtr, value);
+			Module1.CDPersistentControl_SetLastCredit_12((global::CDPersistentControl*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
 		public int GetLastSalesOrder()
 		{
-			int __ret = NativeMethods.CDPersistentControl_GetLastSalesOrder_13((global::CDPersistentControl*) NativePtr);
+			int __ret = Module1.CDPersistentControl_GetLastSalesOrder_13((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetLastSalesOrder(int value)
 		{
-			NativeMethods.CDPersistentControl_SetLastSalesOrder_14((global::CDPersistentControl*) NativePtr, value);
+			Module1.CDPersistentControl_SetLastSalesOrder_14((global::CDPersistentControl*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
 		public int GetLastPurchaseOrder()
 		{
-			int __ret = NativeMethods.CDPersistentControl_GetLastPurchaseOrder_15((global::CDPersistentControl*) NativePtr);
+			int __ret = Module1.CDPersistentControl_GetLastPurchaseOrder_15((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetLastPurchaseOrder(int value)
 		{
-			NativeMethods.CDPersistentControl_SetLastPurchaseOrder_16((global::CDPersistentControl*) NativePtr, value);
+			Module1.CDPersistentControl_SetLastPurchaseOrder_16((global::CDPersistentControl*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
 		public int GetLastGoodsNumber()
 		{
-			int __ret = NativeMethods.CDPersistentControl_GetLastGoodsNumber_17((global::CDPersistentControl*) NativePtr);
+			int __ret = Module1.CDPersistentControl_GetLastGoodsNumber_17((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetLastGoodsNumber(int value)
 		{
-			NativeMethods.CDPersistentControl_SetLastGoodsNumber_18((global::CDPersistentControl*) NativePtr, value);
+			Module1.CDPersistentControl_SetLastGoodsNumber_18((global::CDPersistentControl*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -193,14 +193,14 @@ namespace DalbeZa
 		/// </summary>
 		public int GetModify()
 		{
-			int __ret = NativeMethods.CDPersistentControl_GetModify_19((global::CDPersistentControl*) NativePtr);
+			int __ret = Module1.CDPersistentControl_GetModify_19((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetModify(int value)
 		{
-			NativeMethods.CDPersistentControl_SetModify_20((global::CDPersistentControl*) NativePtr, value);
+			Module1.CDPersistentControl_SetModify_20((global::CDPersistentControl*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -209,27 +209,27 @@ namespace DalbeZa
 		/// </summary>
 		public double GetDateTimeStamp()
 		{
-			double __ret = NativeMethods.CDPersistentControl_GetDateTimeStamp_21((global::CDPersistentControl*) NativePtr);
+			double __ret = Module1.CDPersistentControl_GetDateTimeStamp_21((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetDateTimeStamp(double value)
 		{
-			NativeMethods.CDPersistentControl_SetDateTimeStamp_22((global::CDPersistentControl*) NativePtr, value);
+			Module1.CDPersistentControl_SetDateTimeStamp_22((global::CDPersistentControl*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
 		public int GetLastGoodsDespatchedNumber()
 		{
-			int __ret = NativeMethods.CDPersistentControl_GetLastGoodsDespatchedNumber_23((global::CDPersistentControl*) NativePtr);
+			int __ret = Module1.CDPersistentControl_GetLastGoodsDespatchedNumber_23((global::CDPersistentControl*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetLastGoodsDespatchedNumber(int value)
 		{
-			NativeMethods.CDPersistentControl_SetLastGoodsDespatchedNumber_24((global::CDPersistentControl*) NativePtr, value);
+			Module1.CDPersistentControl_SetLastGoodsDespatchedNumber_24((global::CDPersistentControl*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -263,6 +263,20 @@ namespace DalbeZa
 			{
 				base.Dispose(disposing);
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentControl));
+		    }
 		}
 	}
 }

@@ -41,7 +41,7 @@ namespace DalbeZa
 		/// </summary>
 		public tagCountryMap GetpStruct()
 		{
-			global::tagCountryMap* __ret = NativeMethods.CDPersistentCountry_GetpStruct_00((global::CDPersistentCountry*) NativePtr);
+			global::tagCountryMap* __ret = Module1.CDPersistentCountry_GetpStruct_00((global::CDPersistentCountry*) NativePtr);
 			tagCountryMap __result0;
 			if (__ret == null) __result0 = null;
 			else __result0 = new tagCountryMap(__ret);
@@ -54,14 +54,14 @@ namespace DalbeZa
 		/// </summary>
 		public short GetEUMember()
 		{
-			short __ret = NativeMethods.CDPersistentCountry_GetEUMember_01((global::CDPersistentCountry*) NativePtr);
+			short __ret = Module1.CDPersistentCountry_GetEUMember_01((global::CDPersistentCountry*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetEUMember(short value)
 		{
-			NativeMethods.CDPersistentCountry_SetEUMember_02((global::CDPersistentCountry*) NativePtr, value);
+			Module1.CDPersistentCountry_SetEUMember_02((global::CDPersistentCountry*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -70,14 +70,14 @@ namespace DalbeZa
 		/// </summary>
 		public short GetEditable()
 		{
-			short __ret = NativeMethods.CDPersistentCountry_GetEditable_03((global::CDPersistentCountry*) NativePtr);
+			short __ret = Module1.CDPersistentCountry_GetEditable_03((global::CDPersistentCountry*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetEditable(short value)
 		{
-			NativeMethods.CDPersistentCountry_SetEditable_04((global::CDPersistentCountry*) NativePtr, value);
+			Module1.CDPersistentCountry_SetEditable_04((global::CDPersistentCountry*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -108,6 +108,20 @@ namespace DalbeZa
 			{
 				base.Dispose(disposing);
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentCountry));
+		    }
 		}
 	}
 }

@@ -41,7 +41,7 @@ namespace DalbeZa
 		/// </summary>
 		public currencymap GetpStruct()
 		{
-			global::currencymap* __ret = NativeMethods.CDPersistentCurrency_GetpStruct_00((global::CDPersistentCurrency*) NativePtr);
+			global::currencymap* __ret = Module1.CDPersistentCurrency_GetpStruct_00((global::CDPersistentCurrency*) NativePtr);
 			currencymap __result0;
 			if (__ret == null) __result0 = null;
 			else __result0 = new currencymap(__ret);
@@ -51,7 +51,7 @@ namespace DalbeZa
 		
 		public double GetRate()
 		{
-			double __ret = NativeMethods.CDPersistentCurrency_GetRate_01((global::CDPersistentCurrency*) NativePtr);
+			double __ret = Module1.CDPersistentCurrency_GetRate_01((global::CDPersistentCurrency*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
@@ -62,7 +62,7 @@ namespace DalbeZa
 		/// </summary>
 		public void SetRate(double value)
 		{
-			NativeMethods.CDPersistentCurrency_SetRate_02((global::CDPersistentCurrency*) NativePtr, value);
+			Module1.CDPersistentCurrency_SetRate_02((global::CDPersistentCurrency*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -71,27 +71,27 @@ namespace DalbeZa
 		/// </summary>
 		public short GetLocked()
 		{
-			short __ret = NativeMethods.CDPersistentCurrency_GetLocked_03((global::CDPersistentCurrency*) NativePtr);
+			short __ret = Module1.CDPersistentCurrency_GetLocked_03((global::CDPersistentCurrency*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetLocked(short value)
 		{
-			NativeMethods.CDPersistentCurrency_SetLocked_04((global::CDPersistentCurrency*) NativePtr, value);
+			Module1.CDPersistentCurrency_SetLocked_04((global::CDPersistentCurrency*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
 		public short GetEMUMember()
 		{
-			short __ret = NativeMethods.CDPersistentCurrency_GetEMUMember_05((global::CDPersistentCurrency*) NativePtr);
+			short __ret = Module1.CDPersistentCurrency_GetEMUMember_05((global::CDPersistentCurrency*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetEMUMember(short value)
 		{
-			NativeMethods.CDPersistentCurrency_SetEMUMember_06((global::CDPersistentCurrency*) NativePtr, value);
+			Module1.CDPersistentCurrency_SetEMUMember_06((global::CDPersistentCurrency*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -101,14 +101,14 @@ namespace DalbeZa
 		/// </summary>
 		public int GetDisplayPrecision()
 		{
-			int __ret = NativeMethods.CDPersistentCurrency_GetDisplayPrecision_07((global::CDPersistentCurrency*) NativePtr);
+			int __ret = Module1.CDPersistentCurrency_GetDisplayPrecision_07((global::CDPersistentCurrency*) NativePtr);
 			global::System.GC.KeepAlive(this);
 			return __ret;
 		}
 		
 		public void SetDisplayPrecision(int value)
 		{
-			NativeMethods.CDPersistentCurrency_SetDisplayPrecision_08((global::CDPersistentCurrency*) NativePtr, value);
+			Module1.CDPersistentCurrency_SetDisplayPrecision_08((global::CDPersistentCurrency*) NativePtr, value);
 			global::System.GC.KeepAlive(this);
 		}
 		
@@ -139,6 +139,20 @@ namespace DalbeZa
 			{
 				base.Dispose(disposing);
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void ReleaseNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentCurrency));
+		    }
 		}
 	}
 }

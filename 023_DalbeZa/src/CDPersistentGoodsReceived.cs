@@ -67,7 +67,7 @@ namespace DalbeZa
 		 /// value set here is seen by any other wrapper over the same native record.
 		 /// </summary>
 		 public  unsafe int GetOrderNo () {
-						int __ret = DalbeZa.Module1.accp((global::CDPersistentGoodsReceived *) NativePtr );
+						int __ret = global::Module1.accp((global::CDPersistentGoodsReceived *) NativePtr );
 
 			// Without KeepAlive, this object can become unreachable once NativePtr is read. The
 			// finalizer could then dispose the record mid-call.
@@ -76,31 +76,31 @@ namespace DalbeZa
 					}
 			
 		 public  unsafe void SetOrderNo (int value) {
-						DalbeZa.Module1.acco((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acco((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe int GetGoodsNo () {
-						int __ret = DalbeZa.Module1.accn((global::CDPersistentGoodsReceived *) NativePtr );
+						int __ret = global::Module1.accn((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetGoodsNo (int value) {
-						DalbeZa.Module1.accm((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.accm((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe int GetItemNo () {
-						int __ret = DalbeZa.Module1.accl((global::CDPersistentGoodsReceived *) NativePtr );
+						int __ret = global::Module1.accl((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetItemNo (int value) {
-						DalbeZa.Module1.acck((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acck((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
@@ -109,14 +109,14 @@ namespace DalbeZa
 		 /// outside the short range must be narrowed by the caller.
 		 /// </summary>
 		 public  unsafe short GetPOPItemNo () {
-						short __ret = DalbeZa.Module1.accg((global::CDPersistentGoodsReceived *) NativePtr );
+						short __ret = global::Module1.accg((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetPOPItemNo (short value) {
-						DalbeZa.Module1.accf((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.accf((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
@@ -125,110 +125,110 @@ namespace DalbeZa
 		 /// here.
 		 /// </summary>
 		 public  unsafe ushort GetPosted () {
-						ushort __ret = DalbeZa.Module1.acbv((global::CDPersistentGoodsReceived *) NativePtr );
+						ushort __ret = global::Module1.acbv((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetPosted (ushort value) {
-						DalbeZa.Module1.acbu((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbu((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetQty () {
-						double __ret = DalbeZa.Module1.acbt((global::CDPersistentGoodsReceived *) NativePtr );
+						double __ret = global::Module1.acbt((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetQty (double value) {
-						DalbeZa.Module1.acbs((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbs((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetOrdered () {
-						double __ret = DalbeZa.Module1.acbr((global::CDPersistentGoodsReceived *) NativePtr );
+						double __ret = global::Module1.acbr((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetOrdered (double value) {
-						DalbeZa.Module1.acbq((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbq((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetToDeliver () {
-						double __ret = DalbeZa.Module1.acbp((global::CDPersistentGoodsReceived *) NativePtr );
+						double __ret = global::Module1.acbp((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetToDeliver (double value) {
-						DalbeZa.Module1.acbo((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbo((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetReceived () {
-						double __ret = DalbeZa.Module1.acbn((global::CDPersistentGoodsReceived *) NativePtr );
+						double __ret = global::Module1.acbn((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetReceived (double value) {
-						DalbeZa.Module1.acbm((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbm((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetBalance () {
-						double __ret = DalbeZa.Module1.acbl((global::CDPersistentGoodsReceived *) NativePtr );
+						double __ret = global::Module1.acbl((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetBalance (double value) {
-						DalbeZa.Module1.acbk((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbk((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe uint Getext () {
-						uint __ret = DalbeZa.Module1.acbj((global::CDPersistentGoodsReceived *) NativePtr );
+						uint __ret = global::Module1.acbj((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void Setext (uint value) {
-						DalbeZa.Module1.acbi((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbi((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe uint Getprev () {
-						uint __ret = DalbeZa.Module1.acbh((global::CDPersistentGoodsReceived *) NativePtr );
+						uint __ret = global::Module1.acbh((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void Setprev (uint value) {
-						DalbeZa.Module1.acbg((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbg((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe int GetModify () {
-						int __ret = DalbeZa.Module1.acbf((global::CDPersistentGoodsReceived *) NativePtr );
+						int __ret = global::Module1.acbf((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetModify (int value) {
-						DalbeZa.Module1.acbe((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbe((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
@@ -237,38 +237,38 @@ namespace DalbeZa
 		 /// unchanged rather than converting it.
 		 /// </summary>
 		 public  unsafe double GetDateTimeStamp () {
-						double __ret = DalbeZa.Module1.acbd((global::CDPersistentGoodsReceived *) NativePtr );
+						double __ret = global::Module1.acbd((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetDateTimeStamp (double value) {
-						DalbeZa.Module1.acbc((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acbc((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe uint GetProjectID () {
-						uint __ret = DalbeZa.Module1.acbb((global::CDPersistentGoodsReceived *) NativePtr );
+						uint __ret = global::Module1.acbb((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetProjectID (uint value) {
-						DalbeZa.Module1.acba((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acba((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe uint GetCostCodeID () {
-						uint __ret = DalbeZa.Module1.acaz((global::CDPersistentGoodsReceived *) NativePtr );
+						uint __ret = global::Module1.acaz((global::CDPersistentGoodsReceived *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetCostCodeID (uint value) {
-						DalbeZa.Module1.acay((global::CDPersistentGoodsReceived *) NativePtr , value);
+						global::Module1.acay((global::CDPersistentGoodsReceived *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
@@ -299,5 +299,19 @@ namespace DalbeZa
 				}
 	      	}
 	   	}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void artl()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentGoodsReceived));
+		    }
+		}
 	}
 }

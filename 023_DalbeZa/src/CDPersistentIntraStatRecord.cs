@@ -59,50 +59,50 @@ namespace DalbeZa
 		 /// Quantity, mass, value and units are all doubles, with no unit conversion at this layer.
 		 /// </summary>
 		 public  unsafe double GetQuantity () {
-						double __ret = DalbeZa.Module1.abzq((global::CDPersistentIntraStatRecord *) NativePtr );
+						double __ret = global::Module1.abzq((global::CDPersistentIntraStatRecord *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetQuantity (double value) {
-						DalbeZa.Module1.abzp((global::CDPersistentIntraStatRecord *) NativePtr , value);
+						global::Module1.abzp((global::CDPersistentIntraStatRecord *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetNetMass () {
-						double __ret = DalbeZa.Module1.abzi((global::CDPersistentIntraStatRecord *) NativePtr );
+						double __ret = global::Module1.abzi((global::CDPersistentIntraStatRecord *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetNetMass (double value) {
-						DalbeZa.Module1.abzh((global::CDPersistentIntraStatRecord *) NativePtr , value);
+						global::Module1.abzh((global::CDPersistentIntraStatRecord *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetGoodsValue () {
-						double __ret = DalbeZa.Module1.abzg((global::CDPersistentIntraStatRecord *) NativePtr );
+						double __ret = global::Module1.abzg((global::CDPersistentIntraStatRecord *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetGoodsValue (double value) {
-						DalbeZa.Module1.abzf((global::CDPersistentIntraStatRecord *) NativePtr , value);
+						global::Module1.abzf((global::CDPersistentIntraStatRecord *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetUnits () {
-						double __ret = DalbeZa.Module1.abzb((global::CDPersistentIntraStatRecord *) NativePtr );
+						double __ret = global::Module1.abzb((global::CDPersistentIntraStatRecord *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetUnits (double value) {
-						DalbeZa.Module1.abza((global::CDPersistentIntraStatRecord *) NativePtr , value);
+						global::Module1.abza((global::CDPersistentIntraStatRecord *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
@@ -111,50 +111,50 @@ namespace DalbeZa
 		 /// values.
 		 /// </summary>
 		 public  unsafe uint GetFilled () {
-						uint __ret = DalbeZa.Module1.abyt((global::CDPersistentIntraStatRecord *) NativePtr );
+						uint __ret = global::Module1.abyt((global::CDPersistentIntraStatRecord *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetFilled (uint value) {
-						DalbeZa.Module1.abys((global::CDPersistentIntraStatRecord *) NativePtr , value);
+						global::Module1.abys((global::CDPersistentIntraStatRecord *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetQtyOrdered () {
-						double __ret = DalbeZa.Module1.abyr((global::CDPersistentIntraStatRecord *) NativePtr );
+						double __ret = global::Module1.abyr((global::CDPersistentIntraStatRecord *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetQtyOrdered (double value) {
-						DalbeZa.Module1.abyq((global::CDPersistentIntraStatRecord *) NativePtr , value);
+						global::Module1.abyq((global::CDPersistentIntraStatRecord *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetQtyAlreadyDelivered () {
-						double __ret = DalbeZa.Module1.abyp((global::CDPersistentIntraStatRecord *) NativePtr );
+						double __ret = global::Module1.abyp((global::CDPersistentIntraStatRecord *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetQtyAlreadyDelivered (double value) {
-						DalbeZa.Module1.abyo((global::CDPersistentIntraStatRecord *) NativePtr , value);
+						global::Module1.abyo((global::CDPersistentIntraStatRecord *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
 		 public  unsafe double GetQtyToConfirm () {
-						double __ret = DalbeZa.Module1.abyn((global::CDPersistentIntraStatRecord *) NativePtr );
+						double __ret = global::Module1.abyn((global::CDPersistentIntraStatRecord *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetQtyToConfirm (double value) {
-						DalbeZa.Module1.abym((global::CDPersistentIntraStatRecord *) NativePtr , value);
+						global::Module1.abym((global::CDPersistentIntraStatRecord *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
@@ -163,14 +163,14 @@ namespace DalbeZa
 		 /// the cast.
 		 /// </summary>
 		 public  unsafe ushort GetPeriod () {
-						ushort __ret = DalbeZa.Module1.abyl((global::CDPersistentIntraStatRecord *) NativePtr );
+						ushort __ret = global::Module1.abyl((global::CDPersistentIntraStatRecord *) NativePtr );
 
 			GC.KeepAlive(this);
 						return __ret;
 					}
 			
 		 public  unsafe void SetPeriod (ushort value) {
-						DalbeZa.Module1.abyk((global::CDPersistentIntraStatRecord *) NativePtr , value);
+						global::Module1.abyk((global::CDPersistentIntraStatRecord *) NativePtr , value);
 			GC.KeepAlive(this);
 					}
 			
@@ -201,5 +201,19 @@ namespace DalbeZa
 				}
 	      	}
 	   	}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void artn()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentIntraStatRecord));
+		    }
+		}
 	}
 }

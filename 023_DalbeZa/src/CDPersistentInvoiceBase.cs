@@ -59,7 +59,7 @@ namespace DalbeZa
 		  /// </summary>
 		  public invoicemap GetpStruct()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abpg((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abpg((global::CDPersistentInvoiceBase*)NativePtr);
 		    if (__ret == null) { GC.KeepAlive(this); return null;}
 		    GC.KeepAlive(this);
 		    // The wrapper is built from the raw pointer the native call returned. KeepAlive above
@@ -75,7 +75,7 @@ namespace DalbeZa
 		  /// </summary>
 		  public invoicedetmap RefDetails()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abpf((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abpf((global::CDPersistentInvoiceBase*)NativePtr);
 		    // Every accessor calls KeepAlive after the native call. Without it, NativePtr is the
 		    // last use of this object, and the finalizer could release the native record while
 		    // native code is still reading or writing it. Keep this order in any new accessor.
@@ -93,14 +93,14 @@ namespace DalbeZa
 		  /// </summary>
 		  public int GetNumber()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abpe((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abpe((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetNumber(int value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abpd((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abpd((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -110,21 +110,21 @@ namespace DalbeZa
 		  /// </summary>
 		  public int GetCustomerElementCount()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abox((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abox((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public int GetDeliveryElementCount()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.aboq((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.aboq((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public int GetNotesElementCount()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abnu((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abnu((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
@@ -135,40 +135,40 @@ namespace DalbeZa
 		  /// </summary>
 		  public sbyte GetInvType()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abnd((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abnd((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetInvType(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abnc((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abnc((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public sbyte GetDiscountType()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abnb((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abnb((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetDiscountType(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abna((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abna((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public sbyte GetPaymentType()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmz((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmz((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetPaymentType(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmy((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmy((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -178,92 +178,92 @@ namespace DalbeZa
 		  /// </summary>
 		  public double GetTotNet()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmx((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmx((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetTotNet(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmw((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmw((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetTotTax()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmv((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmv((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetTotTax(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmu((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmu((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetSettDisc()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmt((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmt((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetSettDisc(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abms((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abms((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetAmountPaid()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmr((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmr((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetAmountPaid(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmq((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmq((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetCarrNet()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmp((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmp((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetCarrNet(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmo((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmo((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetCarrTax()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmn((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmn((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetCarrTax(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmm((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmm((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetCustDiscount()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abml((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abml((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetCustDiscount(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmk((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmk((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -273,92 +273,92 @@ namespace DalbeZa
 		  /// </summary>
 		  public double GetBaseTotNet()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmj((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmj((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetBaseTotNet(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmi((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmi((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetBaseTotTax()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmh((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmh((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetBaseTotTax(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmg((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmg((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetBaseSettDisc()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmf((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmf((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetBaseSettDisc(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abme((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abme((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetBaseAmountPaid()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmd((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmd((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetBaseAmountPaid(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abmc((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abmc((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetBaseCarrNet()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abmb((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abmb((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetBaseCarrNet(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abma((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abma((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetBaseCarrTax()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.ablz((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.ablz((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetBaseCarrTax(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.ably((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.ably((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetSalesOrderDepositUsed()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.ablx((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.ablx((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetSalesOrderDepositUsed(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.ablw((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.ablw((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -368,14 +368,14 @@ namespace DalbeZa
 		  /// </summary>
 		  public ushort GetDate()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.ablv((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.ablv((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetDate(ushort value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.ablu((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.ablu((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -384,79 +384,79 @@ namespace DalbeZa
 		  /// </summary>
 		  public short GetSettDays()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.ablt((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.ablt((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetSettDays(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abls((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abls((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public ushort GetDateDue()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.ablr((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.ablr((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetDateDue(ushort value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.ablq((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.ablq((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetCarrTaxCode()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.ablp((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.ablp((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetCarrTaxCode(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.ablo((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.ablo((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetCarrDepartment()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abln((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abln((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetCarrDepartment(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.ablm((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.ablm((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetGlobTaxCode()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abll((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abll((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetGlobTaxCode(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.ablk((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.ablk((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetGlobDepartment()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.ablj((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.ablj((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetGlobDepartment(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abli((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abli((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -465,14 +465,14 @@ namespace DalbeZa
 		  /// </summary>
 		  public int GetTotalBytes()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.ablh((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.ablh((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetTotalBytes(int value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.ablg((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.ablg((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -482,118 +482,118 @@ namespace DalbeZa
 		  /// </summary>
 		  public uint GetFirst()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.ablf((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.ablf((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetFirst(uint value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.able((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.able((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetCourier()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abla((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abla((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetCourier(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkz((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkz((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public sbyte GetCurrency()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abky((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abky((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetCurrency(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkx((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkx((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public sbyte GetCurrencyUsed()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abkw((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abkw((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetCurrencyUsed(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkv((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkv((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetEuroGross()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abku((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abku((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetEuroGross(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkt((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkt((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetEuroRate()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abks((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abks((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetEuroRate(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkr((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkr((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetForeignGross()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abkq((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abkq((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetForeignGross(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkp((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkp((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetForeignRate()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abko((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abko((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetForeignRate(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkn((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkn((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public int GetExternalUsage()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abkm((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abkm((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetExternalUsage(int value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkl((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkl((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -603,92 +603,92 @@ namespace DalbeZa
 		  /// </summary>
 		  public short GetIsDeleted()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abkk((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abkk((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetIsDeleted(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkj((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkj((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetDefTaxCode()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abki((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abki((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetDefTaxCode(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abkh((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abkh((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetPayTaxCode()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abka((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abka((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetPayTaxCode(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abjz((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abjz((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetHasExternalLink()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abjy((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abjy((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetHasExternalLink(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abjx((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abjx((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetUnallocatedNegotiationDiscount()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abjw((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abjw((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetUnallocatedNegotiationDiscount(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abjv((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abjv((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetLastNegotiationDiscount()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abju((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abju((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetLastNegotiationDiscount(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abjt((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abjt((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetUnused3()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abjs((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abjs((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetUnused3(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abjr((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abjr((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -698,27 +698,27 @@ namespace DalbeZa
 		  /// </summary>
 		  public uint GetGlobalProjectID()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abjq((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abjq((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetGlobalProjectID(uint value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abjp((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abjp((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public uint GetGlobalCostCodeID()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abjo((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abjo((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetGlobalCostCodeID(uint value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abjn((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abjn((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -727,125 +727,125 @@ namespace DalbeZa
 		  /// </summary>
 		  public ushort GetQuoteExpiry()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abjm((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abjm((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetQuoteExpiry(ushort value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abjl((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abjl((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public int GetQuoteStatus()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abjk((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abjk((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetQuoteStatus(int value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abjj((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abjj((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetSentViaEmail()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abjf((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abjf((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetSentViaEmail(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abje((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abje((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetNegotiationDiscountNet()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abja((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abja((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetNegotiationDiscountNet(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abiz((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abiz((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetNegotiationDiscountPercent()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abiy((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abiy((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetNegotiationDiscountPercent(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abix((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abix((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public double GetBaseNegotiationDiscountNet()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abin((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abin((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetBaseNegotiationDiscountNet(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abim((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abim((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public int GetGDNNumber()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abic((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abic((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetGDNNumber(int value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abib((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abib((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public int GetAnalysisElementCount()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abhy((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abhy((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public ushort GetPaymentDueDate()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abhw((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abhw((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetPaymentDueDate(ushort value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abhv((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abhv((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public sbyte GetRequiresResubmission()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abhr((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abhr((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetRequiresResubmission(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abhq((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abhq((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -856,7 +856,7 @@ namespace DalbeZa
 		  /// </summary>
 		  public nseIncoterms.eIncoterms GetIncoterms()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abhp((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abhp((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return (nseIncoterms.eIncoterms) __ret;
 		  }
@@ -867,7 +867,7 @@ namespace DalbeZa
 		  /// </summary>
 		  public void SetIncoterms(nseIncoterms.eIncoterms value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abho((global::CDPersistentInvoiceBase*)NativePtr, (global::nseIncoterms.eIncoterms) value);
+		    Module1.abho((global::CDPersistentInvoiceBase*)NativePtr, (global::nseIncoterms.eIncoterms) value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -876,14 +876,14 @@ namespace DalbeZa
 		  /// </summary>
 		  public nseOSSReportingType.eOSSReportingType GetOSSReportingType()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abhk((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abhk((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return (nseOSSReportingType.eOSSReportingType) __ret;
 		  }
 
 		  public void SetOSSReportingType(nseOSSReportingType.eOSSReportingType value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abhj((global::CDPersistentInvoiceBase*)NativePtr, (global::nseOSSReportingType.eOSSReportingType) value);
+		    Module1.abhj((global::CDPersistentInvoiceBase*)NativePtr, (global::nseOSSReportingType.eOSSReportingType) value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -893,14 +893,14 @@ namespace DalbeZa
 		  /// </summary>
 		  public nseOSSReportingType.eOSSReportingType GetPayOSSReportingType()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abhf((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abhf((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return (nseOSSReportingType.eOSSReportingType) __ret;
 		  }
 
 		  public void SetPayOSSReportingType(nseOSSReportingType.eOSSReportingType value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abhe((global::CDPersistentInvoiceBase*)NativePtr, (global::nseOSSReportingType.eOSSReportingType) value);
+		    Module1.abhe((global::CDPersistentInvoiceBase*)NativePtr, (global::nseOSSReportingType.eOSSReportingType) value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -910,14 +910,14 @@ namespace DalbeZa
 		  /// </summary>
 		  public byte GetReservedElement(int index)
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abhd((global::CDPersistentInvoiceBase*)NativePtr, index);
+		    var __ret = Module1.abhd((global::CDPersistentInvoiceBase*)NativePtr, index);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public int GetReservedElementCount()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abhc((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abhc((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
@@ -928,20 +928,20 @@ namespace DalbeZa
 		  /// </summary>
 		  public void SetReservedElement(byte value, int index)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abhb((global::CDPersistentInvoiceBase*)NativePtr, value, index);
+		    Module1.abhb((global::CDPersistentInvoiceBase*)NativePtr, value, index);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetArtefactContainsCISReverseChargeLines()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abha((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abha((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetArtefactContainsCISReverseChargeLines(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgz((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abgz((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -950,7 +950,7 @@ namespace DalbeZa
 		  /// </summary>
 		  public invoicepostmap RefPosting()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgy((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgy((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    invoicepostmap __result0;
 		    if (__ret == null) __result0 = null;
@@ -960,79 +960,79 @@ namespace DalbeZa
 
 		  public sbyte GetPrinted()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgx((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgx((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetPrinted(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgw((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abgw((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public sbyte GetPosted()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgv((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgv((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetPosted(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgu((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abgu((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public sbyte GetStatus()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgt((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgt((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetStatus(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgs((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abgs((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public sbyte GetIntraStatStatus()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgr((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgr((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetIntraStatStatus(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgq((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abgq((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public short GetIsPaymentPosted()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgp((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgp((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetIsPaymentPosted(short value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgo((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abgo((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
 		  public sbyte GetEmailed()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgn((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgn((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetEmailed(sbyte value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgm((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abgm((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -1041,14 +1041,14 @@ namespace DalbeZa
 		  /// </summary>
 		  public nsePostedStatus.ePostedStatus GetPostedStatus()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgl((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgl((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return (nsePostedStatus.ePostedStatus) __ret;
 		  }
 
 		  public void SetPostedStatus(nsePostedStatus.ePostedStatus value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgk((global::CDPersistentInvoiceBase*)NativePtr, (global::nsePostedStatus.ePostedStatus) value);
+		    Module1.abgk((global::CDPersistentInvoiceBase*)NativePtr, (global::nsePostedStatus.ePostedStatus) value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -1058,14 +1058,14 @@ namespace DalbeZa
 		  /// </summary>
 		  public int GetModify()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgj((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgj((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetModify(int value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgi((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abgi((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -1074,14 +1074,14 @@ namespace DalbeZa
 		  /// </summary>
 		  public double GetDateTimeStamp()
 		  {
-		    var __ret = NSystem_Acc_Wrapper.__Internal.abgh((global::CDPersistentInvoiceBase*)NativePtr);
+		    var __ret = Module1.abgh((global::CDPersistentInvoiceBase*)NativePtr);
 		    GC.KeepAlive(this);
 		    return __ret;
 		  }
 
 		  public void SetDateTimeStamp(double value)
 		  {
-		    NSystem_Acc_Wrapper.__Internal.abgg((global::CDPersistentInvoiceBase*)NativePtr, value);
+		    Module1.abgg((global::CDPersistentInvoiceBase*)NativePtr, value);
 		    GC.KeepAlive(this);
 		  }
 
@@ -1123,6 +1123,20 @@ namespace DalbeZa
 		      // have been finalized.
 		      base.Dispose(false);
 		    }
+		  }
+
+		  /// <summary>
+		  /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		  /// first, so a second call frees nothing.
+		  /// </summary>
+		  private unsafe void artr()
+		  {
+		      if (this.__ownsNativeInstance && this.NativePtr != null)
+		      {
+		          var __native = this.NativePtr;
+		          this.NativePtr = null;
+		          global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentInvoiceBase));
+		      }
 		  }
 
 	}

@@ -37,7 +37,7 @@ namespace DalbeZa {
         /// the only field access this wrapper offers.
         /// </summary>
         public unsafe DalbeZa.NorsaToEMailMap GetpStruct() {
-            global::NorsaToEMailMap* ret = NativeMethods.CDPersistentNorsaToEMailMap_GetpStruct(((global::CDPersistentNorsaToEMailMap*)(this.NativePtr)));
+            global::NorsaToEMailMap* ret = Module1.CDPersistentNorsaToEMailMap_GetpStruct(((global::CDPersistentNorsaToEMailMap*)(this.NativePtr)));
             if ((ret == null)) {
                 System.GC.KeepAlive(this);
                 return null;
@@ -67,6 +67,20 @@ namespace DalbeZa {
                 finally {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentNorsaToEMailMap));
             }
         }
     }

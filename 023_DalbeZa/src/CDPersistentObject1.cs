@@ -6,6 +6,11 @@ namespace DalbeZa
 {
     unsafe internal partial class PersistentObjectEnumerable : System.Collections.Generic.IEnumerable<global::DalbeZa.CDPersistentObject>
     {
+        public PersistentObjectEnumerable(global::NativePersistentObjectEnumerable* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Native enumerable pointer. PersistentObjectSequence stores a cast sequence pointer in it
         /// through the base constructor.
@@ -45,6 +50,30 @@ namespace DalbeZa
             // Prevents a later finalizer call from releasing the native enumerable again.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atmb()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativePersistentObjectEnumerable));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CDPersistentObject> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.PersistentObjectEnumerator((global::NativePersistentObjectEnumerator*) global::Module1.PersistentObjectEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
 
     /// <summary>
@@ -55,6 +84,23 @@ namespace DalbeZa
     {
         public PersistentObjectSequence(global::NativePersistentObjectSequence* nativePtr) : base((global::NativePersistentObjectEnumerable*) nativePtr)
         {
+        }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.PersistentObjectSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CDPersistentObject Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.PersistentObjectSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CDPersistentObject.__CreateInstance(new global::System.IntPtr(__native));
         }
     }
 
@@ -119,6 +165,11 @@ namespace DalbeZa
 {
     unsafe internal partial class PersistentObjectEnumerator : System.Collections.Generic.IEnumerator<global::DalbeZa.CDPersistentObject>
     {
+        public PersistentObjectEnumerator(global::NativePersistentObjectEnumerator* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Native enumerator pointer for persistent objects; it is public and settable.
         /// </summary>
@@ -129,7 +180,7 @@ namespace DalbeZa
             this.atmd();
         }
         
-        public virtual global::DalbeZa.CDPersistentObject Current { get; }
+        public virtual global::DalbeZa.CDPersistentObject Current { get; private set; }
         
         object System.Collections.IEnumerator.Current {
             get {
@@ -155,6 +206,39 @@ namespace DalbeZa
             this.Dispose(disposing: true);
             // Keeps the finalizer from releasing the native enumerator a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.PersistentObjectEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CDPersistentObject.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.PersistentObjectEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atmd()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativePersistentObjectEnumerator));
+            }
         }
     }
 }

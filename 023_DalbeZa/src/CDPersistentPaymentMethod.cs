@@ -126,5 +126,19 @@ namespace DalbeZa
             Module1.aapa((global::CDPersistentPaymentMethod*)this.NativePtr, __value0);
             GC.KeepAlive(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __MarshalFree()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentPaymentMethod));
+            }
+        }
     }
 }

@@ -50,7 +50,7 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe projectResourceType GetpStruct()
 		{
-			global::projectResourceType* retval = NativeMethods.CDPersistentProjectResourceType_GetpStruct((global::CDPersistentProjectResourceType*)this.NativePtr);
+			global::projectResourceType* retval = Module1.CDPersistentProjectResourceType_GetpStruct((global::CDPersistentProjectResourceType*)this.NativePtr);
 			if (retval == null)
 			{
 				// KeepAlive stops the collector finalizing this wrapper while the native call is
@@ -67,14 +67,14 @@ namespace DalbeZa
 			// Every accessor follows the same pattern: the native call, then KeepAlive, then
 			// return. Moving KeepAlive before the call would let finalization free the record
 			// mid-call.
-			uint __retval = NativeMethods.CDPersistentProjectResourceType_GetUniqueID((global::CDPersistentProjectResourceType*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectResourceType_GetUniqueID((global::CDPersistentProjectResourceType*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetUniqueID(uint value)
 		{
-			NativeMethods.CDPersistentProjectResourceType_SetUniqueID((global::CDPersistentProjectResourceType*) this.NativePtr, value);
+			Module1.CDPersistentProjectResourceType_SetUniqueID((global::CDPersistentProjectResourceType*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -110,6 +110,20 @@ namespace DalbeZa
 					base.Dispose(false);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void FinalizeNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentProjectResourceType));
+		    }
 		}
 		
 	}

@@ -44,7 +44,7 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe projectRevenueCode GetpStruct()
 		{
-			global::projectRevenueCode* retval = NativeMethods.CDPersistentProjectRevenueCode_GetpStruct((global::CDPersistentProjectRevenueCode*)this.NativePtr);
+			global::projectRevenueCode* retval = Module1.CDPersistentProjectRevenueCode_GetpStruct((global::CDPersistentProjectRevenueCode*)this.NativePtr);
 			if (retval == null)
 			{
 				// Keeps the wrapper reachable until the native call has returned, on the null path
@@ -58,14 +58,14 @@ namespace DalbeZa
 		
 		public unsafe uint GetUniqueID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectRevenueCode_GetUniqueID((global::CDPersistentProjectRevenueCode*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectRevenueCode_GetUniqueID((global::CDPersistentProjectRevenueCode*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetUniqueID(uint value)
 		{
-			NativeMethods.CDPersistentProjectRevenueCode_SetUniqueID((global::CDPersistentProjectRevenueCode*) this.NativePtr, value);
+			Module1.CDPersistentProjectRevenueCode_SetUniqueID((global::CDPersistentProjectRevenueCode*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -101,6 +101,20 @@ namespace DalbeZa
 					base.Dispose(false);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void FinalizeNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentProjectRevenueCode));
+		    }
 		}
 		
 	}

@@ -44,7 +44,7 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe projectStatus GetpStruct()
 		{
-			global::projectStatus* retval = NativeMethods.CDPersistentProjectStatus_GetpStruct((global::CDPersistentProjectStatus*)this.NativePtr);
+			global::projectStatus* retval = Module1.CDPersistentProjectStatus_GetpStruct((global::CDPersistentProjectStatus*)this.NativePtr);
 			if (retval == null)
 			{
 				// KeepAlive on both exits keeps NativePtr valid for the whole native call.
@@ -57,14 +57,14 @@ namespace DalbeZa
 		
 		public unsafe uint GetUniqueID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectStatus_GetUniqueID((global::CDPersistentProjectStatus*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectStatus_GetUniqueID((global::CDPersistentProjectStatus*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetUniqueID(uint value)
 		{
-			NativeMethods.CDPersistentProjectStatus_SetUniqueID((global::CDPersistentProjectStatus*) this.NativePtr, value);
+			Module1.CDPersistentProjectStatus_SetUniqueID((global::CDPersistentProjectStatus*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -74,40 +74,40 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe short GetDefault()
 		{
-			short __retval = NativeMethods.CDPersistentProjectStatus_GetDefault((global::CDPersistentProjectStatus*) this.NativePtr);
+			short __retval = Module1.CDPersistentProjectStatus_GetDefault((global::CDPersistentProjectStatus*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetDefault(short value)
 		{
-			NativeMethods.CDPersistentProjectStatus_SetDefault((global::CDPersistentProjectStatus*) this.NativePtr, value);
+			Module1.CDPersistentProjectStatus_SetDefault((global::CDPersistentProjectStatus*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe short GetPostings()
 		{
-			short __retval = NativeMethods.CDPersistentProjectStatus_GetPostings((global::CDPersistentProjectStatus*) this.NativePtr);
+			short __retval = Module1.CDPersistentProjectStatus_GetPostings((global::CDPersistentProjectStatus*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetPostings(short value)
 		{
-			NativeMethods.CDPersistentProjectStatus_SetPostings((global::CDPersistentProjectStatus*) this.NativePtr, value);
+			Module1.CDPersistentProjectStatus_SetPostings((global::CDPersistentProjectStatus*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe short GetDeletion()
 		{
-			short __retval = NativeMethods.CDPersistentProjectStatus_GetDeletion((global::CDPersistentProjectStatus*) this.NativePtr);
+			short __retval = Module1.CDPersistentProjectStatus_GetDeletion((global::CDPersistentProjectStatus*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetDeletion(short value)
 		{
-			NativeMethods.CDPersistentProjectStatus_SetDeletion((global::CDPersistentProjectStatus*) this.NativePtr, value);
+			Module1.CDPersistentProjectStatus_SetDeletion((global::CDPersistentProjectStatus*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -117,14 +117,14 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe byte GetReservedElement(int index)
 		{
-			byte __retval = NativeMethods.CDPersistentProjectStatus_GetReservedElement((global::CDPersistentProjectStatus*) this.NativePtr, index);
+			byte __retval = Module1.CDPersistentProjectStatus_GetReservedElement((global::CDPersistentProjectStatus*) this.NativePtr, index);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe int GetReservedElementCount()
 		{
-			int __retval = NativeMethods.CDPersistentProjectStatus_GetReservedElementCount((global::CDPersistentProjectStatus*) this.NativePtr);
+			int __retval = Module1.CDPersistentProjectStatus_GetReservedElementCount((global::CDPersistentProjectStatus*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
@@ -135,7 +135,7 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe void SetReservedElement(byte value, int index)
 		{
-			NativeMethods.CDPersistentProjectStatus_SetReservedElement((global::CDPersistentProjectStatus*) this.NativePtr, value, index);
+			Module1.CDPersistentProjectStatus_SetReservedElement((global::CDPersistentProjectStatus*) this.NativePtr, value, index);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -170,6 +170,20 @@ namespace DalbeZa
 					base.Dispose(false);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void FinalizeNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentProjectStatus));
+		    }
 		}
 		
 	}

@@ -44,7 +44,7 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe projectTransaction GetpStruct()
 		{
-			global::projectTransaction* retval = NativeMethods.CDPersistentProjectTransaction_GetpStruct((global::CDPersistentProjectTransaction*)this.NativePtr);
+			global::projectTransaction* retval = Module1.CDPersistentProjectTransaction_GetpStruct((global::CDPersistentProjectTransaction*)this.NativePtr);
 			if (retval == null)
 			{
 				// Both exit paths call KeepAlive so the wrapper outlives the native call.
@@ -57,14 +57,14 @@ namespace DalbeZa
 		
 		public unsafe uint GetUniqueID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectTransaction_GetUniqueID((global::CDPersistentProjectTransaction*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectTransaction_GetUniqueID((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetUniqueID(uint value)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetUniqueID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
+			Module1.CDPersistentProjectTransaction_SetUniqueID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -74,66 +74,66 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe uint GetAuditTrailID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectTransaction_GetAuditTrailID((global::CDPersistentProjectTransaction*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectTransaction_GetAuditTrailID((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetAuditTrailID(uint value)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetAuditTrailID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
+			Module1.CDPersistentProjectTransaction_SetAuditTrailID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe uint GetStockTrailID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectTransaction_GetStockTrailID((global::CDPersistentProjectTransaction*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectTransaction_GetStockTrailID((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetStockTrailID(uint value)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetStockTrailID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
+			Module1.CDPersistentProjectTransaction_SetStockTrailID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe uint GetProjectID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectTransaction_GetProjectID((global::CDPersistentProjectTransaction*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectTransaction_GetProjectID((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetProjectID(uint value)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetProjectID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
+			Module1.CDPersistentProjectTransaction_SetProjectID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe uint GetCostCodeID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectTransaction_GetCostCodeID((global::CDPersistentProjectTransaction*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectTransaction_GetCostCodeID((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetCostCodeID(uint value)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetCostCodeID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
+			Module1.CDPersistentProjectTransaction_SetCostCodeID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe uint GetRevenueID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectTransaction_GetRevenueID((global::CDPersistentProjectTransaction*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectTransaction_GetRevenueID((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetRevenueID(uint value)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetRevenueID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
+			Module1.CDPersistentProjectTransaction_SetRevenueID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -143,40 +143,40 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe ushort GetDate()
 		{
-			ushort __retval = NativeMethods.CDPersistentProjectTransaction_GetDate((global::CDPersistentProjectTransaction*) this.NativePtr);
+			ushort __retval = Module1.CDPersistentProjectTransaction_GetDate((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetDate(ushort value)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetDate((global::CDPersistentProjectTransaction*) this.NativePtr, value);
+			Module1.CDPersistentProjectTransaction_SetDate((global::CDPersistentProjectTransaction*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe uint GetPOPItemID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectTransaction_GetPOPItemID((global::CDPersistentProjectTransaction*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectTransaction_GetPOPItemID((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetPOPItemID(uint value)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetPOPItemID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
+			Module1.CDPersistentProjectTransaction_SetPOPItemID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe uint GetStockAllocationID()
 		{
-			uint __retval = NativeMethods.CDPersistentProjectTransaction_GetStockAllocationID((global::CDPersistentProjectTransaction*) this.NativePtr);
+			uint __retval = Module1.CDPersistentProjectTransaction_GetStockAllocationID((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetStockAllocationID(uint value)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetStockAllocationID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
+			Module1.CDPersistentProjectTransaction_SetStockAllocationID((global::CDPersistentProjectTransaction*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -185,14 +185,14 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe byte GetReservedElement(int index)
 		{
-			byte __retval = NativeMethods.CDPersistentProjectTransaction_GetReservedElement((global::CDPersistentProjectTransaction*) this.NativePtr, index);
+			byte __retval = Module1.CDPersistentProjectTransaction_GetReservedElement((global::CDPersistentProjectTransaction*) this.NativePtr, index);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe int GetReservedElementCount()
 		{
-			int __retval = NativeMethods.CDPersistentProjectTransaction_GetReservedElementCount((global::CDPersistentProjectTransaction*) this.NativePtr);
+			int __retval = Module1.CDPersistentProjectTransaction_GetReservedElementCount((global::CDPersistentProjectTransaction*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
@@ -202,7 +202,7 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe void SetReservedElement(byte value, int index)
 		{
-			NativeMethods.CDPersistentProjectTransaction_SetReservedElement((global::CDPersistentProjectTransaction*) this.NativePtr, value, index);
+			Module1.CDPersistentProjectTransaction_SetReservedElement((global::CDPersistentProjectTransaction*) this.NativePtr, value, index);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -237,6 +237,20 @@ namespace DalbeZa
 					base.Dispose(false);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void FinalizeNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentProjectTransaction));
+		    }
 		}
 		
 	}

@@ -43,7 +43,7 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe DalbeZa.ProtxPayment GetpStruct()
 		{
-			global::ProtxPayment* retval = NativeMethods.CDPersistentProtxPayment_GetpStruct((global::CDPersistentProtxPayment*)this.NativePtr);
+			global::ProtxPayment* retval = Module1.CDPersistentProtxPayment_GetpStruct((global::CDPersistentProtxPayment*)this.NativePtr);
 			if (retval == null)
 			{
 				// KeepAlive on the null path as well, so the record is not finalized during the
@@ -61,27 +61,27 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe double GetAmount()
 		{
-			double __retval = NativeMethods.CDPersistentProtxPayment_GetAmount((global::CDPersistentProtxPayment*) this.NativePtr);
+			double __retval = Module1.CDPersistentProtxPayment_GetAmount((global::CDPersistentProtxPayment*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetAmount(double value)
 		{
-			NativeMethods.CDPersistentProtxPayment_SetAmount((global::CDPersistentProtxPayment*) this.NativePtr, value);
+			Module1.CDPersistentProtxPayment_SetAmount((global::CDPersistentProtxPayment*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe ushort GetPaymentDate()
 		{
-			ushort __retval = NativeMethods.CDPersistentProtxPayment_GetPaymentDate((global::CDPersistentProtxPayment*) this.NativePtr);
+			ushort __retval = Module1.CDPersistentProtxPayment_GetPaymentDate((global::CDPersistentProtxPayment*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetPaymentDate(ushort value)
 		{
-			NativeMethods.CDPersistentProtxPayment_SetPaymentDate((global::CDPersistentProtxPayment*) this.NativePtr, value);
+			Module1.CDPersistentProtxPayment_SetPaymentDate((global::CDPersistentProtxPayment*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -91,7 +91,7 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe DalbeZa.eProtxPaymentType.eProtxPaymentType GetPaymentType()
 		{
-			global::eProtxPaymentType.eProtxPaymentType __retval = NativeMethods.CDPersistentProtxPayment_GetPaymentType((global::CDPersistentProtxPayment*) this.NativePtr);
+			global::eProtxPaymentType.eProtxPaymentType __retval = Module1.CDPersistentProtxPayment_GetPaymentType((global::CDPersistentProtxPayment*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return (DalbeZa.eProtxPaymentType.eProtxPaymentType)__retval;
 		}
@@ -101,20 +101,20 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe void SetPaymentType(DalbeZa.eProtxPaymentType.eProtxPaymentType value)
 		{
-			NativeMethods.CDPersistentProtxPayment_SetPaymentType((global::CDPersistentProtxPayment*) this.NativePtr, (global::eProtxPaymentType.eProtxPaymentType)value);
+			Module1.CDPersistentProtxPayment_SetPaymentType((global::CDPersistentProtxPayment*) this.NativePtr, (global::eProtxPaymentType.eProtxPaymentType)value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe DalbeZa.eProtxTransactionType.eProtxTransactionType GetTransactionType()
 		{
-			global::eProtxTransactionType.eProtxTransactionType __retval = NativeMethods.CDPersistentProtxPayment_GetTransactionType((global::CDPersistentProtxPayment*) this.NativePtr);
+			global::eProtxTransactionType.eProtxTransactionType __retval = Module1.CDPersistentProtxPayment_GetTransactionType((global::CDPersistentProtxPayment*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return (DalbeZa.eProtxTransactionType.eProtxTransactionType)__retval;
 		}
 		
 		public unsafe void SetTransactionType(DalbeZa.eProtxTransactionType.eProtxTransactionType value)
 		{
-			NativeMethods.CDPersistentProtxPayment_SetTransactionType((global::CDPersistentProtxPayment*) this.NativePtr, (global::eProtxTransactionType.eProtxTransactionType)value);
+			Module1.CDPersistentProtxPayment_SetTransactionType((global::CDPersistentProtxPayment*) this.NativePtr, (global::eProtxTransactionType.eProtxTransactionType)value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -123,14 +123,14 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe double GetAmountOutstanding()
 		{
-			double __retval = NativeMethods.CDPersistentProtxPayment_GetAmountOutstanding((global::CDPersistentProtxPayment*) this.NativePtr);
+			double __retval = Module1.CDPersistentProtxPayment_GetAmountOutstanding((global::CDPersistentProtxPayment*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetAmountOutstanding(double value)
 		{
-			NativeMethods.CDPersistentProtxPayment_SetAmountOutstanding((global::CDPersistentProtxPayment*) this.NativePtr, value);
+			Module1.CDPersistentProtxPayment_SetAmountOutstanding((global::CDPersistentProtxPayment*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -165,6 +165,20 @@ namespace DalbeZa
 					base.Dispose(false);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void FinalizeNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentProtxPayment));
+		    }
 		}
 		
 	}

@@ -44,7 +44,7 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe DalbeZa.queuemap GetpStruct()
 		{
-			global::queuemap* retval = NativeMethods.CDPersistentQueue_GetpStruct((global::CDPersistentQueue*)this.NativePtr);
+			global::queuemap* retval = Module1.CDPersistentQueue_GetpStruct((global::CDPersistentQueue*)this.NativePtr);
 			if (retval == null)
 			{
 				// Keeps this wrapper reachable until the native call finishes.
@@ -61,53 +61,53 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe short GetEmpty()
 		{
-			short __retval = NativeMethods.CDPersistentQueue_GetEmpty((global::CDPersistentQueue*) this.NativePtr);
+			short __retval = Module1.CDPersistentQueue_GetEmpty((global::CDPersistentQueue*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetEmpty(short value)
 		{
-			NativeMethods.CDPersistentQueue_SetEmpty((global::CDPersistentQueue*) this.NativePtr, value);
+			Module1.CDPersistentQueue_SetEmpty((global::CDPersistentQueue*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe short GetAction()
 		{
-			short __retval = NativeMethods.CDPersistentQueue_GetAction((global::CDPersistentQueue*) this.NativePtr);
+			short __retval = Module1.CDPersistentQueue_GetAction((global::CDPersistentQueue*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetAction(short value)
 		{
-			NativeMethods.CDPersistentQueue_SetAction((global::CDPersistentQueue*) this.NativePtr, value);
+			Module1.CDPersistentQueue_SetAction((global::CDPersistentQueue*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe ushort GetDate()
 		{
-			ushort __retval = NativeMethods.CDPersistentQueue_GetDate((global::CDPersistentQueue*) this.NativePtr);
+			ushort __retval = Module1.CDPersistentQueue_GetDate((global::CDPersistentQueue*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetDate(ushort value)
 		{
-			NativeMethods.CDPersistentQueue_SetDate((global::CDPersistentQueue*) this.NativePtr, value);
+			Module1.CDPersistentQueue_SetDate((global::CDPersistentQueue*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe short GetMaxUser()
 		{
-			short __retval = NativeMethods.CDPersistentQueue_GetMaxUser((global::CDPersistentQueue*) this.NativePtr);
+			short __retval = Module1.CDPersistentQueue_GetMaxUser((global::CDPersistentQueue*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetMaxUser(short value)
 		{
-			NativeMethods.CDPersistentQueue_SetMaxUser((global::CDPersistentQueue*) this.NativePtr, value);
+			Module1.CDPersistentQueue_SetMaxUser((global::CDPersistentQueue*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -116,14 +116,14 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe byte GetReservedElement(int index)
 		{
-			byte __retval = NativeMethods.CDPersistentQueue_GetReservedElement((global::CDPersistentQueue*) this.NativePtr, index);
+			byte __retval = Module1.CDPersistentQueue_GetReservedElement((global::CDPersistentQueue*) this.NativePtr, index);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe int GetReservedElementCount()
 		{
-			int __retval = NativeMethods.CDPersistentQueue_GetReservedElementCount((global::CDPersistentQueue*) this.NativePtr);
+			int __retval = Module1.CDPersistentQueue_GetReservedElementCount((global::CDPersistentQueue*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
@@ -133,20 +133,20 @@ namespace DalbeZa
 		/// </summary>
 		public unsafe void SetReservedElement(byte value, int index)
 		{
-			NativeMethods.CDPersistentQueue_SetReservedElement((global::CDPersistentQueue*) this.NativePtr, value, index);
+			Module1.CDPersistentQueue_SetReservedElement((global::CDPersistentQueue*) this.NativePtr, value, index);
 			System.GC.KeepAlive(this);
 		}
 		
 		public unsafe short GetProgramType()
 		{
-			short __retval = NativeMethods.CDPersistentQueue_GetProgramType((global::CDPersistentQueue*) this.NativePtr);
+			short __retval = Module1.CDPersistentQueue_GetProgramType((global::CDPersistentQueue*) this.NativePtr);
 			System.GC.KeepAlive(this);
 			return __retval;
 		}
 		
 		public unsafe void SetProgramType(short value)
 		{
-			NativeMethods.CDPersistentQueue_SetProgramType((global::CDPersistentQueue*) this.NativePtr, value);
+			Module1.CDPersistentQueue_SetProgramType((global::CDPersistentQueue*) this.NativePtr, value);
 			System.GC.KeepAlive(this);
 		}
 		
@@ -181,6 +181,20 @@ namespace DalbeZa
 					base.Dispose(false);
 				}
 			}
+		}
+
+		/// <summary>
+		/// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+		/// first, so a second call frees nothing.
+		/// </summary>
+		private unsafe void FinalizeNative()
+		{
+		    if (this.__ownsNativeInstance && this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentQueue));
+		    }
 		}
 		
 	}

@@ -45,7 +45,7 @@ namespace DalbeZa {
         /// pointer, with KeepAlive on both paths.
         /// </summary>
         public unsafe DalbeZa.tagREMITTANCELINE GetpStruct() {
-            global::tagREMITTANCELINE* ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetpStruct(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            global::tagREMITTANCELINE* ret = Module1.CDPersistentREMITTANCELINEBase_GetpStruct(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             if ((ret == null)) {
                 System.GC.KeepAlive(this);
                 return null;
@@ -58,35 +58,35 @@ namespace DalbeZa {
         public unsafe ushort GetDate() {
             // GC.KeepAlive(this) after each native call keeps the finalizer from freeing the
             // native object while the call still uses NativePtr.
-            ushort ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetDate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            ushort ret = Module1.CDPersistentREMITTANCELINEBase_GetDate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetDate(ushort value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetDate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetDate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe int GetTranNo() {
-            int ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetTranNo(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            int ret = Module1.CDPersistentREMITTANCELINEBase_GetTranNo(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetTranNo(int value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetTranNo(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetTranNo(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe ushort GetTranDate() {
-            ushort ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetTranDate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            ushort ret = Module1.CDPersistentREMITTANCELINEBase_GetTranDate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetTranDate(ushort value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetTranDate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetTranDate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -95,46 +95,46 @@ namespace DalbeZa {
         /// checks another.
         /// </summary>
         public unsafe double GetAmount() {
-            double ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetAmount(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            double ret = Module1.CDPersistentREMITTANCELINEBase_GetAmount(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetAmount(double value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetAmount(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetAmount(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe double GetPayment() {
-            double ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetPayment(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            double ret = Module1.CDPersistentREMITTANCELINEBase_GetPayment(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetPayment(double value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetPayment(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetPayment(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe double GetNet() {
-            double ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetNet(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            double ret = Module1.CDPersistentREMITTANCELINEBase_GetNet(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetNet(double value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetNet(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetNet(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe double GetVat() {
-            double ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetVat(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            double ret = Module1.CDPersistentREMITTANCELINEBase_GetVat(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetVat(double value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetVat(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetVat(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -142,57 +142,57 @@ namespace DalbeZa {
         /// The rate is passed through as a raw double, with no check for zero or sign.
         /// </summary>
         public unsafe double GetForeignRate() {
-            double ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetForeignRate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            double ret = Module1.CDPersistentREMITTANCELINEBase_GetForeignRate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetForeignRate(double value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetForeignRate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetForeignRate(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe short GetPrinted() {
-            short ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetPrinted(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            short ret = Module1.CDPersistentREMITTANCELINEBase_GetPrinted(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetPrinted(short value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetPrinted(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetPrinted(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe short GetTransactionPayment() {
-            short ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetTransactionPayment(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            short ret = Module1.CDPersistentREMITTANCELINEBase_GetTransactionPayment(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetTransactionPayment(short value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetTransactionPayment(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetTransactionPayment(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe short GetLastLine() {
-            short ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetLastLine(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            short ret = Module1.CDPersistentREMITTANCELINEBase_GetLastLine(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetLastLine(short value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetLastLine(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetLastLine(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe short GetConverted() {
-            short ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetConverted(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            short ret = Module1.CDPersistentREMITTANCELINEBase_GetConverted(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetConverted(short value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetConverted(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetConverted(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -200,7 +200,7 @@ namespace DalbeZa {
         /// Read-only here: no setter exists, so the count can only come from the native record.
         /// </summary>
         public unsafe int GetAddressElementCount() {
-            int ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetAddressElementCount(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            int ret = Module1.CDPersistentREMITTANCELINEBase_GetAddressElementCount(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
@@ -209,13 +209,13 @@ namespace DalbeZa {
         /// Currency is a raw sbyte and goes through in both directions without mapping.
         /// </summary>
         public unsafe sbyte GetCurrency() {
-            sbyte ret = NativeMethods.CDPersistentREMITTANCELINEBase_GetCurrency(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
+            sbyte ret = Module1.CDPersistentREMITTANCELINEBase_GetCurrency(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetCurrency(sbyte value) {
-            NativeMethods.CDPersistentREMITTANCELINEBase_SetCurrency(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
+            Module1.CDPersistentREMITTANCELINEBase_SetCurrency(((global::CDPersistentREMITTANCELINEBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
         
@@ -245,6 +245,20 @@ namespace DalbeZa {
                 finally {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentREMITTANCELINEBase));
             }
         }
     }

@@ -51,7 +51,7 @@ namespace DalbeZa {
         /// native call has returned.
         /// </summary>
         public unsafe DalbeZa.recurrmap GetpStruct() {
-            global::recurrmap* ret = NativeMethods.CDPersistentRecurringEntry_GetpStruct(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            global::recurrmap* ret = Module1.CDPersistentRecurringEntry_GetpStruct(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             if ((ret == null)) {
                 System.GC.KeepAlive(this);
                 return null;
@@ -65,7 +65,7 @@ namespace DalbeZa {
             // Every accessor reads NativePtr and then calls GC.KeepAlive(this). Without that call,
             // the wrapper could become unreachable once the pointer is read, and its finalizer
             // could free the native object mid-call.
-            uint ret = NativeMethods.CDPersistentRecurringEntry_GetUniqueID(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            uint ret = Module1.CDPersistentRecurringEntry_GetUniqueID(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
@@ -74,7 +74,7 @@ namespace DalbeZa {
         /// Setters hand the value to native code as given; this wrapper checks no range.
         /// </summary>
         public unsafe void SetUniqueID(uint value) {
-            NativeMethods.CDPersistentRecurringEntry_SetUniqueID(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetUniqueID(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -83,7 +83,7 @@ namespace DalbeZa {
         /// member still comes through unchanged.
         /// </summary>
         public unsafe DalbeZa.eRecurringEntryType.eRecurringEntryType _GetType() {
-            global::eRecurringEntryType.eRecurringEntryType ret = NativeMethods.CDPersistentRecurringEntry_GetType(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            global::eRecurringEntryType.eRecurringEntryType ret = Module1.CDPersistentRecurringEntry_GetType(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ((DalbeZa.eRecurringEntryType.eRecurringEntryType)(ret));
         }
@@ -92,40 +92,40 @@ namespace DalbeZa {
         /// The same cast in reverse: any value of the enum type is sent, named or not.
         /// </summary>
         public unsafe void SetType(DalbeZa.eRecurringEntryType.eRecurringEntryType value) {
-            NativeMethods.CDPersistentRecurringEntry_SetType(((global::CDPersistentRecurringEntry*)(this.NativePtr)), ((global::eRecurringEntryType.eRecurringEntryType)(value)));
+            Module1.CDPersistentRecurringEntry_SetType(((global::CDPersistentRecurringEntry*)(this.NativePtr)), ((global::eRecurringEntryType.eRecurringEntryType)(value)));
             System.GC.KeepAlive(this);
         }
 
         public unsafe sbyte GetOnHold() {
-            sbyte ret = NativeMethods.CDPersistentRecurringEntry_GetOnHold(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            sbyte ret = Module1.CDPersistentRecurringEntry_GetOnHold(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetOnHold(sbyte value) {
-            NativeMethods.CDPersistentRecurringEntry_SetOnHold(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetOnHold(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe double GetNet() {
-            double ret = NativeMethods.CDPersistentRecurringEntry_GetNet(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            double ret = Module1.CDPersistentRecurringEntry_GetNet(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetNet(double value) {
-            NativeMethods.CDPersistentRecurringEntry_SetNet(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetNet(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe double GetTax() {
-            double ret = NativeMethods.CDPersistentRecurringEntry_GetTax(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            double ret = Module1.CDPersistentRecurringEntry_GetTax(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetTax(double value) {
-            NativeMethods.CDPersistentRecurringEntry_SetTax(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetTax(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -133,57 +133,57 @@ namespace DalbeZa {
         /// The date stays a raw ushort here; no conversion is made in either direction.
         /// </summary>
         public unsafe ushort GetDate() {
-            ushort ret = NativeMethods.CDPersistentRecurringEntry_GetDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            ushort ret = Module1.CDPersistentRecurringEntry_GetDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetDate(ushort value) {
-            NativeMethods.CDPersistentRecurringEntry_SetDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe short GetDepartment() {
-            short ret = NativeMethods.CDPersistentRecurringEntry_GetDepartment(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            short ret = Module1.CDPersistentRecurringEntry_GetDepartment(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetDepartment(short value) {
-            NativeMethods.CDPersistentRecurringEntry_SetDepartment(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetDepartment(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe short GetTaxCode() {
-            short ret = NativeMethods.CDPersistentRecurringEntry_GetTaxCode(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            short ret = Module1.CDPersistentRecurringEntry_GetTaxCode(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetTaxCode(short value) {
-            NativeMethods.CDPersistentRecurringEntry_SetTaxCode(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetTaxCode(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe short GetDayOfMonth() {
-            short ret = NativeMethods.CDPersistentRecurringEntry_GetDayOfMonth(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            short ret = Module1.CDPersistentRecurringEntry_GetDayOfMonth(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetDayOfMonth(short value) {
-            NativeMethods.CDPersistentRecurringEntry_SetDayOfMonth(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetDayOfMonth(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe short GetFrequency() {
-            short ret = NativeMethods.CDPersistentRecurringEntry_GetFrequency(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            short ret = Module1.CDPersistentRecurringEntry_GetFrequency(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetFrequency(short value) {
-            NativeMethods.CDPersistentRecurringEntry_SetFrequency(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetFrequency(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -191,24 +191,24 @@ namespace DalbeZa {
         /// Cast by underlying value, as in _GetType.
         /// </summary>
         public unsafe DalbeZa.eRecurringFrequencyType.eRecurringFrequencyType GetFrequencyType() {
-            global::eRecurringFrequencyType.eRecurringFrequencyType ret = NativeMethods.CDPersistentRecurringEntry_GetFrequencyType(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            global::eRecurringFrequencyType.eRecurringFrequencyType ret = Module1.CDPersistentRecurringEntry_GetFrequencyType(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ((DalbeZa.eRecurringFrequencyType.eRecurringFrequencyType)(ret));
         }
 
         public unsafe void SetFrequencyType(DalbeZa.eRecurringFrequencyType.eRecurringFrequencyType value) {
-            NativeMethods.CDPersistentRecurringEntry_SetFrequencyType(((global::CDPersistentRecurringEntry*)(this.NativePtr)), ((global::eRecurringFrequencyType.eRecurringFrequencyType)(value)));
+            Module1.CDPersistentRecurringEntry_SetFrequencyType(((global::CDPersistentRecurringEntry*)(this.NativePtr)), ((global::eRecurringFrequencyType.eRecurringFrequencyType)(value)));
             System.GC.KeepAlive(this);
         }
 
         public unsafe ushort GetStartDate() {
-            ushort ret = NativeMethods.CDPersistentRecurringEntry_GetStartDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            ushort ret = Module1.CDPersistentRecurringEntry_GetStartDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetStartDate(ushort value) {
-            NativeMethods.CDPersistentRecurringEntry_SetStartDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetStartDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -217,35 +217,35 @@ namespace DalbeZa {
         /// the other through this wrapper.
         /// </summary>
         public unsafe short GetReqdNoOfPostings() {
-            short ret = NativeMethods.CDPersistentRecurringEntry_GetReqdNoOfPostings(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            short ret = Module1.CDPersistentRecurringEntry_GetReqdNoOfPostings(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetReqdNoOfPostings(short value) {
-            NativeMethods.CDPersistentRecurringEntry_SetReqdNoOfPostings(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetReqdNoOfPostings(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe short GetActualNoOfPostings() {
-            short ret = NativeMethods.CDPersistentRecurringEntry_GetActualNoOfPostings(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            short ret = Module1.CDPersistentRecurringEntry_GetActualNoOfPostings(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetActualNoOfPostings(short value) {
-            NativeMethods.CDPersistentRecurringEntry_SetActualNoOfPostings(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetActualNoOfPostings(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe uint GetFundRef() {
-            uint ret = NativeMethods.CDPersistentRecurringEntry_GetFundRef(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            uint ret = Module1.CDPersistentRecurringEntry_GetFundRef(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetFundRef(uint value) {
-            NativeMethods.CDPersistentRecurringEntry_SetFundRef(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetFundRef(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -254,24 +254,24 @@ namespace DalbeZa {
         /// touches the other.
         /// </summary>
         public unsafe ushort GetExpectedNextPostingDate() {
-            ushort ret = NativeMethods.CDPersistentRecurringEntry_GetExpectedNextPostingDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            ushort ret = Module1.CDPersistentRecurringEntry_GetExpectedNextPostingDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetExpectedNextPostingDate(ushort value) {
-            NativeMethods.CDPersistentRecurringEntry_SetExpectedNextPostingDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetExpectedNextPostingDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe ushort GetEditableNextPostingDate() {
-            ushort ret = NativeMethods.CDPersistentRecurringEntry_GetEditableNextPostingDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            ushort ret = Module1.CDPersistentRecurringEntry_GetEditableNextPostingDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetEditableNextPostingDate(ushort value) {
-            NativeMethods.CDPersistentRecurringEntry_SetEditableNextPostingDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetEditableNextPostingDate(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -280,35 +280,35 @@ namespace DalbeZa {
         /// consistent with each other.
         /// </summary>
         public unsafe uint GetNoOfTrans() {
-            uint ret = NativeMethods.CDPersistentRecurringEntry_GetNoOfTrans(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            uint ret = Module1.CDPersistentRecurringEntry_GetNoOfTrans(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetNoOfTrans(uint value) {
-            NativeMethods.CDPersistentRecurringEntry_SetNoOfTrans(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetNoOfTrans(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe uint GetFirstTran() {
-            uint ret = NativeMethods.CDPersistentRecurringEntry_GetFirstTran(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            uint ret = Module1.CDPersistentRecurringEntry_GetFirstTran(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetFirstTran(uint value) {
-            NativeMethods.CDPersistentRecurringEntry_SetFirstTran(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetFirstTran(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe uint GetLastTran() {
-            uint ret = NativeMethods.CDPersistentRecurringEntry_GetLastTran(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            uint ret = Module1.CDPersistentRecurringEntry_GetLastTran(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetLastTran(uint value) {
-            NativeMethods.CDPersistentRecurringEntry_SetLastTran(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetLastTran(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -317,24 +317,24 @@ namespace DalbeZa {
         /// the other as it was.
         /// </summary>
         public unsafe double GetPostedNet() {
-            double ret = NativeMethods.CDPersistentRecurringEntry_GetPostedNet(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            double ret = Module1.CDPersistentRecurringEntry_GetPostedNet(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetPostedNet(double value) {
-            NativeMethods.CDPersistentRecurringEntry_SetPostedNet(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetPostedNet(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe double GetPostedTax() {
-            double ret = NativeMethods.CDPersistentRecurringEntry_GetPostedTax(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
+            double ret = Module1.CDPersistentRecurringEntry_GetPostedTax(((global::CDPersistentRecurringEntry*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetPostedTax(double value) {
-            NativeMethods.CDPersistentRecurringEntry_SetPostedTax(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
+            Module1.CDPersistentRecurringEntry_SetPostedTax(((global::CDPersistentRecurringEntry*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
         
@@ -366,6 +366,20 @@ namespace DalbeZa {
                     // Kept in finally for the same reason as the explicit path.
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentRecurringEntry));
             }
         }
     }

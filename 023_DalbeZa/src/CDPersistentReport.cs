@@ -38,7 +38,7 @@ namespace DalbeZa {
         /// on both paths.
         /// </summary>
         public unsafe DalbeZa.reportsmap GetpStruct() {
-            global::reportsmap* ret = NativeMethods.CDPersistentReport_GetpStruct(((global::CDPersistentReport*)(this.NativePtr)));
+            global::reportsmap* ret = Module1.CDPersistentReport_GetpStruct(((global::CDPersistentReport*)(this.NativePtr)));
             if ((ret == null)) {
                 System.GC.KeepAlive(this);
                 return null;
@@ -51,13 +51,13 @@ namespace DalbeZa {
         public unsafe uint GetUniqueReportID() {
             // KeepAlive after the native call stops the finalizer from freeing the native object
             // during the call.
-            uint ret = NativeMethods.CDPersistentReport_GetUniqueReportID(((global::CDPersistentReport*)(this.NativePtr)));
+            uint ret = Module1.CDPersistentReport_GetUniqueReportID(((global::CDPersistentReport*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetUniqueReportID(uint value) {
-            NativeMethods.CDPersistentReport_SetUniqueReportID(((global::CDPersistentReport*)(this.NativePtr)), value);
+            Module1.CDPersistentReport_SetUniqueReportID(((global::CDPersistentReport*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -65,24 +65,24 @@ namespace DalbeZa {
         /// Raw Int32 in both directions, with no mapping to a named set of values.
         /// </summary>
         public unsafe global::System.Int32 GetReportType() {
-            global::System.Int32 ret = NativeMethods.CDPersistentReport_GetReportType(((global::CDPersistentReport*)(this.NativePtr)));
+            global::System.Int32 ret = Module1.CDPersistentReport_GetReportType(((global::CDPersistentReport*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetReportType(global::System.Int32 value) {
-            NativeMethods.CDPersistentReport_SetReportType(((global::CDPersistentReport*)(this.NativePtr)), value);
+            Module1.CDPersistentReport_SetReportType(((global::CDPersistentReport*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Int32 GetReportId() {
-            global::System.Int32 ret = NativeMethods.CDPersistentReport_GetReportId(((global::CDPersistentReport*)(this.NativePtr)));
+            global::System.Int32 ret = Module1.CDPersistentReport_GetReportId(((global::CDPersistentReport*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetReportId(global::System.Int32 value) {
-            NativeMethods.CDPersistentReport_SetReportId(((global::CDPersistentReport*)(this.NativePtr)), value);
+            Module1.CDPersistentReport_SetReportId(((global::CDPersistentReport*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -91,24 +91,24 @@ namespace DalbeZa {
         /// unchanged.
         /// </summary>
         public unsafe global::System.Int32 GetIsUploadToOneDrive() {
-            global::System.Int32 ret = NativeMethods.CDPersistentReport_GetIsUploadToOneDrive(((global::CDPersistentReport*)(this.NativePtr)));
+            global::System.Int32 ret = Module1.CDPersistentReport_GetIsUploadToOneDrive(((global::CDPersistentReport*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetIsUploadToOneDrive(global::System.Int32 value) {
-            NativeMethods.CDPersistentReport_SetIsUploadToOneDrive(((global::CDPersistentReport*)(this.NativePtr)), value);
+            Module1.CDPersistentReport_SetIsUploadToOneDrive(((global::CDPersistentReport*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Int32 GetAppSpecificData() {
-            global::System.Int32 ret = NativeMethods.CDPersistentReport_GetAppSpecificData(((global::CDPersistentReport*)(this.NativePtr)));
+            global::System.Int32 ret = Module1.CDPersistentReport_GetAppSpecificData(((global::CDPersistentReport*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetAppSpecificData(global::System.Int32 value) {
-            NativeMethods.CDPersistentReport_SetAppSpecificData(((global::CDPersistentReport*)(this.NativePtr)), value);
+            Module1.CDPersistentReport_SetAppSpecificData(((global::CDPersistentReport*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
         
@@ -133,6 +133,20 @@ namespace DalbeZa {
                 finally {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentReport));
             }
         }
     }

@@ -38,7 +38,7 @@ namespace DalbeZa {
         /// KeepAlive on both paths.
         /// </summary>
         public unsafe DalbeZa.SalesListArchiveBase GetpStruct() {
-            global::SalesListArchiveBase* ret = NativeMethods.CDPersistentSalesListArchiveBase_GetpStruct(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)));
+            global::SalesListArchiveBase* ret = Module1.CDPersistentSalesListArchiveBase_GetpStruct(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)));
             if ((ret == null)) {
                 System.GC.KeepAlive(this);
                 return null;
@@ -49,13 +49,13 @@ namespace DalbeZa {
         }
 
         public unsafe uint GetUniqueID() {
-            uint ret = NativeMethods.CDPersistentSalesListArchiveBase_GetUniqueID(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)));
+            uint ret = Module1.CDPersistentSalesListArchiveBase_GetUniqueID(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetUniqueID(uint value) {
-            NativeMethods.CDPersistentSalesListArchiveBase_SetUniqueID(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)), value);
+            Module1.CDPersistentSalesListArchiveBase_SetUniqueID(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
 
@@ -64,13 +64,13 @@ namespace DalbeZa {
         /// unchanged.
         /// </summary>
         public unsafe uint GetLedgerReturnID() {
-            uint ret = NativeMethods.CDPersistentSalesListArchiveBase_GetLedgerReturnID(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)));
+            uint ret = Module1.CDPersistentSalesListArchiveBase_GetLedgerReturnID(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return ret;
         }
 
         public unsafe void SetLedgerReturnID(uint value) {
-            NativeMethods.CDPersistentSalesListArchiveBase_SetLedgerReturnID(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)), value);
+            Module1.CDPersistentSalesListArchiveBase_SetLedgerReturnID(((global::CDPersistentSalesListArchiveBase*)(this.NativePtr)), value);
             System.GC.KeepAlive(this);
         }
         
@@ -95,6 +95,20 @@ namespace DalbeZa {
                 finally {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentSalesListArchiveBase));
             }
         }
     }

@@ -78,5 +78,19 @@ namespace DalbeZa
             global::System.GC.KeepAlive(this);
             return __ptr == null ? null : new stkcatmap(__ptr);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void arwr()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentStkcat));
+            }
+        }
     }
 }

@@ -57,7 +57,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // The returned struct wrapper points into native memory and does not own it, so it is
          // only usable while this header is alive.
-         global::tranheadmap* res = NativeExports.Tranhead_GetpStruct((global::CDPersistentTranhead*)NativePtr);
+         global::tranheadmap* res = Module1.Tranhead_GetpStruct((global::CDPersistentTranhead*)NativePtr);
          // Keeps this wrapper reachable until the native call returns. Otherwise a finalizer could
          // release NativePtr while the engine is still reading it. Every accessor below repeats
          // this for the same reason.
@@ -74,7 +74,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // The native value is cast straight to the managed enum, so both enums must keep
          // identical numeric values.
-         global::eTransaction.eTransaction res = NativeExports.Tranhead_GetType((global::CDPersistentTranhead*)NativePtr);
+         global::eTransaction.eTransaction res = Module1.Tranhead_GetType((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (DalbeZa.eTransaction.eTransaction)res;
       }
@@ -85,7 +85,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe void SetType( DalbeZa.eTransaction.eTransaction value )
       {
          // Values outside the native enum's range are passed through unchecked.
-         NativeExports.Tranhead_SetType((global::CDPersistentTranhead*)NativePtr, (global::eTransaction.eTransaction)value);
+         Module1.Tranhead_SetType((global::CDPersistentTranhead*)NativePtr, (global::eTransaction.eTransaction)value);
          GC.KeepAlive( this );
       }
 
@@ -95,7 +95,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Flags are carried as sbyte to match the native char field. The engine may store any
          // non-zero value, so test against zero rather than 1.
-         sbyte res = NativeExports.Tranhead_GetReconciled((global::CDPersistentTranhead*)NativePtr);
+         sbyte res = Module1.Tranhead_GetReconciled((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (sbyte)res;
       }
@@ -103,7 +103,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Set the reconciled flag
       public unsafe void SetReconciled( sbyte value )
       {
-         NativeExports.Tranhead_SetReconciled((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
+         Module1.Tranhead_SetReconciled((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
          GC.KeepAlive( this );
       }
 
@@ -111,14 +111,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // printed accessors
       public unsafe sbyte GetPrinted()
       {
-         sbyte res = NativeExports.Tranhead_GetPrinted((global::CDPersistentTranhead*)NativePtr);
+         sbyte res = Module1.Tranhead_GetPrinted((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (sbyte)res;
       }
 
       public unsafe void SetPrinted( sbyte value )
       {
-         NativeExports.Tranhead_SetPrinted((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
+         Module1.Tranhead_SetPrinted((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
          GC.KeepAlive( this );
       }
 
@@ -126,14 +126,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get/Set the paid flag. Set to true to signify that this this is fully paid
       public unsafe sbyte GetPaidFlag()
       {
-         sbyte res = NativeExports.Tranhead_GetPaidFlag((global::CDPersistentTranhead*)NativePtr);
+         sbyte res = Module1.Tranhead_GetPaidFlag((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (sbyte)res;
       }
 
       public unsafe void SetPaidFlag( sbyte value )
       {
-         NativeExports.Tranhead_SetPaidFlag((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
+         Module1.Tranhead_SetPaidFlag((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
          GC.KeepAlive( this );
       }
 
@@ -141,14 +141,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Is there any vat on the transaction?
       public unsafe sbyte GetVatFlag()
       {
-         sbyte res = NativeExports.Tranhead_GetVatFlag((global::CDPersistentTranhead*)NativePtr);
+         sbyte res = Module1.Tranhead_GetVatFlag((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (sbyte)res;
       }
 
       public unsafe void SetVatFlag( sbyte value )
       {
-         NativeExports.Tranhead_SetVatFlag((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
+         Module1.Tranhead_SetVatFlag((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
          GC.KeepAlive( this );
       }
 
@@ -158,14 +158,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Dates are the engine's 16-bit day numbers, not DateTime values. Zero is used by some
          // fields to mean "not set".
-         ushort res = NativeExports.Tranhead_GetDate((global::CDPersistentTranhead*)NativePtr);
+         ushort res = Module1.Tranhead_GetDate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (ushort)res;
       }
 
       public unsafe void SetDate( ushort value )
       {
-         NativeExports.Tranhead_SetDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
+         Module1.Tranhead_SetDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
          GC.KeepAlive( this );
       }
 
@@ -173,7 +173,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       //Get the posting date    
       public unsafe ushort GetPostingDate()
       {
-         ushort res = NativeExports.Tranhead_GetPostingDate((global::CDPersistentTranhead*)NativePtr);
+         ushort res = Module1.Tranhead_GetPostingDate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (ushort)res;
       }
@@ -181,7 +181,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       //Set the posting date    
       public unsafe void SetPostingDate( ushort value )
       {
-         NativeExports.Tranhead_SetPostingDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
+         Module1.Tranhead_SetPostingDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
          GC.KeepAlive( this );
       }
 
@@ -194,7 +194,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Net is not recomputed here. A value set through SetNet stays as given until the engine
          // recalculates it from the splits.
-         double res = NativeExports.Tranhead_GetNet((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetNet((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
@@ -205,7 +205,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       /// </summary>
       public unsafe void SetNet( double value )
       {
-         NativeExports.Tranhead_SetNet((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetNet((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -214,14 +214,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // The tax value is the sum of the items taxamounts
       public unsafe double GetTax()
       {
-         double res = NativeExports.Tranhead_GetTax((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetTax((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetTax( double value )
       {
-         NativeExports.Tranhead_SetTax((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetTax((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -229,7 +229,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get the paid value of the Transaction  
       public unsafe double GetPaid()
       {
-         double res = NativeExports.Tranhead_GetPaid((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetPaid((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
@@ -240,7 +240,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Paid is compared by the engine with net plus tax to decide settlement, so writing it
          // alone can leave the paid flag and amount disagreeing.
-         NativeExports.Tranhead_SetPaid((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetPaid((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -250,14 +250,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Foreign values are in the transaction's currency, as chosen by GetCurrency.
          // Base-currency values are in GetNet, GetTax and GetPaid.
-         double res = NativeExports.Tranhead_GetForeignNet((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetForeignNet((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetForeignNet( double value )
       {
-         NativeExports.Tranhead_SetForeignNet((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetForeignNet((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -265,14 +265,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // The tax value of the transaction in the transactions currency
       public unsafe double GetForeignTax()
       {
-         double res = NativeExports.Tranhead_GetForeignTax((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetForeignTax((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetForeignTax( double value )
       {
-         NativeExports.Tranhead_SetForeignTax((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetForeignTax((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -280,14 +280,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // The payment value of transaction in the transactions currancy
       public unsafe double GetForeignPaid()
       {
-         double res = NativeExports.Tranhead_GetForeignPaid((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetForeignPaid((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetForeignPaid( double value )
       {
-         NativeExports.Tranhead_SetForeignPaid((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetForeignPaid((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -297,7 +297,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // The unique id is the key other records use to refer to this transaction. Attachments
          // store it as their TransactionID.
-         uint res = NativeExports.Tranhead_GetUnique((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetUnique((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
@@ -305,7 +305,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe void SetUnique( uint value )
       {
          // Changing the unique id after other records reference it breaks those references.
-         NativeExports.Tranhead_SetUnique((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetUnique((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -315,7 +315,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // First split, last split and split count describe one chain of split records and must be
          // changed together.
-         uint res = NativeExports.Tranhead_GetFirstSplit((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetFirstSplit((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
@@ -325,7 +325,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe void SetFirstSplit( uint value )
       {
          // Pointing this at the wrong record number detaches the existing splits from the header.
-         NativeExports.Tranhead_SetFirstSplit((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetFirstSplit((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -333,7 +333,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get the recNo of the last (opt)split
       public unsafe uint GetLastSplit()
       {
-         uint res = NativeExports.Tranhead_GetLastSplit((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetLastSplit((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
@@ -342,7 +342,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Use with caution!!!
       public unsafe void SetLastSplit( uint value )
       {
-         NativeExports.Tranhead_SetLastSplit((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetLastSplit((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -353,7 +353,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // The count reflects the last save, so it can differ from the chain while the transaction
          // is being edited.
-         uint res = NativeExports.Tranhead_GetNoOfSplits((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetNoOfSplits((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
@@ -361,7 +361,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Set the number of splits
       public unsafe void SetNoOfSplits( uint value )
       {
-         NativeExports.Tranhead_SetNoOfSplits((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetNoOfSplits((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -371,7 +371,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe uint GetNextAccount()
       {
          // Record numbers in the account-ordered list. Zero ends the list in either direction.
-         uint res = NativeExports.Tranhead_GetNextAccount((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetNextAccount((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
@@ -380,7 +380,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Next and previous links must stay mutual: if A's next is B, then B's previous must be
          // A.
-         NativeExports.Tranhead_SetNextAccount((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetNextAccount((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -389,14 +389,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // zero if none
       public unsafe uint GetPrevAccount()
       {
-         uint res = NativeExports.Tranhead_GetPrevAccount((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetPrevAccount((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
 
       public unsafe void SetPrevAccount( uint value )
       {
-         NativeExports.Tranhead_SetPrevAccount((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetPrevAccount((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -406,14 +406,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe uint GetNextBank()
       {
          // Same rule as the account links, but for the list ordered by bank code.
-         uint res = NativeExports.Tranhead_GetNextBank((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetNextBank((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
 
       public unsafe void SetNextBank( uint value )
       {
-         NativeExports.Tranhead_SetNextBank((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetNextBank((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -422,14 +422,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // zero if none
       public unsafe uint GetPrevBank()
       {
-         uint res = NativeExports.Tranhead_GetPrevBank((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetPrevBank((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
 
       public unsafe void SetPrevBank( uint value )
       {
-         NativeExports.Tranhead_SetPrevBank((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetPrevBank((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -438,14 +438,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe uint GetDoctorLink()
       {
          // Stored as an opaque record number. Nothing here validates it.
-         uint res = NativeExports.Tranhead_GetDoctorLink((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetDoctorLink((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
 
       public unsafe void SetDoctorLink( uint value )
       {
-         NativeExports.Tranhead_SetDoctorLink((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetDoctorLink((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -453,14 +453,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get/Set the doctor deleted
       public unsafe short GetDoctorDeleted()
       {
-         short res = NativeExports.Tranhead_GetDoctorDeleted((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetDoctorDeleted((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetDoctorDeleted( short value )
       {
-         NativeExports.Tranhead_SetDoctorDeleted((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetDoctorDeleted((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -468,14 +468,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get/Set the access flag for EFA
       public unsafe sbyte GetAccessFlag()
       {
-         sbyte res = NativeExports.Tranhead_GetAccessFlag((global::CDPersistentTranhead*)NativePtr);
+         sbyte res = Module1.Tranhead_GetAccessFlag((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (sbyte)res;
       }
 
       public unsafe void SetAccessFlag( sbyte value )
       {
-         NativeExports.Tranhead_SetAccessFlag((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
+         Module1.Tranhead_SetAccessFlag((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
          GC.KeepAlive( this );
       }
 
@@ -484,14 +484,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe short GetElecTran()
       {
          // Only 0, 1 and 2 are described. Other values are passed to the engine unchecked.
-         short res = NativeExports.Tranhead_GetElecTran((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetElecTran((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetElecTran( short value )
       {
-         NativeExports.Tranhead_SetElecTran((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetElecTran((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -500,14 +500,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // After the due date the account is eligible for late payment charges
       public unsafe ushort GetDueDate()
       {
-         ushort res = NativeExports.Tranhead_GetDueDate((global::CDPersistentTranhead*)NativePtr);
+         ushort res = Module1.Tranhead_GetDueDate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (ushort)res;
       }
 
       public unsafe void SetDueDate( ushort value )
       {
-         NativeExports.Tranhead_SetDueDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
+         Module1.Tranhead_SetDueDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
          GC.KeepAlive( this );
       }
 
@@ -516,14 +516,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe ushort GetLastChargeDate()
       {
          // Zero means no late payment charge has been made.
-         ushort res = NativeExports.Tranhead_GetLastChargeDate((global::CDPersistentTranhead*)NativePtr);
+         ushort res = Module1.Tranhead_GetLastChargeDate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (ushort)res;
       }
 
       public unsafe void SetLastChargeDate( ushort value )
       {
-         NativeExports.Tranhead_SetLastChargeDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
+         Module1.Tranhead_SetLastChargeDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
          GC.KeepAlive( this );
       }
 
@@ -531,14 +531,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get/Set the flag that says weather or not to include this in the latepayment charge process
       public unsafe sbyte GetFinanceCharge()
       {
-         sbyte res = NativeExports.Tranhead_GetFinanceCharge((global::CDPersistentTranhead*)NativePtr);
+         sbyte res = Module1.Tranhead_GetFinanceCharge((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (sbyte)res;
       }
 
       public unsafe void SetFinanceCharge( sbyte value )
       {
-         NativeExports.Tranhead_SetFinanceCharge((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
+         Module1.Tranhead_SetFinanceCharge((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
          GC.KeepAlive( this );
       }
 
@@ -547,14 +547,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe double GetInterestRate()
       {
          // A rate as a double. The units are whatever the engine's late-charge process expects.
-         double res = NativeExports.Tranhead_GetInterestRate((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetInterestRate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetInterestRate( double value )
       {
-         NativeExports.Tranhead_SetInterestRate((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetInterestRate((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -562,14 +562,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get/Set the posting location used when the TRAN.HEAD is created
       public unsafe short GetPostingLocation()
       {
-         short res = NativeExports.Tranhead_GetPostingLocation((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetPostingLocation((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetPostingLocation( short value )
       {
-         NativeExports.Tranhead_SetPostingLocation((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetPostingLocation((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -577,14 +577,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get/Set disputed flag which signifies whether or not this item is in dispute
       public unsafe short GetDisputed()
       {
-         short res = NativeExports.Tranhead_GetDisputed((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetDisputed((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetDisputed( short value )
       {
-         NativeExports.Tranhead_SetDisputed((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetDisputed((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -594,14 +594,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Currency is an index into the engine's currency table, not a currency code. An sbyte
          // limits it to -128..127.
-         sbyte res = NativeExports.Tranhead_GetCurrency((global::CDPersistentTranhead*)NativePtr);
+         sbyte res = Module1.Tranhead_GetCurrency((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (sbyte)res;
       }
 
       public unsafe void SetCurrency( sbyte value )
       {
-         NativeExports.Tranhead_SetCurrency((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
+         Module1.Tranhead_SetCurrency((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
          GC.KeepAlive( this );
       }
 
@@ -611,14 +611,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // This can differ from GetCurrency when the historical rate belongs to another currency
          // entry.
-         sbyte res = NativeExports.Tranhead_GetCurrencyUsed((global::CDPersistentTranhead*)NativePtr);
+         sbyte res = Module1.Tranhead_GetCurrencyUsed((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (sbyte)res;
       }
 
       public unsafe void SetCurrencyUsed( sbyte value )
       {
-         NativeExports.Tranhead_SetCurrencyUsed((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
+         Module1.Tranhead_SetCurrencyUsed((global::CDPersistentTranhead*)NativePtr, (global::System.SByte)value);
          GC.KeepAlive( this );
       }
 
@@ -626,14 +626,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // euro values
       public unsafe double GetEuroGross()
       {
-         double res = NativeExports.Tranhead_GetEuroGross((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetEuroGross((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetEuroGross( double value )
       {
-         NativeExports.Tranhead_SetEuroGross((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetEuroGross((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -643,14 +643,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Rates are stored, not derived. Changing a rate does not rewrite the stored foreign or
          // euro amounts.
-         double res = NativeExports.Tranhead_GetEuroRate((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetEuroRate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetEuroRate( double value )
       {
-         NativeExports.Tranhead_SetEuroRate((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetEuroRate((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -660,14 +660,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // The gross in the transaction currency is kept separately so that currency changes can
          // be recomputed from it.
-         double res = NativeExports.Tranhead_GetForeignGross((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetForeignGross((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetForeignGross( double value )
       {
-         NativeExports.Tranhead_SetForeignGross((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetForeignGross((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -675,14 +675,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get/Set the foreign rate
       public unsafe double GetForeignRate()
       {
-         double res = NativeExports.Tranhead_GetForeignRate((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetForeignRate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetForeignRate( double value )
       {
-         NativeExports.Tranhead_SetForeignRate((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetForeignRate((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -692,7 +692,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Meaningful only where the engine records a reconciliation date. Otherwise it may stay
          // zero.
-         ushort res = NativeExports.Tranhead_GetReconciledDate((global::CDPersistentTranhead*)NativePtr);
+         ushort res = Module1.Tranhead_GetReconciledDate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (ushort)res;
       }
@@ -700,7 +700,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Set the date reconciled (CC only)
       public unsafe void SetReconciledDate( ushort value )
       {
-         NativeExports.Tranhead_SetReconciledDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
+         Module1.Tranhead_SetReconciledDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
          GC.KeepAlive( this );
       }
 
@@ -710,14 +710,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe ushort GetCFForecastDate()
       {
          // Cash flow fields. The forecast date uses the same 16-bit day number as the other dates.
-         ushort res = NativeExports.Tranhead_GetCFForecastDate((global::CDPersistentTranhead*)NativePtr);
+         ushort res = Module1.Tranhead_GetCFForecastDate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (ushort)res;
       }
 
       public unsafe void SetCFForecastDate( ushort value )
       {
-         NativeExports.Tranhead_SetCFForecastDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
+         Module1.Tranhead_SetCFForecastDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
          GC.KeepAlive( this );
       }
 
@@ -727,14 +727,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       /// </summary>
       public unsafe short GetCFIncluded()
       {
-         short res = NativeExports.Tranhead_GetCFIncluded((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetCFIncluded((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetCFIncluded( short value )
       {
-         NativeExports.Tranhead_SetCFIncluded((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetCFIncluded((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -743,14 +743,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe double GetSettDiscountRate()
       {
          // Zero means no settlement discount applies. Days and rate are read together.
-         double res = NativeExports.Tranhead_GetSettDiscountRate((global::CDPersistentTranhead*)NativePtr);
+         double res = Module1.Tranhead_GetSettDiscountRate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (double)res;
       }
 
       public unsafe void SetSettDiscountRate( double value )
       {
-         NativeExports.Tranhead_SetSettDiscountRate((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
+         Module1.Tranhead_SetSettDiscountRate((global::CDPersistentTranhead*)NativePtr, (global::System.Double)value);
          GC.KeepAlive( this );
       }
 
@@ -760,14 +760,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // The record number locates the row in its table. It can be reused or changed by the
          // engine, unlike GetUnique.
-         uint res = NativeExports.Tranhead_GetRecNo((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetRecNo((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
 
       public unsafe void SetRecNo( uint value )
       {
-         NativeExports.Tranhead_SetRecNo((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetRecNo((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -775,14 +775,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get/Set the flag signifying whether or not this bank charge is applied to the customer
       public unsafe short GetBankChargeIsCustomer()
       {
-         short res = NativeExports.Tranhead_GetBankChargeIsCustomer((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetBankChargeIsCustomer((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetBankChargeIsCustomer( short value )
       {
-         NativeExports.Tranhead_SetBankChargeIsCustomer((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetBankChargeIsCustomer((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -792,14 +792,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Non-zero marks a discount posted against sales invoices rather than an ordinary
          // payment.
-         short res = NativeExports.Tranhead_GetIsDiscount((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetIsDiscount((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetIsDiscount( short value )
       {
-         NativeExports.Tranhead_SetIsDiscount((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetIsDiscount((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -807,14 +807,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Smart Accounts hack. Mark this transaction as a revaluation transaction
       public unsafe short GetIsRevalTransaction()
       {
-         short res = NativeExports.Tranhead_GetIsRevalTransaction((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetIsRevalTransaction((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetIsRevalTransaction( short value )
       {
-         NativeExports.Tranhead_SetIsRevalTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetIsRevalTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -822,14 +822,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Smart Accounts hack. Mark this transaction as the opening balance transaction for a S/A year
       public unsafe short GetIsOpeningBalanceTransaction()
       {
-         short res = NativeExports.Tranhead_GetIsOpeningBalanceTransaction((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetIsOpeningBalanceTransaction((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetIsOpeningBalanceTransaction( short value )
       {
-         NativeExports.Tranhead_SetIsOpeningBalanceTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetIsOpeningBalanceTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -839,42 +839,42 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Next, previous and current recurring entry are record links in the same chain. Keep
          // them mutual when changing one.
-         uint res = NativeExports.Tranhead_GetNextRecurringEntry((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetNextRecurringEntry((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
 
       public unsafe void SetNextRecurringEntry( uint value )
       {
-         NativeExports.Tranhead_SetNextRecurringEntry((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetNextRecurringEntry((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
 
       public unsafe uint GetPrevRecurringEntry()
       {
-         uint res = NativeExports.Tranhead_GetPrevRecurringEntry((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetPrevRecurringEntry((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
 
       public unsafe void SetPrevRecurringEntry( uint value )
       {
-         NativeExports.Tranhead_SetPrevRecurringEntry((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetPrevRecurringEntry((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
 
       public unsafe uint GetRecurringEntry()
       {
-         uint res = NativeExports.Tranhead_GetRecurringEntry((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetRecurringEntry((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
 
       public unsafe void SetRecurringEntry( uint value )
       {
-         NativeExports.Tranhead_SetRecurringEntry((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetRecurringEntry((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -885,28 +885,28 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       /// </summary>
       public unsafe short GetDeposited()
       {
-         short res = NativeExports.Tranhead_GetDeposited((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetDeposited((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetDeposited( short value )
       {
-         NativeExports.Tranhead_SetDeposited((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetDeposited((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
 
       public unsafe ushort GetDepositDate()
       {
-         ushort res = NativeExports.Tranhead_GetDepositDate((global::CDPersistentTranhead*)NativePtr);
+         ushort res = Module1.Tranhead_GetDepositDate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (ushort)res;
       }
 
       public unsafe void SetDepositDate( ushort value )
       {
-         NativeExports.Tranhead_SetDepositDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
+         Module1.Tranhead_SetDepositDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
          GC.KeepAlive( this );
       }
 
@@ -915,7 +915,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe int GetISPNumber()
       {
          // The invoice number is a signed 32-bit value and is passed through without checks.
-         int res = NativeExports.Tranhead_GetISPNumber((global::CDPersistentTranhead*)NativePtr);
+         int res = Module1.Tranhead_GetISPNumber((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (int)res;
       }
@@ -923,7 +923,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Set ISP Invoice Number for sales invoices
       public unsafe void SetISPNumber( int value )
       {
-         NativeExports.Tranhead_SetISPNumber((global::CDPersistentTranhead*)NativePtr, (global::System.Int32)value);
+         Module1.Tranhead_SetISPNumber((global::CDPersistentTranhead*)NativePtr, (global::System.Int32)value);
          GC.KeepAlive( this );
       }
 
@@ -934,14 +934,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       /// </summary>
       public unsafe ushort GetOverriddenClosedLedgerDate()
       {
-         ushort res = NativeExports.Tranhead_GetOverriddenClosedLedgerDate((global::CDPersistentTranhead*)NativePtr);
+         ushort res = Module1.Tranhead_GetOverriddenClosedLedgerDate((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (ushort)res;
       }
 
       public unsafe void SetOverriddenClosedLedgerDate( ushort value )
       {
-         NativeExports.Tranhead_SetOverriddenClosedLedgerDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
+         Module1.Tranhead_SetOverriddenClosedLedgerDate((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
          GC.KeepAlive( this );
       }
 
@@ -949,14 +949,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // Get/Set cash discount days
       public unsafe short GetSettDiscountDays()
       {
-         short res = NativeExports.Tranhead_GetSettDiscountDays((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetSettDiscountDays((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetSettDiscountDays( short value )
       {
-         NativeExports.Tranhead_SetSettDiscountDays((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetSettDiscountDays((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -966,28 +966,28 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       /// </summary>
       public unsafe int GetIsStandardJournalEntry()
       {
-         int res = NativeExports.Tranhead_GetIsStandardJournalEntry((global::CDPersistentTranhead*)NativePtr);
+         int res = Module1.Tranhead_GetIsStandardJournalEntry((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (int)res;
       }
 
       public unsafe void SetIsStandardJournalEntry( int value )
       {
-         NativeExports.Tranhead_SetIsStandardJournalEntry((global::CDPersistentTranhead*)NativePtr, (global::System.Int32)value);
+         Module1.Tranhead_SetIsStandardJournalEntry((global::CDPersistentTranhead*)NativePtr, (global::System.Int32)value);
          GC.KeepAlive( this );
       }
 
 
       public unsafe ushort GetLastEditedOn()
       {
-         ushort res = NativeExports.Tranhead_GetLastEditedOn((global::CDPersistentTranhead*)NativePtr);
+         ushort res = Module1.Tranhead_GetLastEditedOn((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (ushort)res;
       }
 
       public unsafe void SetLastEditedOn( ushort value )
       {
-         NativeExports.Tranhead_SetLastEditedOn((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
+         Module1.Tranhead_SetLastEditedOn((global::CDPersistentTranhead*)NativePtr, (global::System.UInt16)value);
          GC.KeepAlive( this );
       }
 
@@ -997,14 +997,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // Cast by value between the managed and native match-state enums, so their numeric values
          // must match.
-         global::nseTransactionMatchState.eTransactionMatchState res = NativeExports.Tranhead_GetBankFeedMatched((global::CDPersistentTranhead*)NativePtr);
+         global::nseTransactionMatchState.eTransactionMatchState res = Module1.Tranhead_GetBankFeedMatched((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (DalbeZa.nseTransactionMatchState.eTransactionMatchState)res;
       }
 
       public unsafe void SetBankFeedMatched( DalbeZa.nseTransactionMatchState.eTransactionMatchState value )
       {
-         NativeExports.Tranhead_SetBankFeedMatched((global::CDPersistentTranhead*)NativePtr, (global::nseTransactionMatchState.eTransactionMatchState)value);
+         Module1.Tranhead_SetBankFeedMatched((global::CDPersistentTranhead*)NativePtr, (global::nseTransactionMatchState.eTransactionMatchState)value);
          GC.KeepAlive( this );
       }
 
@@ -1013,28 +1013,28 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe byte GetPostedByAccountantLink()
       {
          // A byte flag, unsigned unlike the sbyte flags above.
-         byte res = NativeExports.Tranhead_GetPostedByAccountantLink((global::CDPersistentTranhead*)NativePtr);
+         byte res = Module1.Tranhead_GetPostedByAccountantLink((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (byte)res;
       }
 
       public unsafe void SetPostedByAccountantLink( byte value )
       {
-         NativeExports.Tranhead_SetPostedByAccountantLink((global::CDPersistentTranhead*)NativePtr, (global::System.Byte)value);
+         Module1.Tranhead_SetPostedByAccountantLink((global::CDPersistentTranhead*)NativePtr, (global::System.Byte)value);
          GC.KeepAlive( this );
       }
 
 
       public unsafe int GetPostedByDirectDebitSettlement()
       {
-         int res = NativeExports.Tranhead_GetPostedByDirectDebitSettlement((global::CDPersistentTranhead*)NativePtr);
+         int res = Module1.Tranhead_GetPostedByDirectDebitSettlement((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (int)res;
       }
 
       public unsafe void SetPostedByDirectDebitSettlement( int value )
       {
-         NativeExports.Tranhead_SetPostedByDirectDebitSettlement((global::CDPersistentTranhead*)NativePtr, (global::System.Int32)value);
+         Module1.Tranhead_SetPostedByDirectDebitSettlement((global::CDPersistentTranhead*)NativePtr, (global::System.Int32)value);
          GC.KeepAlive( this );
       }
 
@@ -1042,14 +1042,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe uint GetBankReconciliationID()
       {
          // Identifies the reconciliation session. Zero is not interpreted here.
-         uint res = NativeExports.Tranhead_GetBankReconciliationID((global::CDPersistentTranhead*)NativePtr);
+         uint res = Module1.Tranhead_GetBankReconciliationID((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
 
       public unsafe void SetBankReconciliationID( uint value )
       {
-         NativeExports.Tranhead_SetBankReconciliationID((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
+         Module1.Tranhead_SetBankReconciliationID((global::CDPersistentTranhead*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -1058,7 +1058,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe short GetIsImportedTransaction()
       {
          // Non-zero marks a transaction created by import.
-         short res = NativeExports.Tranhead_GetIsImportedTransaction((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetIsImportedTransaction((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
@@ -1066,7 +1066,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // CAS-05622-R7VM9Q For internal use only
       public unsafe void SetIsImportedTransaction( short value )
       {
-         NativeExports.Tranhead_SetIsImportedTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetIsImportedTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -1080,7 +1080,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // A zero result does not prove exclusion for every company data version. The caller
          // decides, or reads the flag through GetpStruct.
-         short res = NativeExports.Tranhead_GetIsIncludedInBankRecOpeningBalance((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetIsIncludedInBankRecOpeningBalance((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
@@ -1098,21 +1098,21 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe void SetIsIncludedInBankRecOpeningBalance( short value )
       {
          // The flag is stored whatever the transaction type. Invoices are not rejected.
-         NativeExports.Tranhead_SetIsIncludedInBankRecOpeningBalance((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetIsIncludedInBankRecOpeningBalance((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
 
       public unsafe short GetIsAutoPostedTransaction()
       {
-         short res = NativeExports.Tranhead_GetIsAutoPostedTransaction((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetIsAutoPostedTransaction((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetIsAutoPostedTransaction( short value )
       {
-         NativeExports.Tranhead_SetIsAutoPostedTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetIsAutoPostedTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -1121,28 +1121,28 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // This flag is not kept in step with the attachment records automatically. Whoever adds
          // or removes attachments sets it.
-         short res = NativeExports.Tranhead_GetHasAttachments((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetHasAttachments((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetHasAttachments( short value )
       {
-         NativeExports.Tranhead_SetHasAttachments((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetHasAttachments((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
 
       public unsafe short GetHasExternalLink()
       {
-         short res = NativeExports.Tranhead_GetHasExternalLink((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetHasExternalLink((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetHasExternalLink( short value )
       {
-         NativeExports.Tranhead_SetHasExternalLink((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetHasExternalLink((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -1150,14 +1150,14 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       // V17 CIS
       public unsafe short GetIsCISTransaction()
       {
-         short res = NativeExports.Tranhead_GetIsCISTransaction((global::CDPersistentTranhead*)NativePtr);
+         short res = Module1.Tranhead_GetIsCISTransaction((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (short)res;
       }
 
       public unsafe void SetIsCISTransaction( short value )
       {
-         NativeExports.Tranhead_SetIsCISTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
+         Module1.Tranhead_SetIsCISTransaction((global::CDPersistentTranhead*)NativePtr, (global::System.Int16)value);
          GC.KeepAlive( this );
       }
 
@@ -1168,7 +1168,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // The index is passed to the engine unchecked. Keep it within 0 and
          // GetReservedElementCount() - 1.
-         byte res = NativeExports.Tranhead_GetReservedElement((global::CDPersistentTranhead*)NativePtr, (global::System.Int32)index);
+         byte res = Module1.Tranhead_GetReservedElement((global::CDPersistentTranhead*)NativePtr, (global::System.Int32)index);
          GC.KeepAlive( this );
          return (byte)res;
       }
@@ -1178,7 +1178,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          // The count of reserved bytes held by this instance. It bounds valid indexes for get and
          // set.
-         int res = NativeExports.Tranhead_GetReservedElementCount((global::CDPersistentTranhead*)NativePtr);
+         int res = Module1.Tranhead_GetReservedElementCount((global::CDPersistentTranhead*)NativePtr);
          GC.KeepAlive( this );
          return (int)res;
       }
@@ -1186,7 +1186,7 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       public unsafe void SetReservedElement( byte value, int index )
       {
          // Value comes before index here, the reverse of the getter's single argument.
-         NativeExports.Tranhead_SetReservedElement((global::CDPersistentTranhead*)NativePtr, (global::System.Byte)value, (global::System.Int32)index);
+         Module1.Tranhead_SetReservedElement((global::CDPersistentTranhead*)NativePtr, (global::System.Byte)value, (global::System.Int32)index);
          GC.KeepAlive( this );
       }
 
@@ -1226,6 +1226,20 @@ public partial class CDPersistentTranhead : CDIndexedPersistentObject
       {
          base.Dispose( false );
       }
+   }
+
+   /// <summary>
+   /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+   /// first, so a second call frees nothing.
+   /// </summary>
+   private unsafe void ReleaseNative()
+   {
+       if (this.__ownsNativeInstance && this.NativePtr != null)
+       {
+           var __native = this.NativePtr;
+           this.NativePtr = null;
+           global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentTranhead));
+       }
    }
    #endregion Dispose/Finalize
 }

@@ -49,7 +49,7 @@ public partial class CDPersistentTransactionAttachment : CDIndexedPersistentObje
       {
          // The returned struct wrapper does not own the native memory. It is valid only while this
          // object lives.
-         global::TransactionAttachment* res = NativeExports.TransactionAttachment_GetpStruct((global::CDPersistentTransactionAttachment*)NativePtr);
+         global::TransactionAttachment* res = Module1.TransactionAttachment_GetpStruct((global::CDPersistentTransactionAttachment*)NativePtr);
          GC.KeepAlive( this );
          // A null native pointer becomes null rather than a wrapper.
          if (res == (void*)null) return null;
@@ -60,7 +60,7 @@ public partial class CDPersistentTransactionAttachment : CDIndexedPersistentObje
       public unsafe uint GetTransactionID()
       {
          // Holds the transaction header's unique id, not its record number.
-         uint res = NativeExports.TransactionAttachment_GetTransactionID((global::CDPersistentTransactionAttachment*)NativePtr);
+         uint res = Module1.TransactionAttachment_GetTransactionID((global::CDPersistentTransactionAttachment*)NativePtr);
          GC.KeepAlive( this );
          return (uint)res;
       }
@@ -70,7 +70,7 @@ public partial class CDPersistentTransactionAttachment : CDIndexedPersistentObje
       {
          // Changing it moves the attachment to another transaction. The header's attachment flag
          // is not updated here.
-         NativeExports.TransactionAttachment_SetTransactionID((global::CDPersistentTransactionAttachment*)NativePtr, (global::System.UInt32)value);
+         Module1.TransactionAttachment_SetTransactionID((global::CDPersistentTransactionAttachment*)NativePtr, (global::System.UInt32)value);
          GC.KeepAlive( this );
       }
 
@@ -80,7 +80,7 @@ public partial class CDPersistentTransactionAttachment : CDIndexedPersistentObje
       public unsafe byte GetReservedElement( int index )
       {
          // The index must stay within 0 and GetReservedElementCount() - 1. It is not checked here.
-         byte res = NativeExports.TransactionAttachment_GetReservedElement((global::CDPersistentTransactionAttachment*)NativePtr, (global::System.Int32)index);
+         byte res = Module1.TransactionAttachment_GetReservedElement((global::CDPersistentTransactionAttachment*)NativePtr, (global::System.Int32)index);
          GC.KeepAlive( this );
          return (byte)res;
       }
@@ -88,14 +88,14 @@ public partial class CDPersistentTransactionAttachment : CDIndexedPersistentObje
       // Return the number of allocated reservedelement values, in this CDPersistentTransactionAttachment instance
       public unsafe int GetReservedElementCount()
       {
-         int res = NativeExports.TransactionAttachment_GetReservedElementCount((global::CDPersistentTransactionAttachment*)NativePtr);
+         int res = Module1.TransactionAttachment_GetReservedElementCount((global::CDPersistentTransactionAttachment*)NativePtr);
          GC.KeepAlive( this );
          return (int)res;
       }
 
       public unsafe void SetReservedElement( byte value, int index )
       {
-         NativeExports.TransactionAttachment_SetReservedElement((global::CDPersistentTransactionAttachment*)NativePtr, (global::System.Byte)value, (global::System.Int32)index);
+         Module1.TransactionAttachment_SetReservedElement((global::CDPersistentTransactionAttachment*)NativePtr, (global::System.Byte)value, (global::System.Int32)index);
          GC.KeepAlive( this );
       }
 
@@ -132,6 +132,20 @@ public partial class CDPersistentTransactionAttachment : CDIndexedPersistentObje
       {
          base.Dispose( false );
       }
+   }
+
+   /// <summary>
+   /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+   /// first, so a second call frees nothing.
+   /// </summary>
+   private unsafe void ReleaseNative()
+   {
+       if (this.__ownsNativeInstance && this.NativePtr != null)
+       {
+           var __native = this.NativePtr;
+           this.NativePtr = null;
+           global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentTransactionAttachment));
+       }
    }
    #endregion Dispose/Finalize
 }

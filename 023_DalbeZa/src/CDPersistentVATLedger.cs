@@ -8,6 +8,11 @@ namespace DalbeZa
 {
     internal unsafe partial class ProjectRecordCollection : IEnumerable<global::DalbeZa.CBProjectRecord>
     {
+        public ProjectRecordCollection(global::NativeProjectRecordCollection* native)
+        {
+            this.NativePtr = native;
+        }
+
         public global::NativeProjectRecordCollection* NativePtr;
 
         private void Destruct()
@@ -36,6 +41,30 @@ namespace DalbeZa
             // second release.
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeProjectRecordCollection));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectRecord> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.CBProjectRecordEnumerator((global::NativeProjectRecord*) global::Module1.ProjectRecordCollection_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
 
     internal unsafe class ProjectRecordSequence : ProjectRecordCollection, ISequence<global::DalbeZa.CBProjectRecord>
@@ -46,6 +75,23 @@ namespace DalbeZa
         /// </summary>
         public ProjectRecordSequence(global::NativeProjectRecordSequence* native) : base((global::NativeProjectRecordCollection*) native)
         {
+        }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.ProjectRecordSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBProjectRecord Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.ProjectRecordSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBProjectRecord.__CreateInstance(new global::System.IntPtr(__native));
         }
     }
 }
@@ -106,6 +152,20 @@ namespace DalbeZa
                 base.Dispose(disposing);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBUserToolbarState));
+            }
+        }
     }
 
     internal unsafe partial class UserToolbarStateEnumerator : IEnumerator<global::DalbeZa.CBUserToolbarState>
@@ -121,7 +181,7 @@ namespace DalbeZa
         /// Getter-only auto property: it never changes after construction unless another part of
         /// this partial class sets the backing field.
         /// </summary>
-        public virtual global::DalbeZa.CBUserToolbarState Current {get;}
+        public virtual global::DalbeZa.CBUserToolbarState Current {get; private set;}
         global::System.Object global::System.Collections.IEnumerator.Current => Current;
 
         [HandleProcessCorruptedStateExceptions]
@@ -134,6 +194,39 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.UserToolbarStateEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBUserToolbarState.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.UserToolbarStateEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeUserToolbarStateEnumerator));
+            }
         }
     }
 }
@@ -239,6 +332,20 @@ namespace DalbeZa
                 base.Dispose(disposing);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBVATLedgerRecord));
+            }
+        }
     }
 
     internal unsafe partial class VatLedgerRecordEnumerator : IEnumerator<global::DalbeZa.CBVATLedgerRecord>
@@ -250,7 +357,7 @@ namespace DalbeZa
             ReleaseNative();
         }
 
-        public virtual global::DalbeZa.CBVATLedgerRecord Current {get;}
+        public virtual global::DalbeZa.CBVATLedgerRecord Current {get; private set;}
         global::System.Object global::System.Collections.IEnumerator.Current => Current;
 
         [HandleProcessCorruptedStateExceptions]
@@ -265,6 +372,39 @@ namespace DalbeZa
             // Suppressing finalization after release prevents the native enumerator from being
             // freed twice.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.VatLedgerRecordEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBVATLedgerRecord.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.VatLedgerRecordEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeVatLedgerRecordEnumerator));
+            }
         }
     }
 }
@@ -361,6 +501,20 @@ namespace DalbeZa
                 base.Dispose(disposing);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBVATReturnArchive));
+            }
+        }
     }
 
     internal unsafe partial class VatReturnArchiveEnumerator : IEnumerator<global::DalbeZa.CBVATReturnArchive>
@@ -372,7 +526,7 @@ namespace DalbeZa
             ReleaseNative();
         }
 
-        public virtual global::DalbeZa.CBVATReturnArchive Current {get;}
+        public virtual global::DalbeZa.CBVATReturnArchive Current {get; private set;}
         global::System.Object global::System.Collections.IEnumerator.Current => Current;
 
         [HandleProcessCorruptedStateExceptions]
@@ -385,6 +539,39 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.VatReturnArchiveEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBVATReturnArchive.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.VatReturnArchiveEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeVatReturnArchiveEnumerator));
+            }
         }
     }
 }
@@ -477,6 +664,20 @@ namespace DalbeZa
                 base.Dispose(disposing);
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBVATReturnReceipt));
+            }
+        }
     }
 
     internal unsafe partial class VatReturnReceiptEnumerator : IEnumerator<global::DalbeZa.CBVATReturnReceipt>
@@ -488,7 +689,7 @@ namespace DalbeZa
             ReleaseNative();
         }
 
-        public virtual global::DalbeZa.CBVATReturnReceipt Current {get;}
+        public virtual global::DalbeZa.CBVATReturnReceipt Current {get; private set;}
         global::System.Object global::System.Collections.IEnumerator.Current => Current;
 
         [HandleProcessCorruptedStateExceptions]
@@ -503,6 +704,39 @@ namespace DalbeZa
             // The native enumerator has been released, so finalization is suppressed to keep
             // release to a single call.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.VatReturnReceiptEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBVATReturnReceipt.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.VatReturnReceiptEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeVatReturnReceiptEnumerator));
+            }
         }
     }
 }

@@ -7,6 +7,17 @@ namespace DalbeZa
     
     public unsafe partial class CDPrimaryKey : ICppInstance, IDisposable
     {
+        public CDPrimaryKey(global::CDPrimaryKey* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDPrimaryKey(global::CDPrimaryKey* native)
+            : this(native, false)
+        {
+        }
+
         private unsafe global::CDPrimaryKey* nativeInstance;
         
         protected bool __ownsNativeInstance;
@@ -63,7 +74,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe ulong GetNumIndexFields()
         {
-            uint __ret = Module.CDPrimaryKey_GetNumIndexFields(this.nativeInstance);
+            uint __ret = Module1.CDPrimaryKey_GetNumIndexFields(this.nativeInstance);
             // KeepAlive after each native call stops a finalizer from releasing the key while the
             // call is still using the pointer.
             global::System.GC.KeepAlive(this);
@@ -73,20 +84,20 @@ namespace DalbeZa
         public unsafe void SetIndex(uint nDataRecno)
         {
             // The record number is handed to the native key unchanged.
-            Module.CDPrimaryKey_SetIndex(this.nativeInstance, nDataRecno);
+            Module1.CDPrimaryKey_SetIndex(this.nativeInstance, nDataRecno);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe uint GetIndex()
         {
-            uint __ret = Module.CDPrimaryKey_GetIndex(this.nativeInstance);
+            uint __ret = Module1.CDPrimaryKey_GetIndex(this.nativeInstance);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe bool IsIndexedKey()
         {
-            bool __ret = Module.CDPrimaryKey_IsIndexedKey(this.nativeInstance);
+            bool __ret = Module1.CDPrimaryKey_IsIndexedKey(this.nativeInstance);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -110,6 +121,20 @@ namespace DalbeZa
             this.Dispose(disposing: true);
             // After an explicit release, the finalizer is not needed.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDPrimaryKey));
+            }
         }
     }
 }

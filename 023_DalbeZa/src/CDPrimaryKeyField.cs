@@ -46,7 +46,7 @@ namespace DalbeZa
         public unsafe CDPrimaryKeyField()
         {
             this.__ownsNativeInstance = true;
-            global::CDPrimaryKeyField* __allocated = (global::CDPrimaryKeyField*)Module.@new(24);
+            global::CDPrimaryKeyField* __allocated = (global::CDPrimaryKeyField*)Module1.@new(24);
             bool __constructed = false;
             global::CDPrimaryKeyField* __ret;
             try
@@ -54,7 +54,7 @@ namespace DalbeZa
                 // A null allocation leaves nativeInstance null instead of throwing.
                 if (__allocated != null)
                 {
-                    __ret = Module.CDPrimaryKeyField_CDPrimaryKeyField(__allocated);
+                    __ret = Module1.CDPrimaryKeyField_CDPrimaryKeyField(__allocated);
                 }
                 else
                 {
@@ -68,7 +68,7 @@ namespace DalbeZa
                 // leak. On success, ownership passes to this wrapper.
                 if (!__constructed)
                 {
-                    Module.delete((void*)__allocated, 24);
+                    Module1.delete((void*)__allocated, 24);
                 }
             }
             this.nativeInstance = __ret;
@@ -122,8 +122,8 @@ namespace DalbeZa
                     {
                         // The destructor runs before the free, and the freed size of 24 matches
                         // the allocation.
-                        Module.CDPrimaryKeyField_CDPrimaryKeyField_Destructor(__native);
-                        Module.delete((void*)__native, 24);
+                        Module1.CDPrimaryKeyField_CDPrimaryKeyField_Destructor(__native);
+                        Module1.delete((void*)__native, 24);
                     }
                 }
             }
@@ -160,7 +160,7 @@ namespace DalbeZa
                     throw new ArgumentNullException("value", "Cannot be null because it is passed by value.");
                 }
                 // Writes through the native setter into the value embedded at offset 8.
-                Module.CDPrimaryKeyField_m_fieldValue_Set((global::CDFieldValue*)((byte*)this.nativeInstance + 8), value.NativePtr);
+                Module1.CDPrimaryKeyField_m_fieldValue_Set((global::CDFieldValue*)((byte*)this.nativeInstance + 8), value.NativePtr);
                 global::System.GC.KeepAlive(this);
             }
         }

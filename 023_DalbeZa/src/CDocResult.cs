@@ -8,6 +8,17 @@ namespace DalbeZa
     /// </summary>
     public unsafe partial class CDocResult : ICppInstance, IDisposable
     {
+        public CDocResult(global::CDocResult* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDocResult(global::CDocResult* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every property below dereferences NativePtr at a fixed offset without a null check, so
         /// it must point to a live native CDocResult for as long as the wrapper is used.
@@ -218,6 +229,20 @@ namespace DalbeZa
             Module1.ResetDocResultFields(NativePtr);
             // Keeps the wrapper reachable until the native reset has returned.
             GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __InitMarshalStructs()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDocResult));
+            }
         }
     }
 }

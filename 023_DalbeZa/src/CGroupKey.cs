@@ -16,6 +16,6 @@ public struct CGroupKey
     public static unsafe void Destruct(global::CGroupKey* native)
     {
         // Runs the native destructor in place. The memory itself is not released here.
-        NativeMethods.CGroupKey_Destruct(native);
+        Module1.CGroupKey_Destruct(native);
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public unsafe partial class CIEventLogger : ICppInstance, IDisposable
     {
+        public CIEventLogger(global::CIEventLogger* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CIEventLogger(global::CIEventLogger* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// The members take implicit values, Critical = 0 through Low = 3, so reordering them
         /// changes each member's number.
@@ -77,6 +88,20 @@ namespace DalbeZa
             Dispose(true);
             // __Finalize has already run, so the finalizer is suppressed to avoid a second pass.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CIEventLogger));
+            }
         }
     }
 }

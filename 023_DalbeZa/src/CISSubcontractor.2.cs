@@ -18,7 +18,7 @@ namespace DalbeZa
         {
             Release();
         }
-        public virtual CBCISSubcontractor Current { get; }
+        public virtual CBCISSubcontractor Current { get; private set; }
         object IEnumerator.Current => Current;
         /// <summary>
         /// Release runs whether or not disposing is true, so both paths free the native enumerator
@@ -38,6 +38,39 @@ namespace DalbeZa
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.SubcontractorEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBCISSubcontractor.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.SubcontractorEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::SubcontractorEnumeratorNative));
+            }
         }
     }
     /// <summary>

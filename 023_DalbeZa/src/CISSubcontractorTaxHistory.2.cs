@@ -10,6 +10,11 @@ namespace DalbeZa
 {
     internal unsafe partial class TaxHistoryEnumerable : IEnumerable<CBCISSubcontractorTaxHistory>
     {
+        public TaxHistoryEnumerable(global::TaxHistoryEnumerableNative* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw pointer to the native enumerable; it is public and mutable, so its lifetime is tied
         /// to Release and not to the GC.
@@ -44,6 +49,30 @@ namespace DalbeZa
             // second time from that path.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBCISSubcontractorTaxHistory> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.TaxHistoryEnumerator((global::TaxHistoryEnumeratorNative*) global::Module1.TaxHistoryEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::TaxHistoryEnumerableNative));
+            }
+        }
     }
     internal unsafe partial class TaxHistorySequence : TaxHistoryEnumerable, ISequence<CBCISSubcontractorTaxHistory>
     {
@@ -53,6 +82,23 @@ namespace DalbeZa
         /// </summary>
         public TaxHistorySequence(TaxHistorySequenceNative* nativePtr) : base((TaxHistoryEnumerableNative*) nativePtr)
         {
+        }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.TaxHistorySequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBCISSubcontractorTaxHistory Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.TaxHistorySequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBCISSubcontractorTaxHistory.__CreateInstance(new global::System.IntPtr(__native));
         }
     }
     /// <summary>
@@ -110,12 +156,17 @@ namespace DalbeZa
     }
     internal unsafe partial class TaxHistoryEnumerator : IEnumerator<CBCISSubcontractorTaxHistory>
     {
+        public TaxHistoryEnumerator(global::TaxHistoryEnumeratorNative* native)
+        {
+            this.NativePtr = native;
+        }
+
         public TaxHistoryEnumeratorNative* NativePtr;
         private void Destroy()
         {
             Release();
         }
-        public virtual CBCISSubcontractorTaxHistory Current { get; }
+        public virtual CBCISSubcontractorTaxHistory Current { get; private set; }
         object IEnumerator.Current => Current;
         [HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose(bool disposing)
@@ -131,6 +182,39 @@ namespace DalbeZa
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.TaxHistoryEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBCISSubcontractorTaxHistory.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.TaxHistoryEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void Release()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::TaxHistoryEnumeratorNative));
+            }
         }
     }
 }

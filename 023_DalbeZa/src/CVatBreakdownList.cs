@@ -9,6 +9,17 @@ namespace DalbeZa
     ///</summary>
     public unsafe partial class CVatBreakdownList : ICppInstance, IDisposable
     {
+        public CVatBreakdownList(global::CVatBreakdownList* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CVatBreakdownList(global::CVatBreakdownList* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Wraps a native breakdown list. Reset and GetItems act on the list's current item, which
         /// is held on the native side.
@@ -116,6 +127,20 @@ namespace DalbeZa
             this.Dispose(true);
             // Finalization is suppressed after the release, so the list is not finalized again.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CVatBreakdownList));
+            }
         }
     }
 }

@@ -131,7 +131,7 @@ namespace DalbeZa
                     // NativePtr is cleared before the delete, so disposing twice frees the record
                     // only once.
                     NativePtr = null;
-                    global::Module__Internal.delete_(__native, 96);
+                    global::Module1.delete_(__native, 96);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -142,7 +142,7 @@ namespace DalbeZa
         {
             // The value is cast with no range check. A stored number with no matching enum member
             // comes back as that bare number.
-            var __ret = Module__Internal.GetRefn(NativePtr);
+            var __ret = Module1.GetRefn(NativePtr);
             global::System.GC.KeepAlive(this);
             return (DalbeZa.eChartPrimaryCategories.eChartPrimaryCategories)__ret;
         }
@@ -152,7 +152,7 @@ namespace DalbeZa
         {
             // This converts by numeric value between the managed and native enum types, so both
             // must keep the same numbering.
-            Module__Internal.SetRefn(NativePtr, (global::eChartPrimaryCategories.eChartPrimaryCategories)value);
+            Module1.SetRefn(NativePtr, (global::eChartPrimaryCategories.eChartPrimaryCategories)value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -160,21 +160,21 @@ namespace DalbeZa
         public unsafe void RemoveSpacePadding()
         {
             // This works in place. Title arrays read earlier are copies and are not updated.
-            Module__Internal.RemoveSpacePadding(NativePtr);
+            Module1.RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
         // Add any space padding to the end of character fields..
         public unsafe void AddSpacePadding()
         {
-            Module__Internal.AddSpacePadding(NativePtr);
+            Module1.AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
         // Initialise this object..
         public unsafe void Initialise()
         {
-            Module__Internal.Initialise(NativePtr);
+            Module1.Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         

@@ -54,7 +54,7 @@ namespace DalbeZa
                 {
                     global::System.IntPtr __native = new global::System.IntPtr(NativePtr);
                     NativePtr = (global::CommunicationAddress*) 0;
-                    global::DalbeZa.NativeMethods.delete(__native.ToPointer(), 53);
+                    global::Module1.delete(__native.ToPointer(), 53);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -147,71 +147,71 @@ namespace DalbeZa
         /// </summary>
         public eTraderType.eTraderType GetAccountType()
         {
-            global::eTraderType.eTraderType result = NativeMethods.CommunicationAddress_GetAccountType(NativePtr);
+            global::eTraderType.eTraderType result = Module1.CommunicationAddress_GetAccountType(NativePtr);
             GC.KeepAlive(this);
             return (eTraderType.eTraderType)result;
         }
 
         public void SetAccountType(eTraderType.eTraderType value)
         {
-            NativeMethods.CommunicationAddress_SetAccountType(NativePtr, (global::eTraderType.eTraderType)value);
+            Module1.CommunicationAddress_SetAccountType(NativePtr, (global::eTraderType.eTraderType)value);
             GC.KeepAlive(this);
         }
 
         public uint GetLetterTypeID()
         {
-            uint result = NativeMethods.CommunicationAddress_GetLetterTypeID(NativePtr);
+            uint result = Module1.CommunicationAddress_GetLetterTypeID(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetLetterTypeID(uint value)
         {
-            NativeMethods.CommunicationAddress_SetLetterTypeID(NativePtr, value);
+            Module1.CommunicationAddress_SetLetterTypeID(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public int GetAddressNumber()
         {
-            int result = NativeMethods.CommunicationAddress_GetAddressNumber(NativePtr);
+            int result = Module1.CommunicationAddress_GetAddressNumber(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetAddressNumber(int value)
         {
-            NativeMethods.CommunicationAddress_SetAddressNumber(NativePtr, value);
+            Module1.CommunicationAddress_SetAddressNumber(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public short GetPreferredEmail()
         {
-            short result = NativeMethods.CommunicationAddress_GetPreferredEmail(NativePtr);
+            short result = Module1.CommunicationAddress_GetPreferredEmail(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetPreferredEmail(short value)
         {
-            NativeMethods.CommunicationAddress_SetPreferredEmail(NativePtr, value);
+            Module1.CommunicationAddress_SetPreferredEmail(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            NativeMethods.CommunicationAddress_RemoveSpacePadding(NativePtr);
+            Module1.CommunicationAddress_RemoveSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            NativeMethods.CommunicationAddress_AddSpacePadding(NativePtr);
+            Module1.CommunicationAddress_AddSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            NativeMethods.CommunicationAddress_Initialise(NativePtr);
+            Module1.CommunicationAddress_Initialise(NativePtr);
             GC.KeepAlive(this);
         }
     

@@ -53,7 +53,7 @@ namespace DalbeZa
                 {
                     global::System.IntPtr __native = new global::System.IntPtr(NativePtr);
                     NativePtr = (global::ConnectedCloudSettings*) 0;
-                    global::DalbeZa.NativeMethods.delete(__native.ToPointer(), 706);
+                    global::Module1.delete(__native.ToPointer(), 706);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -149,32 +149,32 @@ namespace DalbeZa
 
         public int GetRegistrationCount()
         {
-            int result = NativeMethods.ConnectedCloudSettings_GetRegistrationCount(NativePtr);
+            int result = Module1.ConnectedCloudSettings_GetRegistrationCount(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetRegistrationCount(int value)
         {
-            NativeMethods.ConnectedCloudSettings_SetRegistrationCount(NativePtr, value);
+            Module1.ConnectedCloudSettings_SetRegistrationCount(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            NativeMethods.ConnectedCloudSettings_RemoveSpacePadding(NativePtr);
+            Module1.ConnectedCloudSettings_RemoveSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            NativeMethods.ConnectedCloudSettings_AddSpacePadding(NativePtr);
+            Module1.ConnectedCloudSettings_AddSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            NativeMethods.ConnectedCloudSettings_Initialise(NativePtr);
+            Module1.ConnectedCloudSettings_Initialise(NativePtr);
             GC.KeepAlive(this);
         }
     

@@ -8,6 +8,6 @@ internal unsafe struct NativeHandle2
     [global::System.Runtime.CompilerServices.SpecialName]
     public static unsafe void Destroy(global::NativeHandle2* instance)
     {
-        NativeMethods.iob(instance);
+        Module1.iob(instance);
     }
 }

@@ -144,6 +144,17 @@ namespace DalbeZa
 
     public unsafe partial class MockObjectACollection : ICppInstance, System.IDisposable
     {
+        public MockObjectACollection(global::MockObjectACollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public MockObjectACollection(global::MockObjectACollection* native)
+            : this(native, false)
+        {
+        }
+
         public global::MockObjectACollection* NativePtr { get; set; }
 
         public virtual System.IntPtr __Instance
@@ -241,6 +252,20 @@ namespace DalbeZa
 			 Module1.tsl(__ptr, updateIt);
 			GC.KeepAlive(this);
 		}
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void Destroy()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::MockObjectACollection));
+            }
+        }
 		#endregion
 	}
 }

@@ -79,7 +79,7 @@ namespace DalbeZa
                 if ((native_to_delete != null)) {
                     global::CustomAlert* copy_of_native_to_delete = native_to_delete;
                     this.__native = null;
-                     { __ThunkHelpers.delete((void*)copy_of_native_to_delete, unchecked((uint)848)); }
+                     { Module1.delete((void*)copy_of_native_to_delete, unchecked((uint)848)); }
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -260,57 +260,57 @@ namespace DalbeZa
         public unsafe uint GetUniqueID() {
             // KeepAlive keeps this wrapper reachable until the native call using its pointer has
             // returned. The same holds for every helper call below.
-            uint __ret = __ThunkHelpers.CustomAlert_GetUniqueID(this.__native);
+            uint __ret = Module1.CustomAlert_GetUniqueID(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetUniqueID(uint @value) {
-            __ThunkHelpers.CustomAlert_SetUniqueID(this.__native, @value);
+            Module1.CustomAlert_SetUniqueID(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe ushort GetCreatedDate() {
-            ushort __ret = __ThunkHelpers.CustomAlert_GetCreatedDate(this.__native);
+            ushort __ret = Module1.CustomAlert_GetCreatedDate(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetCreatedDate(ushort @value) {
-            __ThunkHelpers.CustomAlert_SetCreatedDate(this.__native, @value);
+            Module1.CustomAlert_SetCreatedDate(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe uint GetDisplayIn() {
-            uint __ret = __ThunkHelpers.CustomAlert_GetDisplayIn(this.__native);
+            uint __ret = Module1.CustomAlert_GetDisplayIn(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetDisplayIn(uint @value) {
-            __ThunkHelpers.CustomAlert_SetDisplayIn(this.__native, @value);
+            Module1.CustomAlert_SetDisplayIn(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe short GetDisplayAsPopup() {
-            short __ret = __ThunkHelpers.CustomAlert_GetDisplayAsPopup(this.__native);
+            short __ret = Module1.CustomAlert_GetDisplayAsPopup(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetDisplayAsPopup(short @value) {
-            __ThunkHelpers.CustomAlert_SetDisplayAsPopup(this.__native, @value);
+            Module1.CustomAlert_SetDisplayAsPopup(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe short GetIsActive() {
-            short __ret = __ThunkHelpers.CustomAlert_GetIsActive(this.__native);
+            short __ret = Module1.CustomAlert_GetIsActive(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetIsActive(short @value) {
-            __ThunkHelpers.CustomAlert_SetIsActive(this.__native, @value);
+            Module1.CustomAlert_SetIsActive(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -319,13 +319,13 @@ namespace DalbeZa
         /// must keep the same underlying values.
         /// </summary>
         public unsafe global::DalbeZa.nseCustomAlertType.eCustomAlertType _GetType() {
-            global::nseCustomAlertType.eCustomAlertType __ret = __ThunkHelpers.CustomAlert__GetType(this.__native);
+            global::nseCustomAlertType.eCustomAlertType __ret = Module1.CustomAlert__GetType(this.__native);
             global::System.GC.KeepAlive(this);
             return ((global::DalbeZa.nseCustomAlertType.eCustomAlertType)(__ret));
         }
         
         public unsafe void SetType(global::DalbeZa.nseCustomAlertType.eCustomAlertType @value) {
-            __ThunkHelpers.CustomAlert_SetType(this.__native, ((global::nseCustomAlertType.eCustomAlertType)(@value)));
+            Module1.CustomAlert_SetType(this.__native, ((global::nseCustomAlertType.eCustomAlertType)(@value)));
             global::System.GC.KeepAlive(this);
         }
         
@@ -333,34 +333,34 @@ namespace DalbeZa
         /// The index goes to the native helper as given, with no range check on the managed side.
         /// </summary>
         public unsafe byte GetReservedElement(int index) {
-            byte __ret = __ThunkHelpers.CustomAlert_GetReservedElement(this.__native, index);
+            byte __ret = Module1.CustomAlert_GetReservedElement(this.__native, index);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe int GetReservedElementCount() {
-            int __ret = __ThunkHelpers.CustomAlert_GetReservedElementCount(this.__native);
+            int __ret = Module1.CustomAlert_GetReservedElementCount(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetReservedElement(byte @value, int index) {
-            __ThunkHelpers.CustomAlert_SetReservedElement(this.__native, @value, index);
+            Module1.CustomAlert_SetReservedElement(this.__native, @value, index);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding() {
-            __ThunkHelpers.CustomAlert_RemoveSpacePadding(this.__native);
+            Module1.CustomAlert_RemoveSpacePadding(this.__native);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding() {
-            __ThunkHelpers.CustomAlert_AddSpacePadding(this.__native);
+            Module1.CustomAlert_AddSpacePadding(this.__native);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise() {
-            __ThunkHelpers.CustomAlert_Initialise(this.__native);
+            Module1.CustomAlert_Initialise(this.__native);
             global::System.GC.KeepAlive(this);
         }
         

@@ -150,5 +150,19 @@ namespace DalbeZa
                 ((global::DIndexFilterOptimiser*) NativePtr)->m_bOptimiseOnMultiFieldIndexes = value;
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void avmk()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::DIndexFilterOptimiser));
+            }
+        }
     }
 }

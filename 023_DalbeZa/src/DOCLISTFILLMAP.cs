@@ -65,7 +65,7 @@ namespace DalbeZa
                     // Nulling the field first turns repeated disposal into a no-op instead of a
                     // second native delete.
                     __nativeInstance = null;
-                    __Internal.Delete(__native, 264u);
+                    global::Module1.Delete(__native, 264u);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -84,7 +84,7 @@ namespace DalbeZa
                     __array = new sbyte[260];
                     for (int i = 0; i < 260; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szLine[i];
+                        __array[i] = ((global::DOCLISTFILLMAP*) __nativeInstance)->szLine[i];
                     }
                 }
                 return __array;
@@ -99,7 +99,7 @@ namespace DalbeZa
                     if (value.Length != 260)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 260; ++i)
-                        ((__Internal*) __nativeInstance)->szLine[i] = value[i];
+                        ((global::DOCLISTFILLMAP*) __nativeInstance)->szLine[i] = value[i];
                 }
             }
         }
@@ -116,13 +116,13 @@ namespace DalbeZa
             }
             set
             {
-                ((__Internal*)__nativeInstance)->eErrorType = (int) value;
+                ((global::DOCLISTFILLMAP*) __nativeInstance)->eErrorType = (int) value;
             }
         }
 
         public unsafe DalbeZa.nseErrorMessageTypes.eErrorMessageTypes GetErrorType()
         {
-            var __ret = __Internal.GetErrorType(__nativeInstance);
+            var __ret = global::Module1.GetErrorType(__nativeInstance);
             // Keeps the wrapper alive so the finalizer cannot delete an owned line during the
             // native call.
             global::System.GC.KeepAlive(this);
@@ -133,25 +133,25 @@ namespace DalbeZa
         
         public unsafe void SetErrorType(DalbeZa.nseErrorMessageTypes.eErrorMessageTypes value)
         {
-            __Internal.SetErrorType((__nativeInstance), (global::nseErrorMessageTypes.eErrorMessageTypes) value);
+            global::Module1.SetErrorType((__nativeInstance), (global::nseErrorMessageTypes.eErrorMessageTypes) value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((__nativeInstance));
+            global::Module1.RemoveSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((__nativeInstance));
+            global::Module1.AddSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise()
         {
-            __Internal.Initialise((__nativeInstance));
+            global::Module1.Initialise((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
 

@@ -33,7 +33,7 @@ namespace DalbeZa
 
         public unsafe void CollectStatistics()
         {
-            NativeMethods.ohz((global::CBAnalyticsStatistics*) NativePtr);
+            Module1.ohz((global::CBAnalyticsStatistics*) NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
@@ -42,7 +42,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe bool HasChanged(int oldVal, int newVal)
         {
-            var __ret = NativeMethods.ohy((global::CBAnalyticsStatistics*) NativePtr, oldVal, newVal);
+            var __ret = Module1.ohy((global::CBAnalyticsStatistics*) NativePtr, oldVal, newVal);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -59,7 +59,7 @@ namespace DalbeZa
 
                 finally
                 {
-                    base.Dispose(disposing: true);
+                    base.Dispose(true);
                 }
             }
             else
@@ -71,8 +71,22 @@ namespace DalbeZa
 
                 finally
                 {
-                    base.Dispose(disposing: false);
+                    base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dtorphase1()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAnalyticsStatistics));
             }
         }
     }
@@ -88,7 +102,7 @@ namespace DalbeZa
             __dtorphase1();
         }
 
-        public virtual global::DalbeZa.CBAnalyticsStatistics Current { get; }
+        public virtual global::DalbeZa.CBAnalyticsStatistics Current { get; private set; }
 
         object global::System.Collections.IEnumerator.Current
         {
@@ -111,6 +125,39 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CBAnalyticsStatisticsEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBAnalyticsStatistics.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CBAnalyticsStatisticsEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __dtorphase1()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeAnalyticsEnumerator));
+            }
         }
     }
 
@@ -197,8 +244,8 @@ namespace DalbeZa
                 {
                     // The native cleanup runs before the 32-byte block is freed. Freeing first
                     // would leave the cleanup reading freed memory.
-                    NativeMethods.oil((global::BankCloudContext*) __native);
-                    NativeMethods.delete((void*) __native, 32);
+                    Module1.oil((global::BankCloudContext*) __native);
+                    Module1.delete((void*) __native, 32);
                 }
             }
 
@@ -241,7 +288,7 @@ namespace DalbeZa
         {
             // The native int is cast without a range check, so an unknown value becomes an
             // undefined CLOSType member.
-            var __ret = NativeMethods.CLGetOSType();
+            var __ret = Module1.CLGetOSType();
             return (CLOSType) __ret;
         }
     }
@@ -278,7 +325,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void ClearNonDuplicateFields()
         {
-            NativeMethods.ojg((global::CBAsset*) NativePtr);
+            Module1.ojg((global::CBAsset*) NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
@@ -296,7 +343,7 @@ namespace DalbeZa
 
                 finally
                 {
-                    base.Dispose(disposing: true);
+                    base.Dispose(true);
                 }
             }
             else
@@ -308,8 +355,22 @@ namespace DalbeZa
 
                 finally
                 {
-                    base.Dispose(disposing: false);
+                    base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __dtorphase1()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAsset));
             }
         }
     }

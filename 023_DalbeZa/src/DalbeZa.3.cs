@@ -6,6 +6,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBBankRecDifferenceCollection : ICppInstance, IDisposable
     {
+        public CBBankRecDifferenceCollection(global::CBBankRecDifferenceCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBankRecDifferenceCollection(global::CBBankRecDifferenceCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every public member hands this pointer to NativeModule with no null test in between.
         /// </summary>
@@ -64,7 +75,7 @@ namespace DalbeZa
         {
             // Reinterprets the wrapper pointer as the native-module type; the address passed is
             // unchanged.
-            uint __ret = NativeModule.RecDifferenceGetPageSize((CBBankRecDifferenceCollectionNative*)NativePtr);
+            uint __ret = Module1.RecDifferenceGetPageSize((CBBankRecDifferenceCollectionNative*)NativePtr);
             // Keeps this wrapper reachable until the native call returns. Without it, the
             // collector could finalize the wrapper while the call is still using NativePtr,
             // releasing the native object underneath it.
@@ -77,25 +88,25 @@ namespace DalbeZa
         /// </summary>
         public void SetPageSize(uint uiPageSize)
         {
-            NativeModule.RecDifferenceSetPageSize((CBBankRecDifferenceCollectionNative*)NativePtr, uiPageSize);
+            Module1.RecDifferenceSetPageSize((CBBankRecDifferenceCollectionNative*)NativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            NativeModule.RecDifferenceSetIndexHint((CBBankRecDifferenceCollectionNative*)NativePtr, uiIndexNo);
+            Module1.RecDifferenceSetIndexHint((CBBankRecDifferenceCollectionNative*)NativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            NativeModule.RecDifferenceSetPageStart((CBBankRecDifferenceCollectionNative*)NativePtr, uiPageStart);
+            Module1.RecDifferenceSetPageStart((CBBankRecDifferenceCollectionNative*)NativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            uint __ret = NativeModule.RecDifferenceGetPageStart((CBBankRecDifferenceCollectionNative*)NativePtr);
+            uint __ret = Module1.RecDifferenceGetPageStart((CBBankRecDifferenceCollectionNative*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -106,14 +117,14 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool Delete()
         {
-            bool __ret = NativeModule.RecDifferenceDelete((CBBankRecDifferenceCollectionNative*)NativePtr);
+            bool __ret = Module1.RecDifferenceDelete((CBBankRecDifferenceCollectionNative*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
         {
-            NativeModule.RecDifferenceUpdateProgressOnMoveNext((CBBankRecDifferenceCollectionNative*)NativePtr, updateIt);
+            Module1.RecDifferenceUpdateProgressOnMoveNext((CBBankRecDifferenceCollectionNative*)NativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -135,6 +146,20 @@ namespace DalbeZa
             // time on an object already released.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBankRecDifferenceCollection));
+            }
+        }
     }
 }
 
@@ -142,6 +167,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBBankReconciliationCollection : ICppInstance, IDisposable
     {
+        public CBBankReconciliationCollection(global::CBBankReconciliationCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBankReconciliationCollection(global::CBBankReconciliationCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBBankReconciliationCollection* nativePtr;
 
         protected bool __ownsNativeInstance;
@@ -191,7 +227,7 @@ namespace DalbeZa
         // Public access
         public uint GetPageSize()
         {
-            uint __ret = NativeModule.ReconciliationGetPageSize((CBBankReconciliationCollectionNative*)NativePtr);
+            uint __ret = Module1.ReconciliationGetPageSize((CBBankReconciliationCollectionNative*)NativePtr);
             // Keeps the wrapper alive until the native call returns, for the same reason as in
             // CBBankRecDifferenceCollection.
             GC.KeepAlive(this);
@@ -200,25 +236,25 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            NativeModule.ReconciliationSetPageSize((CBBankReconciliationCollectionNative*)NativePtr, uiPageSize);
+            Module1.ReconciliationSetPageSize((CBBankReconciliationCollectionNative*)NativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            NativeModule.ReconciliationSetIndexHint((CBBankReconciliationCollectionNative*)NativePtr, uiIndexNo);
+            Module1.ReconciliationSetIndexHint((CBBankReconciliationCollectionNative*)NativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            NativeModule.ReconciliationSetPageStart((CBBankReconciliationCollectionNative*)NativePtr, uiPageStart);
+            Module1.ReconciliationSetPageStart((CBBankReconciliationCollectionNative*)NativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            uint __ret = NativeModule.ReconciliationGetPageStart((CBBankReconciliationCollectionNative*)NativePtr);
+            uint __ret = Module1.ReconciliationGetPageStart((CBBankReconciliationCollectionNative*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -226,14 +262,14 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool Delete()
         {
-            bool __ret = NativeModule.ReconciliationDelete((CBBankReconciliationCollectionNative*)NativePtr);
+            bool __ret = Module1.ReconciliationDelete((CBBankReconciliationCollectionNative*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
         {
-            NativeModule.ReconciliationUpdateProgressOnMoveNext((CBBankReconciliationCollectionNative*)NativePtr, updateIt);
+            Module1.ReconciliationUpdateProgressOnMoveNext((CBBankReconciliationCollectionNative*)NativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -253,6 +289,20 @@ namespace DalbeZa
             // Prevents finalization from releasing the native object a second time.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBankReconciliationCollection));
+            }
+        }
     }
 }
 
@@ -260,6 +310,17 @@ namespace DalbeZa
 {
     public unsafe partial class CBBankRemitCollection : ICppInstance, IDisposable
     {
+        public CBBankRemitCollection(global::CBBankRemitCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBBankRemitCollection(global::CBBankRemitCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBBankRemitCollection* nativePtr;
 
         protected bool __ownsNativeInstance;
@@ -309,7 +370,7 @@ namespace DalbeZa
         // Public access
         public uint GetPageSize()
         {
-            uint __ret = NativeModule.RemitGetPageSize((CBBankRemitCollectionNative*)NativePtr);
+            uint __ret = Module1.RemitGetPageSize((CBBankRemitCollectionNative*)NativePtr);
             // Keeps the wrapper alive until the native call returns, so finalization cannot
             // release the native object mid-call.
             GC.KeepAlive(this);
@@ -318,25 +379,25 @@ namespace DalbeZa
 
         public void SetPageSize(uint uiPageSize)
         {
-            NativeModule.RemitSetPageSize((CBBankRemitCollectionNative*)NativePtr, uiPageSize);
+            Module1.RemitSetPageSize((CBBankRemitCollectionNative*)NativePtr, uiPageSize);
             GC.KeepAlive(this);
         }
 
         public void SetIndexHint(uint uiIndexNo)
         {
-            NativeModule.RemitSetIndexHint((CBBankRemitCollectionNative*)NativePtr, uiIndexNo);
+            Module1.RemitSetIndexHint((CBBankRemitCollectionNative*)NativePtr, uiIndexNo);
             GC.KeepAlive(this);
         }
 
         public void SetPageStart(uint uiPageStart)
         {
-            NativeModule.RemitSetPageStart((CBBankRemitCollectionNative*)NativePtr, uiPageStart);
+            Module1.RemitSetPageStart((CBBankRemitCollectionNative*)NativePtr, uiPageStart);
             GC.KeepAlive(this);
         }
 
         public uint GetPageStart()
         {
-            uint __ret = NativeModule.RemitGetPageStart((CBBankRemitCollectionNative*)NativePtr);
+            uint __ret = Module1.RemitGetPageStart((CBBankRemitCollectionNative*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -344,14 +405,14 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public bool Delete()
         {
-            bool __ret = NativeModule.RemitDelete((CBBankRemitCollectionNative*)NativePtr);
+            bool __ret = Module1.RemitDelete((CBBankRemitCollectionNative*)NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void UpdateProgressOnMoveNext([MarshalAs(UnmanagedType.U1)] bool updateIt)
         {
-            NativeModule.RemitUpdateProgressOnMoveNext((CBBankRemitCollectionNative*)NativePtr, updateIt);
+            Module1.RemitUpdateProgressOnMoveNext((CBBankRemitCollectionNative*)NativePtr, updateIt);
             GC.KeepAlive(this);
         }
 
@@ -370,6 +431,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Prevents finalization from releasing the native object a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FinalizeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBBankRemitCollection));
+            }
         }
     }
 }

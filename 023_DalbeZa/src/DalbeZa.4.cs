@@ -69,6 +69,20 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBContactHistoryContactType));
+            }
+        }
     }
 
     unsafe internal partial class ContactHistoryContactTypeEnumerator : IEnumerator<CBContactHistoryContactType>
@@ -80,7 +94,7 @@ namespace DalbeZa
 
         public virtual CBContactHistoryContactType Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
@@ -105,6 +119,39 @@ namespace DalbeZa
             // second time from the finalizer thread.
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ContactHistoryContactTypeEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBContactHistoryContactType.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ContactHistoryContactTypeEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::ContactHistoryContactTypeEnumeratorNative));
+            }
         }
     }
     unsafe public static class ContactHistoryContactTypeMarshaller
@@ -208,7 +255,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool ApplyT1TaxCodeRate(double dfVatRate)
         {
-            var __ret = Module.__P_ApplyT1TaxCodeRate((global::CBControl*)this.NativePtr, dfVatRate);
+            var __ret = Module1.__P_ApplyT1TaxCodeRate((global::CBControl*)this.NativePtr, dfVatRate);
             // Keeps the wrapper reachable until the native call returns, so a finalizer cannot
             // release the native object while it is still in use.
             GC.KeepAlive(this);
@@ -218,7 +265,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsControlAccountAvailable(DalbeZa.eControlAccountEnum.eControlAccountEnum eControlAccount)
         {
-            var __ret = Module.__P_IsControlAccountAvailable((global::CBControl*)this.NativePtr, (global::eControlAccountEnum.eControlAccountEnum)eControlAccount);
+            var __ret = Module1.__P_IsControlAccountAvailable((global::CBControl*)this.NativePtr, (global::eControlAccountEnum.eControlAccountEnum)eControlAccount);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -226,7 +273,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool CanModifyControlAcc(int iControlAccount)
         {
-            var __ret = Module.__P_CanModifyControlAcc((global::CBControl*)this.NativePtr, iControlAccount);
+            var __ret = Module1.__P_CanModifyControlAcc((global::CBControl*)this.NativePtr, iControlAccount);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -234,7 +281,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool AreSalesTaxAndPurchaseTaxTheSameNominal()
         {
-            var __ret = Module.__P_AreSalesTaxAndPurchaseTaxTheSameNominal((global::CBControl*)this.NativePtr);
+            var __ret = Module1.__P_AreSalesTaxAndPurchaseTaxTheSameNominal((global::CBControl*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -244,7 +291,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe int GetTaxElementCount()
         {
-            var __ret = Module.__P_GetTaxElementCount((global::CBControl*)this.NativePtr);
+            var __ret = Module1.__P_GetTaxElementCount((global::CBControl*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -256,19 +303,33 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool IsMajorControlAccountIndex(DalbeZa.eControlAccountEnum.eControlAccountEnum eControlAccount)
         {
-            return Module.__P_IsMajorControlAccountIndex((global::eControlAccountEnum.eControlAccountEnum)eControlAccount);
+            return Module1.__P_IsMajorControlAccountIndex((global::eControlAccountEnum.eControlAccountEnum)eControlAccount);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool IsSalesTaxTypeControlAccountIndex(DalbeZa.eControlAccountEnum.eControlAccountEnum eControlAccount)
         {
-            return Module.__P_IsSalesTaxTypeControlAccountIndex((global::eControlAccountEnum.eControlAccountEnum)eControlAccount);
+            return Module1.__P_IsSalesTaxTypeControlAccountIndex((global::eControlAccountEnum.eControlAccountEnum)eControlAccount);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool IsSalesOrPurchaseTaxTypeControlAccountIndex(DalbeZa.eControlAccountEnum.eControlAccountEnum eControlAccount)
         {
-            return Module.__P_IsSalesOrPurchaseTaxTypeControlAccountIndex((global::eControlAccountEnum.eControlAccountEnum)eControlAccount);
+            return Module1.__P_IsSalesOrPurchaseTaxTypeControlAccountIndex((global::eControlAccountEnum.eControlAccountEnum)eControlAccount);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBControl));
+            }
         }
     }
     public partial class CBTax : CDPersistentTax
@@ -326,7 +387,7 @@ namespace DalbeZa
             global::CBTax* __1 = (global::CBTax*) o.NativePtr;
             // Equality is decided by the native equality operator on the two objects, not by
             // reference identity of the managed wrappers.
-            var __ret = Module.__ZeqRK5CBTaxS1_(__0, __1);
+            var __ret = Module1.__ZeqRK5CBTaxS1_(__0, __1);
             return __ret;
         }
 
@@ -341,14 +402,14 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsForPostponedAccounting()
         {
-            var __ret = Module.__P_IsForPostponedAccounting((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsForPostponedAccounting((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe int GetNumber()
         {
-            var __ret = Module.__P_GetNumber((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_GetNumber((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -356,7 +417,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsIrishImport()
         {
-            var __ret = Module.__P_IsIrishImport((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsIrishImport((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -364,7 +425,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEuroSaleForPostBrexit()
         {
-            var __ret = Module.__P_IsEuroSaleForPostBrexit((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsEuroSaleForPostBrexit((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -372,7 +433,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEuroPurchaseForPostBrexit()
         {
-            var __ret = Module.__P_IsEuroPurchaseForPostBrexit((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsEuroPurchaseForPostBrexit((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -380,7 +441,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEuroSale()
         {
-            var __ret = Module.__P_IsEuroSale((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsEuroSale((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -388,7 +449,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEuroSaleForGoods()
         {
-            var __ret = Module.__P_IsEuroSaleForGoods((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsEuroSaleForGoods((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -396,7 +457,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEuroSaleForServices()
         {
-            var __ret = Module.__P_IsEuroSaleForServices((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsEuroSaleForServices((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -404,7 +465,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEuroPurchaseForGoods()
         {
-            var __ret = Module.__P_IsEuroPurchaseForGoods((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsEuroPurchaseForGoods((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -412,7 +473,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEuroPurchaseForServices()
         {
-            var __ret = Module.__P_IsEuroPurchaseForServices((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsEuroPurchaseForServices((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -420,7 +481,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsUKNonCustomsUnionExportSales()
         {
-            var __ret = Module.__P_IsUKNonCustomsUnionExportSales((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsUKNonCustomsUnionExportSales((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -428,7 +489,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsUKNonCustomsUnionImportPurchase()
         {
-            var __ret = Module.__P_IsUKNonCustomsUnionImportPurchase((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsUKNonCustomsUnionImportPurchase((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -436,7 +497,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsUKNonCustomsUnionImportOrExport()
         {
-            var __ret = Module.__P_IsUKNonCustomsUnionImportOrExport((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsUKNonCustomsUnionImportOrExport((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -444,7 +505,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEuroPurchase()
         {
-            var __ret = Module.__P_IsEuroPurchase((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsEuroPurchase((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -452,7 +513,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsEuroPurchaseZeroRate()
         {
-            var __ret = Module.__P_IsEuroPurchaseZeroRate((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsEuroPurchaseZeroRate((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -460,7 +521,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsNonVatable()
         {
-            var __ret = Module.__P_IsNonVatable((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsNonVatable((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -468,7 +529,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsExempt()
         {
-            var __ret = Module.__P_IsExempt((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsExempt((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -476,7 +537,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsInUse()
         {
-            var __ret = Module.__P_IsInUse((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsInUse((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -484,7 +545,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsCISReverseCharge()
         {
-            var __ret = Module.__P_IsCISReverseCharge((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsCISReverseCharge((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -492,7 +553,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsDomesticReverseCharge()
         {
-            var __ret = Module.__P_IsDomesticReverseCharge((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsDomesticReverseCharge((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -500,7 +561,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsReverseCharge()
         {
-            var __ret = Module.__P_IsReverseCharge((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsReverseCharge((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -508,7 +569,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsNonReverseChargeZeroRate()
         {
-            var __ret = Module.__P_IsNonReverseChargeZeroRate((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsNonReverseChargeZeroRate((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -516,7 +577,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsZeroRate()
         {
-            var __ret = Module.__P_IsZeroRate((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsZeroRate((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -524,7 +585,7 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public unsafe bool IsIrishNonECPostPoned()
         {
-            var __ret = Module.__P_IsIrishNonECPostPoned((global::CBTax*)this.NativePtr);
+            var __ret = Module1.__P_IsIrishNonECPostPoned((global::CBTax*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -535,7 +596,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe double CalculateFromNet(double dfNet)
         {
-            var __ret = Module.__P_CalculateFromNet((global::CBTax*)this.NativePtr, dfNet);
+            var __ret = Module1.__P_CalculateFromNet((global::CBTax*)this.NativePtr, dfNet);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -545,7 +606,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe double CalculateFromGross(double dfGross)
         {
-            var __ret = Module.__P_CalculateFromGross((global::CBTax*)this.NativePtr, dfGross);
+            var __ret = Module1.__P_CalculateFromGross((global::CBTax*)this.NativePtr, dfGross);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -555,7 +616,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe double CalculateNetFromGross(double dfGross)
         {
-            var __ret = Module.__P_CalculateNetFromGross((global::CBTax*)this.NativePtr, dfGross);
+            var __ret = Module1.__P_CalculateNetFromGross((global::CBTax*)this.NativePtr, dfGross);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -566,13 +627,13 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool isValidVATRate(double arg_VAT_rate)
         {
-            return Module.__P_isValidVATRate(arg_VAT_rate);
+            return Module1.__P_isValidVATRate(arg_VAT_rate);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool TaxCodeIsValid(int taxCode)
         {
-            return Module.__P_TaxCodeIsValid(taxCode);
+            return Module1.__P_TaxCodeIsValid(taxCode);
         }
 
         /// <summary>
@@ -581,12 +642,12 @@ namespace DalbeZa
         /// </summary>
         public static double CalculateTaxFromGrossRatio(double dfTax, double dfNet, double dfGross)
         {
-            return Module.__P_CalculateTaxFromGrossRatio(dfTax, dfNet, dfGross);
+            return Module1.__P_CalculateTaxFromGrossRatio(dfTax, dfNet, dfGross);
         }
 
         public static double CalculateNetFromGrossRatio(double dfTax, double dfNet, double dfGross)
         {
-            return Module.__P_CalculateNetFromGrossRatio(dfTax, dfNet, dfGross);
+            return Module1.__P_CalculateNetFromGrossRatio(dfTax, dfNet, dfGross);
         }
 
         /// <summary>
@@ -595,7 +656,7 @@ namespace DalbeZa
         /// </summary>
         public static double CalculateProRataTax(double dfBaseNet, double dfBaseTax, double cumulativeGrossPaid, double paymentAmount)
         {
-            return Module.__P_CalculateProRataTax(dfBaseNet, dfBaseTax, cumulativeGrossPaid, paymentAmount);
+            return Module1.__P_CalculateProRataTax(dfBaseNet, dfBaseTax, cumulativeGrossPaid, paymentAmount);
         }
 
         [HandleProcessCorruptedStateExceptions]
@@ -627,10 +688,29 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBTax));
+            }
+        }
     }
 
     unsafe internal partial class TaxEnumerable : IEnumerable<CBTax>
     {
+        public TaxEnumerable(global::TaxEnumerableNative* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw native pointer; it stays valid only until Dispose calls __Finalize.
         /// </summary>
@@ -658,6 +738,30 @@ namespace DalbeZa
             Dispose(true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::TaxEnumerableNative));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBTax> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.TaxEnumerator((global::TaxEnumeratorNative*) global::Module1.TaxEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
 
     unsafe internal partial class TaxSequence : TaxEnumerable, ISequence<CBTax>
@@ -667,6 +771,23 @@ namespace DalbeZa
         /// </summary>
         public TaxSequence(TaxSequenceNative* nativePtr) : base((TaxEnumerableNative*) nativePtr)
         {
+        }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.TaxSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBTax Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.TaxSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBTax.__CreateInstance(new global::System.IntPtr(__native));
         }
     }
     unsafe public static class TaxMarshaller
@@ -701,6 +822,11 @@ namespace DalbeZa
 
     unsafe internal partial class TaxEnumerator : IEnumerator<CBTax>
     {
+        public TaxEnumerator(global::TaxEnumeratorNative* native)
+        {
+            this.NativePtr = native;
+        }
+
         public TaxEnumeratorNative* NativePtr;
 
         object global::System.Collections.IEnumerator.Current
@@ -710,7 +836,7 @@ namespace DalbeZa
 
         public virtual CBTax Current
         {
-            get;
+            get; private set;
         }
 
         private void __Destruct()
@@ -728,6 +854,39 @@ namespace DalbeZa
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.TaxEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBTax.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.TaxEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::TaxEnumeratorNative));
+            }
         }
     }
 }

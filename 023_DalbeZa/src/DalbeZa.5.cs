@@ -71,6 +71,20 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvoicePaymentsProviderForeignSetting));
+            }
+        }
     } // DalbeZa.CBInvoicePaymentsProviderForeignSetting
 
     /// <summary>A custom <see cref="System.Collections.Generic.IEnumerator{T}"/> for native <see cref="global::CBInvoicePaymentsProviderForeignSetting" />.</summary>
@@ -87,7 +101,7 @@ namespace DalbeZa
         }
         public virtual DalbeZa.CBInvoicePaymentsProviderForeignSetting Current
         {
-            get;
+            get; private set;
         }
         /// <summary>
         /// The non-generic Current returns the same object as the typed property, boxed as object.
@@ -111,6 +125,39 @@ namespace DalbeZa
             // Dispose(true) has already released the native state, so finalization is suppressed
             // to stop the finalizer from releasing it a second time.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ForeignSettingEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBInvoicePaymentsProviderForeignSetting.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ForeignSettingEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::ForeignSettingNative));
+            }
         }
     } // DalbeZa.ForeignSettingEnumerator
     public static class ForeignSettingMarshaller
@@ -191,7 +238,7 @@ namespace DalbeZa
             // The native pointer is cast back to the derived native type because the wrapper
             // stores it as its base type. Both are the same address, so the call sees the full
             // object.
-            var __ret = NativeMethods.CBINVRECURBase_GetInactiveAccount((global::CBINVRECURBase*)NativePtr);
+            var __ret = Module1.CBINVRECURBase_GetInactiveAccount((global::CBINVRECURBase*)NativePtr);
             // Keeps this wrapper reachable until the native call has returned. Without it, the
             // wrapper could be finalized mid-call, and its finalizer would release the native
             // object the call is still reading.
@@ -226,6 +273,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBINVRECURBase));
             }
         }
     } // DalbeZa.CBINVRECURBase
@@ -280,6 +341,20 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvRecur));
+            }
+        }
     } // DalbeZa.CBInvRecur
 
     public unsafe partial class CBInvRecurItem : DalbeZa.CBInvoiceItem
@@ -332,6 +407,20 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBInvRecurItem));
+            }
+        }
     } // DalbeZa.CBInvRecurItem
 
     /// <summary>A custom <see cref="System.Collections.Generic.IEnumerator{T}"/> for native <see cref="global::CBInvRecurItem" />.</summary>
@@ -344,7 +433,7 @@ namespace DalbeZa
         }
         public virtual DalbeZa.CBInvRecurItem Current
         {
-            get;
+            get; private set;
         }
         object System.Collections.IEnumerator.Current => Current;
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -365,6 +454,39 @@ namespace DalbeZa
             // Suppressing finalization after explicit disposal keeps the native enumeration state
             // from being released twice.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.InvRecurItemEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBInvRecurItem.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.InvRecurItemEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::InvRecurItemNative));
+            }
         }
     } // DalbeZa.InvRecurItemEnumerator
     public static class InvRecurItemMarshaller
@@ -411,7 +533,7 @@ namespace DalbeZa
         }
         public virtual DalbeZa.CBInvRecur Current
         {
-            get;
+            get; private set;
         }
         object System.Collections.IEnumerator.Current => Current;
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -431,6 +553,39 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Same rule as the other enumerators: after Dispose(true) the finalizer must not run.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.InvRecurEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBInvRecur.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.InvRecurEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::InvRecurNative));
+            }
         }
     } // DalbeZa.InvRecurEnumerator
     public static class InvRecurMarshaller
@@ -484,7 +639,7 @@ internal struct NativeValue
     {
         // The native destroy routine runs in place on the given address. The pointer must be
         // non-null and point to a live value, and it must not be used for that value afterwards.
-        NativeMethods.NativeValue_Destroy(value);
+        Module1.NativeValue_Destroy(value);
     }
 } // NativeValue
 
@@ -544,6 +699,20 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBLaunchPadTaskState));
+            }
+        }
     } // DalbeZa.CBLaunchPadTaskState
 
     /// <summary>A custom <see cref="System.Collections.Generic.IEnumerator{T}"/> for native <see cref="global::CBLaunchPadTaskState" />.</summary>
@@ -556,7 +725,7 @@ namespace DalbeZa
         }
         public virtual DalbeZa.CBLaunchPadTaskState Current
         {
-            get;
+            get; private set;
         }
         object System.Collections.IEnumerator.Current => Current;
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -577,6 +746,39 @@ namespace DalbeZa
             // After explicit disposal the finalizer is skipped so the native state is released
             // once.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.TaskStateEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBLaunchPadTaskState.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.TaskStateEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::TaskStateNative));
+            }
         }
     } // DalbeZa.TaskStateEnumerator
     public static class TaskStateMarshaller

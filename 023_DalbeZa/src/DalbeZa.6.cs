@@ -150,6 +150,20 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectResource));
+            }
+        }
     }
 
     public unsafe partial class CBProjectTransaction : global::DalbeZa.CDPersistentProjectTransaction
@@ -420,10 +434,29 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectTransaction));
+            }
+        }
     }
 
     internal partial class ProjectTransactionEnumerable : global::System.Collections.Generic.IEnumerable<global::DalbeZa.CBProjectTransaction>
     {
+        public unsafe ProjectTransactionEnumerable(global::cbj* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// This holds the raw native sequence; ReleaseNativeObject frees it on either Dispose path.
         /// </summary>
@@ -458,6 +491,30 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::cbj));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectTransaction> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.ProjectTransactionEnumerator((global::ale*) global::Module1.ProjectTransactionEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
 
     internal class ProjectTransactionSequence : global::DalbeZa.ProjectTransactionEnumerable, global::DalbeZa.ISequence<CBProjectTransaction>
@@ -470,10 +527,32 @@ namespace DalbeZa
             : base((global::cbj*) nativePtr)
         {
         }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.ProjectTransactionSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBProjectTransaction Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.ProjectTransactionSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBProjectTransaction.__CreateInstance(new global::System.IntPtr(__native));
+        }
     }
 
     internal partial class ProjectResourceEnumerable : global::System.Collections.Generic.IEnumerable<global::DalbeZa.CBProjectResource>
     {
+        public unsafe ProjectResourceEnumerable(global::cbm* native)
+        {
+            this.NativePtr = native;
+        }
+
         public unsafe cbm* NativePtr;
 
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
@@ -497,6 +576,30 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::cbm));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectResource> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.ProjectResourceEnumerator((global::cbs*) global::Module1.ProjectResourceEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
 
     internal class ProjectResourceSequence : global::DalbeZa.ProjectResourceEnumerable, global::DalbeZa.ISequence<CBProjectResource>
@@ -507,6 +610,23 @@ namespace DalbeZa
         public unsafe ProjectResourceSequence(global::cbn* nativePtr)
             : base((global::cbm*) nativePtr)
         {
+        }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.ProjectResourceSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBProjectResource Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.ProjectResourceSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBProjectResource.__CreateInstance(new global::System.IntPtr(__native));
         }
     }
 
@@ -619,6 +739,11 @@ namespace DalbeZa
 
     internal unsafe partial class ProjectTransactionEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectTransaction>
     {
+        public ProjectTransactionEnumerator(global::ale* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// The native iterator is released by ReleaseNativeObject on both Dispose paths.
         /// </summary>
@@ -629,7 +754,7 @@ namespace DalbeZa
         /// </summary>
         public virtual global::DalbeZa.CBProjectTransaction Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current => Current;
@@ -652,15 +777,53 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ProjectTransactionEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBProjectTransaction.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ProjectTransactionEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::ale));
+            }
+        }
     }
 
     internal unsafe partial class ProjectResourceEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectResource>
     {
+        public ProjectResourceEnumerator(global::cbs* native)
+        {
+            this.NativePtr = native;
+        }
+
         public unsafe cbs* NativePtr;
 
         public virtual global::DalbeZa.CBProjectResource Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current => Current;
@@ -680,6 +843,39 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ProjectResourceEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBProjectResource.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ProjectResourceEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::cbs));
+            }
         }
     }
 
@@ -735,6 +931,11 @@ namespace DalbeZa
 
     internal partial class ProjectCostCodeEnumerable : global::System.Collections.Generic.IEnumerable<global::DalbeZa.CBProjectCostCode>
     {
+        public unsafe ProjectCostCodeEnumerable(global::cck* native)
+        {
+            this.NativePtr = native;
+        }
+
         public unsafe cck* NativePtr;
 
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
@@ -758,6 +959,30 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::cck));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectCostCode> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.ProjectCostCodeEnumerator((global::ccc*) global::Module1.ProjectCostCodeEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
 
     internal class ProjectCostCodeSequence : global::DalbeZa.ProjectCostCodeEnumerable, global::DalbeZa.ISequence<CBProjectCostCode>
@@ -769,15 +994,37 @@ namespace DalbeZa
             : base((global::cck*) nativePtr)
         {
         }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.ProjectCostCodeSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBProjectCostCode Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.ProjectCostCodeSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBProjectCostCode.__CreateInstance(new global::System.IntPtr(__native));
+        }
     }
 
     internal unsafe partial class ProjectCostCodeEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectCostCode>
     {
+        public ProjectCostCodeEnumerator(global::ccc* native)
+        {
+            this.NativePtr = native;
+        }
+
         public unsafe ccc* NativePtr;
 
         public virtual global::DalbeZa.CBProjectCostCode Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current => Current;
@@ -798,10 +1045,48 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ProjectCostCodeEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBProjectCostCode.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ProjectCostCodeEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::ccc));
+            }
+        }
     }
 
     internal partial class ProjectBudgetEnumerable : global::System.Collections.Generic.IEnumerable<global::DalbeZa.CBProjectBudget>
     {
+        public unsafe ProjectBudgetEnumerable(global::cbp* native)
+        {
+            this.NativePtr = native;
+        }
+
         public unsafe cbp* NativePtr;
 
         global::System.Collections.IEnumerator global::System.Collections.IEnumerable.GetEnumerator()
@@ -825,6 +1110,30 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::cbp));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectBudget> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.CBProjectBudgetEnumerator((global::NativeCBProjectBudgetEnumerator*) global::Module1.ProjectBudgetEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     }
 
     internal class ProjectBudgetSequence : global::DalbeZa.ProjectBudgetEnumerable, global::DalbeZa.ISequence<CBProjectBudget>
@@ -836,6 +1145,23 @@ namespace DalbeZa
             : base((global::cbp*) nativePtr)
         {
         }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.ProjectBudgetSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBProjectBudget Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.ProjectBudgetSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBProjectBudget.__CreateInstance(new global::System.IntPtr(__native));
+        }
     }
 
     internal unsafe partial class ProjectCostTypeEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectCostType>
@@ -844,7 +1170,7 @@ namespace DalbeZa
 
         public virtual global::DalbeZa.CBProjectCostType Current
         {
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current => Current;
@@ -866,6 +1192,39 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ProjectCostTypeEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBProjectCostType.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ProjectCostTypeEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeObject()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::ccq));
+            }
         }
     }
 }

@@ -4,6 +4,17 @@ namespace DalbeZa
 
     public unsafe partial class CBPurchaseOrderItemCollection : ICppInstance, IDisposable
     {
+        public CBPurchaseOrderItemCollection(global::CBPurchaseOrderItemCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBPurchaseOrderItemCollection(global::CBPurchaseOrderItemCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every method passes this pointer to Module1 unchanged, so it must stay valid until
         /// ReleaseNative runs.
@@ -138,10 +149,35 @@ namespace DalbeZa
             // object that has nothing left to free.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBPurchaseOrderItemCollection));
+            }
+        }
     }
 
     public unsafe partial class CBPurchaseOrderRecurCollection : ICppInstance, IDisposable
     {
+        public CBPurchaseOrderRecurCollection(global::CBPurchaseOrderRecurCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBPurchaseOrderRecurCollection(global::CBPurchaseOrderRecurCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same layout and rules as CBPurchaseOrderItemCollection. Only the native type and the
         /// Module1 entry points differ.
@@ -247,10 +283,35 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBPurchaseOrderRecurCollection));
+            }
+        }
     }
 
     public unsafe partial class CBPurchaseOrderRecurItemCollection : ICppInstance, IDisposable
     {
+        public CBPurchaseOrderRecurItemCollection(global::CBPurchaseOrderRecurItemCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBPurchaseOrderRecurItemCollection(global::CBPurchaseOrderRecurItemCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same layout and rules as CBPurchaseOrderItemCollection, for recurring order lines.
         /// </summary>
@@ -355,10 +416,35 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBPurchaseOrderRecurItemCollection));
+            }
+        }
     }
 
     public unsafe partial class CBQueueCollection : ICppInstance, IDisposable
     {
+        public CBQueueCollection(global::CBQueueCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBQueueCollection(global::CBQueueCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same layout and rules as CBPurchaseOrderItemCollection, for queue entries.
         /// </summary>
@@ -464,6 +550,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBQueueCollection));
+            }
         }
     }
 }

@@ -73,7 +73,7 @@ namespace DalbeZa
                     // 573 is 540 + 33. NorsaToEMailMap passes 298, which is 265 + 33, the same
                     // span past its own footer offset. Keep this figure in step if the offsets
                     // below change.
-                    DalbeZa.Module1.delete(native, 573u);
+                    global::Module1.delete(native, 573u);
                 }
             }
 
@@ -237,7 +237,7 @@ namespace DalbeZa
 
         public unsafe uint GetUniqueReportID()
         {
-            var __ret = DalbeZa.Module1.reportsmap_GetUniqueReportID(NativePtr);
+            var __ret = global::Module1.reportsmap_GetUniqueReportID(NativePtr);
             // Keeps this wrapper reachable until the native call returns, so it cannot be
             // collected while the helper still uses NativePtr. Every helper call below ends the
             // same way.
@@ -247,59 +247,59 @@ namespace DalbeZa
 
         public unsafe void SetUniqueReportID(uint value)
         {
-            DalbeZa.Module1.reportsmap_SetUniqueReportID(NativePtr, value);
+            global::Module1.reportsmap_SetUniqueReportID(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe int GetReportType()
         {
-            var __ret = DalbeZa.Module1.reportsmap_GetReportType(NativePtr);
+            var __ret = global::Module1.reportsmap_GetReportType(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetReportType(int value)
         {
-            DalbeZa.Module1.reportsmap_SetReportType(NativePtr, value);
+            global::Module1.reportsmap_SetReportType(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe int GetReportId()
         {
-            var __ret = DalbeZa.Module1.reportsmap_GetReportId(NativePtr);
+            var __ret = global::Module1.reportsmap_GetReportId(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetReportId(int value)
         {
-            DalbeZa.Module1.reportsmap_SetReportId(NativePtr, value);
+            global::Module1.reportsmap_SetReportId(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe int GetIsUploadToOneDrive()
         {
-            var __ret = DalbeZa.Module1.reportsmap_GetIsUploadToOneDrive(NativePtr);
+            var __ret = global::Module1.reportsmap_GetIsUploadToOneDrive(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetIsUploadToOneDrive(int value)
         {
-            DalbeZa.Module1.reportsmap_SetIsUploadToOneDrive(NativePtr, value);
+            global::Module1.reportsmap_SetIsUploadToOneDrive(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe int GetAppSpecificData()
         {
-            var __ret = DalbeZa.Module1.reportsmap_GetAppSpecificData(NativePtr);
+            var __ret = global::Module1.reportsmap_GetAppSpecificData(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetAppSpecificData(int value)
         {
-            DalbeZa.Module1.reportsmap_SetAppSpecificData(NativePtr, value);
+            global::Module1.reportsmap_SetAppSpecificData(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
@@ -309,13 +309,13 @@ namespace DalbeZa
         /// </summary>
         public unsafe void RemoveSpacePadding()
         {
-            DalbeZa.Module1.reportsmap_RemoveSpacePadding(NativePtr);
+            global::Module1.reportsmap_RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            DalbeZa.Module1.reportsmap_AddSpacePadding(NativePtr);
+            global::Module1.reportsmap_AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
@@ -324,7 +324,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void Initialise()
         {
-            DalbeZa.Module1.reportsmap_Initialise(NativePtr);
+            global::Module1.reportsmap_Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
@@ -406,7 +406,7 @@ namespace DalbeZa
 
                     // 7 is also the end of the last field: bIncludeBanner is two bytes at offset
                     // 5.
-                    DalbeZa.Module1.delete(native, 7u);
+                    global::Module1.delete(native, 7u);
                 }
             }
 
@@ -500,79 +500,79 @@ namespace DalbeZa
         /// </summary>
         public unsafe sbyte GetDisplay()
         {
-            var __ret = DalbeZa.Module1.reportssetup_GetDisplay(NativePtr);
+            var __ret = global::Module1.reportssetup_GetDisplay(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetDisplay(sbyte value)
         {
-            DalbeZa.Module1.reportssetup_SetDisplay(NativePtr, value);
+            global::Module1.reportssetup_SetDisplay(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe sbyte GetReportPrinter()
         {
-            var __ret = DalbeZa.Module1.reportssetup_GetReportPrinter(NativePtr);
+            var __ret = global::Module1.reportssetup_GetReportPrinter(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetReportPrinter(sbyte value)
         {
-            DalbeZa.Module1.reportssetup_SetReportPrinter(NativePtr, value);
+            global::Module1.reportssetup_SetReportPrinter(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe sbyte GetFile()
         {
-            var __ret = DalbeZa.Module1.reportssetup_GetFile(NativePtr);
+            var __ret = global::Module1.reportssetup_GetFile(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetFile(sbyte value)
         {
-            DalbeZa.Module1.reportssetup_SetFile(NativePtr, value);
+            global::Module1.reportssetup_SetFile(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe sbyte GetPreview()
         {
-            var __ret = DalbeZa.Module1.reportssetup_GetPreview(NativePtr);
+            var __ret = global::Module1.reportssetup_GetPreview(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetPreview(sbyte value)
         {
-            DalbeZa.Module1.reportssetup_SetPreview(NativePtr, value);
+            global::Module1.reportssetup_SetPreview(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe sbyte GetEMail()
         {
-            var __ret = DalbeZa.Module1.reportssetup_GetEMail(NativePtr);
+            var __ret = global::Module1.reportssetup_GetEMail(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetEMail(sbyte value)
         {
-            DalbeZa.Module1.reportssetup_SetEMail(NativePtr, value);
+            global::Module1.reportssetup_SetEMail(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe short GetIncludeBanner()
         {
-            var __ret = DalbeZa.Module1.reportssetup_GetIncludeBanner(NativePtr);
+            var __ret = global::Module1.reportssetup_GetIncludeBanner(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetIncludeBanner(short value)
         {
-            DalbeZa.Module1.reportssetup_SetIncludeBanner(NativePtr, value);
+            global::Module1.reportssetup_SetIncludeBanner(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
@@ -581,19 +581,19 @@ namespace DalbeZa
         /// </summary>
         public unsafe void RemoveSpacePadding()
         {
-            DalbeZa.Module1.reportssetup_RemoveSpacePadding(NativePtr);
+            global::Module1.reportssetup_RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            DalbeZa.Module1.reportssetup_AddSpacePadding(NativePtr);
+            global::Module1.reportssetup_AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void Initialise()
         {
-            DalbeZa.Module1.reportssetup_Initialise(NativePtr);
+            global::Module1.reportssetup_Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
@@ -676,7 +676,7 @@ namespace DalbeZa
                     NativePtr = (global::tagRounder*) 0;
 
                     // 18 is also the end of m_Adjustment: eight bytes at offset 10.
-                    DalbeZa.Module1.delete(native, 18u);
+                    global::Module1.delete(native, 18u);
                 }
             }
 
@@ -746,71 +746,71 @@ namespace DalbeZa
         /// </summary>
         public unsafe sbyte Getm_Method()
         {
-            var __ret = DalbeZa.Module1.tagRounder_GetMethod(NativePtr);
+            var __ret = global::Module1.tagRounder_GetMethod(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void Setm_Method(sbyte value)
         {
-            DalbeZa.Module1.tagRounder_SetMethod(NativePtr, value);
+            global::Module1.tagRounder_SetMethod(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe sbyte Getm_Direction()
         {
-            var __ret = DalbeZa.Module1.tagRounder_GetDirection(NativePtr);
+            var __ret = global::Module1.tagRounder_GetDirection(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void Setm_Direction(sbyte value)
         {
-            DalbeZa.Module1.tagRounder_SetDirection(NativePtr, value);
+            global::Module1.tagRounder_SetDirection(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double Getm_MultipleOf()
         {
-            var __ret = DalbeZa.Module1.tagRounder_GetMultipleOf(NativePtr);
+            var __ret = global::Module1.tagRounder_GetMultipleOf(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void Setm_MultipleOf(double value)
         {
-            DalbeZa.Module1.tagRounder_SetMultipleOf(NativePtr, value);
+            global::Module1.tagRounder_SetMultipleOf(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double Getm_Adjustment()
         {
-            var __ret = DalbeZa.Module1.tagRounder_GetAdjustment(NativePtr);
+            var __ret = global::Module1.tagRounder_GetAdjustment(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void Setm_Adjustment(double value)
         {
-            DalbeZa.Module1.tagRounder_SetAdjustment(NativePtr, value);
+            global::Module1.tagRounder_SetAdjustment(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void RemoveSpacePadding()
         {
-            DalbeZa.Module1.tagRounder_RemoveSpacePadding(NativePtr);
+            global::Module1.tagRounder_RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            DalbeZa.Module1.tagRounder_AddSpacePadding(NativePtr);
+            global::Module1.tagRounder_AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void Initialise()
         {
-            DalbeZa.Module1.tagRounder_Initialise(NativePtr);
+            global::Module1.tagRounder_Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
@@ -889,7 +889,7 @@ namespace DalbeZa
                     NativePtr = (global::RTDSummary*) 0;
 
                     // 68 is also the end of dfAdjustment: eight bytes at offset 60.
-                    DalbeZa.Module1.delete(native, 68u);
+                    global::Module1.delete(native, 68u);
                 }
             }
 
@@ -1035,149 +1035,149 @@ namespace DalbeZa
         /// </summary>
         public unsafe ushort GetRTDBox()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetRTDBox(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetRTDBox(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetRTDBox(ushort value)
         {
-            DalbeZa.Module1.RTDSummary_SetRTDBox(NativePtr, value);
+            global::Module1.RTDSummary_SetRTDBox(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe ushort GetTaxCode()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetTaxCode(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetTaxCode(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTaxCode(ushort value)
         {
-            DalbeZa.Module1.RTDSummary_SetTaxCode(NativePtr, value);
+            global::Module1.RTDSummary_SetTaxCode(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double GetInvoice()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetInvoice(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetInvoice(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetInvoice(double value)
         {
-            DalbeZa.Module1.RTDSummary_SetInvoice(NativePtr, value);
+            global::Module1.RTDSummary_SetInvoice(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double GetCredit()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetCredit(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetCredit(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetCredit(double value)
         {
-            DalbeZa.Module1.RTDSummary_SetCredit(NativePtr, value);
+            global::Module1.RTDSummary_SetCredit(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double GetBank()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetBank(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetBank(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetBank(double value)
         {
-            DalbeZa.Module1.RTDSummary_SetBank(NativePtr, value);
+            global::Module1.RTDSummary_SetBank(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double GetJournal()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetJournal(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetJournal(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetJournal(double value)
         {
-            DalbeZa.Module1.RTDSummary_SetJournal(NativePtr, value);
+            global::Module1.RTDSummary_SetJournal(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double GetRefund()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetRefund(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetRefund(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetRefund(double value)
         {
-            DalbeZa.Module1.RTDSummary_SetRefund(NativePtr, value);
+            global::Module1.RTDSummary_SetRefund(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double GetDiscount()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetDiscount(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetDiscount(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetDiscount(double value)
         {
-            DalbeZa.Module1.RTDSummary_SetDiscount(NativePtr, value);
+            global::Module1.RTDSummary_SetDiscount(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double GetRevaluation()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetRevaluation(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetRevaluation(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetRevaluation(double value)
         {
-            DalbeZa.Module1.RTDSummary_SetRevaluation(NativePtr, value);
+            global::Module1.RTDSummary_SetRevaluation(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe double GetAdjustment()
         {
-            var __ret = DalbeZa.Module1.RTDSummary_GetAdjustment(NativePtr);
+            var __ret = global::Module1.RTDSummary_GetAdjustment(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetAdjustment(double value)
         {
-            DalbeZa.Module1.RTDSummary_SetAdjustment(NativePtr, value);
+            global::Module1.RTDSummary_SetAdjustment(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void RemoveSpacePadding()
         {
-            DalbeZa.Module1.RTDSummary_RemoveSpacePadding(NativePtr);
+            global::Module1.RTDSummary_RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            DalbeZa.Module1.RTDSummary_AddSpacePadding(NativePtr);
+            global::Module1.RTDSummary_AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void Initialise()
         {
-            DalbeZa.Module1.RTDSummary_Initialise(NativePtr);
+            global::Module1.RTDSummary_Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
@@ -1258,7 +1258,7 @@ namespace DalbeZa
 
                     // 298 is 265 + 33, the same span past the footer offset as reportsmap's 573,
                     // which is 540 + 33.
-                    DalbeZa.Module1.delete(native, 298u);
+                    global::Module1.delete(native, 298u);
                 }
             }
 
@@ -1354,19 +1354,19 @@ namespace DalbeZa
         /// </summary>
         public unsafe void RemoveSpacePadding()
         {
-            DalbeZa.Module1.NorsaToEMailMap_RemoveSpacePadding(NativePtr);
+            global::Module1.NorsaToEMailMap_RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            DalbeZa.Module1.NorsaToEMailMap_AddSpacePadding(NativePtr);
+            global::Module1.NorsaToEMailMap_AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void Initialise()
         {
-            DalbeZa.Module1.NorsaToEMailMap_Initialise(NativePtr);
+            global::Module1.NorsaToEMailMap_Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
 

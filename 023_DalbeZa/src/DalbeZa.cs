@@ -8,7 +8,7 @@ internal unsafe struct NativeSequenceHandle
     public static void Destroy(global::NativeSequenceHandle* @this)
     {
         // The handle pointer is reinterpreted as the native target type before destruction.
-        global::NativeMethods.DestroySequence((global::NativeSequenceTarget*)@this);
+        global::Module1.DestroySequence((global::NativeSequenceTarget*)@this);
     }
 }
 
@@ -19,6 +19,6 @@ internal unsafe struct NativeCISReturnHandle
     [System.Runtime.CompilerServices.SpecialName]
     public static void Free(global::NativeCISReturnHandle* @this)
     {
-        global::NativeMethods.FreeCISReturn(@this);
+        global::Module1.FreeCISReturn(@this);
     }
 }

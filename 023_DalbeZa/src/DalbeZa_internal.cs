@@ -13,7 +13,7 @@ internal unsafe struct NativeHandle4
     {
         // The native side frees the handle; calling this twice on the same pointer is not guarded
         // here.
-        Module.__P_ReleaseNativeHandle4(native);
+        Module1.__P_ReleaseNativeHandle4(native);
     }
 }
 
@@ -25,7 +25,7 @@ internal unsafe struct NativeBuffer
     public static void Release(NativeBuffer* native)
     {
         // Frees the native buffer through the engine, which owns its memory.
-        Module.__P_ReleaseNativeBuffer(native);
+        Module1.__P_ReleaseNativeBuffer(native);
     }
 }
 
@@ -37,6 +37,6 @@ internal unsafe struct NativeCache
     public static void Release(NativeCache* native)
     {
         // Frees the native cache through the engine; the struct itself keeps no state.
-        Module.__P_ReleaseNativeCache(native);
+        Module1.__P_ReleaseNativeCache(native);
     }
 }

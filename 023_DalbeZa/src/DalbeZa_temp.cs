@@ -7,6 +7,11 @@ namespace DalbeZa
 {
     internal partial class NativeChartSecondaryCategoryEnumerable: System.Collections.Generic.IEnumerable<global::DalbeZa.CBChartSecondaryCategory>
     {
+        public unsafe NativeChartSecondaryCategoryEnumerable(global::NativeChartSecondaryCategoryEnumerableHandle* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw pointer to the native enumerable handle; the release routine is what frees it, so
         /// this object owns it until disposed.
@@ -51,6 +56,30 @@ namespace DalbeZa
             // second time.
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeRefs()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeChartSecondaryCategoryEnumerableHandle));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBChartSecondaryCategory> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.NativeChartSecondaryCategoryEnumerator((global::NativeChartSecondaryCategoryEnumeratorHandle*) global::Module1.NativeChartSecondaryCategoryEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
         #endregion
     }
 
@@ -61,6 +90,23 @@ namespace DalbeZa
         /// sequence type starting with the enumerable layout.
         /// </summary>
         public NativeChartSecondaryCategorySequence(global::NativeChartSecondaryCategorySequenceHandle* nativePtr) : base((global::NativeChartSecondaryCategoryEnumerableHandle*)nativePtr) { }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.NativeChartSecondaryCategorySequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBChartSecondaryCategory Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.NativeChartSecondaryCategorySequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBChartSecondaryCategory.__CreateInstance(new global::System.IntPtr(__native));
+        }
     }
 
     public static class ChartSecondaryCategoryMarshaler
@@ -112,6 +158,11 @@ namespace DalbeZa
 
     internal partial class NativeChartSecondaryCategoryEnumerator: System.Collections.Generic.IEnumerator<global::DalbeZa.CBChartSecondaryCategory>
     {
+        public unsafe NativeChartSecondaryCategoryEnumerator(global::NativeChartSecondaryCategoryEnumeratorHandle* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw pointer to the native enumerator handle, released by this object on dispose or
         /// finalization.
@@ -127,7 +178,7 @@ namespace DalbeZa
         /// <summary>
         /// Read-only auto-property; a value can only be assigned in a constructor.
         /// </summary>
-        public virtual global::DalbeZa.CBChartSecondaryCategory Current { get; }
+        public virtual global::DalbeZa.CBChartSecondaryCategory Current { get; private set; }
 
         object System.Collections.IEnumerator.Current => Current;
 
@@ -148,6 +199,39 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public unsafe bool MoveNext()
+        {
+            var __next = (void*) global::Module1.NativeChartSecondaryCategoryEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBChartSecondaryCategory.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public unsafe void Reset()
+        {
+            global::Module1.NativeChartSecondaryCategoryEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeRefs()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeChartSecondaryCategoryEnumeratorHandle));
+            }
         }
         #endregion
     }

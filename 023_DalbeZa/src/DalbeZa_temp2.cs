@@ -7,6 +7,11 @@ namespace DalbeZa
 {
     internal partial class NativeNomEnumerable: System.Collections.Generic.IEnumerable<global::DalbeZa.CBNom>
     {
+        public unsafe NativeNomEnumerable(global::NativeNomEnumerableHandle* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw pointer to the native nominal enumerable handle, freed by this object's release
         /// routine.
@@ -46,6 +51,30 @@ namespace DalbeZa
             Dispose(disposing: true);
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeRefs()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeNomEnumerableHandle));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBNom> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.NativeNomEnumerator((global::NativeNomEnumeratorHandle*) global::Module1.NativeNomEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
         #endregion
     }
 
@@ -56,6 +85,23 @@ namespace DalbeZa
         /// layouts.
         /// </summary>
         public NativeNomSequence(global::NativeNomSequenceHandle* nativePtr) : base((global::NativeNomEnumerableHandle*)nativePtr) { }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.NativeNomSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBNom Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.NativeNomSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBNom.__CreateInstance(new global::System.IntPtr(__native));
+        }
     }
 
     public static class NomMarshaler
@@ -104,6 +150,11 @@ namespace DalbeZa
 
     internal partial class NativeNomEnumerator: System.Collections.Generic.IEnumerator<global::DalbeZa.CBNom>
     {
+        public unsafe NativeNomEnumerator(global::NativeNomEnumeratorHandle* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw pointer to the native nominal enumerator handle.
         /// </summary>
@@ -115,7 +166,7 @@ namespace DalbeZa
             ReleaseNativeRefs();
         }
 
-        public virtual global::DalbeZa.CBNom Current { get; }
+        public virtual global::DalbeZa.CBNom Current { get; private set; }
 
         object System.Collections.IEnumerator.Current => Current;
 
@@ -137,6 +188,39 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Suppresses finalization so native memory is released only once.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public unsafe bool MoveNext()
+        {
+            var __next = (void*) global::Module1.NativeNomEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBNom.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public unsafe void Reset()
+        {
+            global::Module1.NativeNomEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNativeRefs()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeNomEnumeratorHandle));
+            }
         }
         #endregion
     }

@@ -73,7 +73,7 @@ namespace DalbeZa
                 if ((native_to_delete != null)) {
                     global::DeletedRecords* copy_of_native_to_delete = native_to_delete;
                     this.__native = null;
-                     { __ThunkHelpers.delete((void*)copy_of_native_to_delete, unchecked((uint)301)); }
+                     { Module1.delete((void*)copy_of_native_to_delete, unchecked((uint)301)); }
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -163,13 +163,13 @@ namespace DalbeZa
         
         public unsafe int GetTableId() {
             // KeepAlive holds the wrapper reachable until the native call returns.
-            int __ret = __ThunkHelpers.DeletedRecords_GetTableId(this.__native);
+            int __ret = Module1.DeletedRecords_GetTableId(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetTableId(int @value) {
-            __ThunkHelpers.DeletedRecords_SetTableId(this.__native, @value);
+            Module1.DeletedRecords_SetTableId(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -177,56 +177,56 @@ namespace DalbeZa
         /// The index is passed to the native helper without a managed-side range check.
         /// </summary>
         public unsafe byte GetForeignRefElement(int index) {
-            byte __ret = __ThunkHelpers.DeletedRecords_GetForeignRefElement(this.__native, index);
+            byte __ret = Module1.DeletedRecords_GetForeignRefElement(this.__native, index);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe int GetForeignRefElementCount() {
-            int __ret = __ThunkHelpers.DeletedRecords_GetForeignRefElementCount(this.__native);
+            int __ret = Module1.DeletedRecords_GetForeignRefElementCount(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetForeignRefElement(byte @value, int index) {
-            __ThunkHelpers.DeletedRecords_SetForeignRefElement(this.__native, @value, index);
+            Module1.DeletedRecords_SetForeignRefElement(this.__native, @value, index);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe double GetDeletionDateTime() {
-            double __ret = __ThunkHelpers.DeletedRecords_GetDeletionDateTime(this.__native);
+            double __ret = Module1.DeletedRecords_GetDeletionDateTime(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetDeletionDateTime(double @value) {
-            __ThunkHelpers.DeletedRecords_SetDeletionDateTime(this.__native, @value);
+            Module1.DeletedRecords_SetDeletionDateTime(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe sbyte GetForeignRefType() {
-            sbyte __ret = __ThunkHelpers.DeletedRecords_GetForeignRefType(this.__native);
+            sbyte __ret = Module1.DeletedRecords_GetForeignRefType(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetForeignRefType(sbyte @value) {
-            __ThunkHelpers.DeletedRecords_SetForeignRefType(this.__native, @value);
+            Module1.DeletedRecords_SetForeignRefType(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding() {
-            __ThunkHelpers.DeletedRecords_RemoveSpacePadding(this.__native);
+            Module1.DeletedRecords_RemoveSpacePadding(this.__native);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding() {
-            __ThunkHelpers.DeletedRecords_AddSpacePadding(this.__native);
+            Module1.DeletedRecords_AddSpacePadding(this.__native);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise() {
-            __ThunkHelpers.DeletedRecords_Initialise(this.__native);
+            Module1.DeletedRecords_Initialise(this.__native);
             global::System.GC.KeepAlive(this);
         }
         

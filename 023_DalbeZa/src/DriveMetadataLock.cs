@@ -88,8 +88,8 @@ namespace DalbeZa
                     {
                         // The destructor must run before the delete, because it still reads the
                         // block being freed.
-                        Module.DriveMetadataLock_DriveMetadataLock_Destructor(__native);
-                        Module.delete((void*)__native, 28);
+                        Module1.DriveMetadataLock_DriveMetadataLock_Destructor(__native);
+                        Module1.delete((void*)__native, 28);
                     }
                 }
             }

@@ -68,7 +68,7 @@ namespace DalbeZa
                     // The field is nulled before the delete, so a later Dispose or finalizer run
                     // sees null and skips it.
                     __nativeInstance = null;
-                    __Internal.Delete(__native, 3265u);
+                    global::Module1.Delete(__native, 3265u);
                 }
             }
             // Holds the wrapper reachable until the native delete completes.
@@ -88,7 +88,7 @@ namespace DalbeZa
                     __array = new sbyte[3];
                     for (int i = 0; i < 3; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szCountryCode[i];
+                        __array[i] = ((global::ECSalesListFill*) __nativeInstance)->szCountryCode[i];
                     }
                 }
                 return __array;
@@ -102,7 +102,7 @@ namespace DalbeZa
                     if (value.Length != 3)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 3; ++i)
-                        ((__Internal*) __nativeInstance)->szCountryCode[i] = value[i];
+                        ((global::ECSalesListFill*) __nativeInstance)->szCountryCode[i] = value[i];
                 }
             }
         }
@@ -115,12 +115,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szCustomerVATNumber != null)
+                if (((global::ECSalesListFill*) __nativeInstance)->szCustomerVATNumber != null)
                 {
                     __array = new sbyte[21];
                     for (int i = 0; i < 21; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szCustomerVATNumber[i];
+                        __array[i] = ((global::ECSalesListFill*) __nativeInstance)->szCustomerVATNumber[i];
                     }
                 }
                 return __array;
@@ -132,7 +132,7 @@ namespace DalbeZa
                     if (value.Length != 21)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 21; ++i)
-                        ((__Internal*) __nativeInstance)->szCustomerVATNumber[i] = value[i];
+                        ((global::ECSalesListFill*) __nativeInstance)->szCustomerVATNumber[i] = value[i];
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace DalbeZa
             }
             set
             {
-                ((__Internal*)__nativeInstance)->dfNet = (double) value;
+                ((global::ECSalesListFill*) __nativeInstance)->dfNet = (double) value;
             }
         }
         
@@ -162,12 +162,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szPence != null)
+                if (((global::ECSalesListFill*) __nativeInstance)->szPence != null)
                 {
                     __array = new sbyte[9];
                     for (int i = 0; i < 9; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szPence[i];
+                        __array[i] = ((global::ECSalesListFill*) __nativeInstance)->szPence[i];
                     }
                 }
                 return __array;
@@ -179,7 +179,7 @@ namespace DalbeZa
                     if (value.Length != 9)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 9; ++i)
-                        ((__Internal*) __nativeInstance)->szPence[i] = value[i];
+                        ((global::ECSalesListFill*) __nativeInstance)->szPence[i] = value[i];
                 }
             }
         }
@@ -189,12 +189,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szIndicator != null)
+                if (((global::ECSalesListFill*) __nativeInstance)->szIndicator != null)
                 {
                     __array = new sbyte[9];
                     for (int i = 0; i < 9; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szIndicator[i];
+                        __array[i] = ((global::ECSalesListFill*) __nativeInstance)->szIndicator[i];
                     }
                 }
                 return __array;
@@ -206,7 +206,7 @@ namespace DalbeZa
                     if (value.Length != 9)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 9; ++i)
-                        ((__Internal*) __nativeInstance)->szIndicator[i] = value[i];
+                        ((global::ECSalesListFill*) __nativeInstance)->szIndicator[i] = value[i];
                 }
             }
         }
@@ -216,12 +216,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szSubmission != null)
+                if (((global::ECSalesListFill*) __nativeInstance)->szSubmission != null)
                 {
                     __array = new sbyte[17];
                     for (int i = 0; i < 17; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szSubmission[i];
+                        __array[i] = ((global::ECSalesListFill*) __nativeInstance)->szSubmission[i];
                     }
                 }
                 return __array;
@@ -233,7 +233,7 @@ namespace DalbeZa
                     if (value.Length != 17)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 17; ++i)
-                        ((__Internal*) __nativeInstance)->szSubmission[i] = value[i];
+                        ((global::ECSalesListFill*) __nativeInstance)->szSubmission[i] = value[i];
                 }
             }
         }
@@ -247,12 +247,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szCustomerRefn != null)
+                if (((global::ECSalesListFill*) __nativeInstance)->szCustomerRefn != null)
                 {
                     __array = new sbyte[61];
                     for (int i = 0; i < 61; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szCustomerRefn[i];
+                        __array[i] = ((global::ECSalesListFill*) __nativeInstance)->szCustomerRefn[i];
                     }
                 }
                 return __array;
@@ -264,7 +264,7 @@ namespace DalbeZa
                     if (value.Length != 61)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 61; ++i)
-                        ((__Internal*) __nativeInstance)->szCustomerRefn[i] = value[i];
+                        ((global::ECSalesListFill*) __nativeInstance)->szCustomerRefn[i] = value[i];
                 }
             }
         }
@@ -274,12 +274,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szCollectionKey != null)
+                if (((global::ECSalesListFill*) __nativeInstance)->szCollectionKey != null)
                 {
                     __array = new sbyte[61];
                     for (int i = 0; i < 61; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szCollectionKey[i];
+                        __array[i] = ((global::ECSalesListFill*) __nativeInstance)->szCollectionKey[i];
                     }
                 }
                 return __array;
@@ -291,7 +291,7 @@ namespace DalbeZa
                     if (value.Length != 61)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 61; ++i)
-                        ((__Internal*) __nativeInstance)->szCollectionKey[i] = value[i];
+                        ((global::ECSalesListFill*) __nativeInstance)->szCollectionKey[i] = value[i];
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace DalbeZa
             }
             set
             {
-                ((__Internal*)__nativeInstance)->iSubmissionAttempts = (short) value;
+                ((global::ECSalesListFill*) __nativeInstance)->iSubmissionAttempts = (short) value;
             }
         }
         
@@ -324,7 +324,7 @@ namespace DalbeZa
             }
             set
             {
-                ((__Internal*)__nativeInstance)->bSubmissionAcknowledged = (short) value;
+                ((global::ECSalesListFill*) __nativeInstance)->bSubmissionAcknowledged = (short) value;
             }
         }
         
@@ -337,12 +337,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szSubmissionError != null)
+                if (((global::ECSalesListFill*) __nativeInstance)->szSubmissionError != null)
                 {
                     __array = new sbyte[3072];
                     for (int i = 0; i < 3072; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szSubmissionError[i];
+                        __array[i] = ((global::ECSalesListFill*) __nativeInstance)->szSubmissionError[i];
                     }
                 }
                 return __array;
@@ -356,14 +356,14 @@ namespace DalbeZa
                     if (value.Length != 3072)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 3072; ++i)
-                        ((__Internal*) __nativeInstance)->szSubmissionError[i] = value[i];
+                        ((global::ECSalesListFill*) __nativeInstance)->szSubmissionError[i] = value[i];
                 }
             }
         }
 
         public unsafe double GetNet()
         {
-            var __ret = __Internal.GetNet(__nativeInstance);
+            var __ret = global::Module1.GetNet(__nativeInstance);
             // Keeps the wrapper alive so an owned row cannot be finalized and deleted during the
             // native call.
             global::System.GC.KeepAlive(this);
@@ -372,51 +372,51 @@ namespace DalbeZa
         
         public unsafe void SetNet(double value)
         {
-            __Internal.SetNet((__nativeInstance), value);
+            global::Module1.SetNet((__nativeInstance), value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe short GetSubmissionAttempts()
         {
-            var __ret = __Internal.GetSubmissionAttempts(__nativeInstance);
+            var __ret = global::Module1.GetSubmissionAttempts(__nativeInstance);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetSubmissionAttempts(short value)
         {
-            __Internal.SetSubmissionAttempts((__nativeInstance), value);
+            global::Module1.SetSubmissionAttempts((__nativeInstance), value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe short GetSubmissionAcknowledged()
         {
-            var __ret = __Internal.GetSubmissionAcknowledged(__nativeInstance);
+            var __ret = global::Module1.GetSubmissionAcknowledged(__nativeInstance);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetSubmissionAcknowledged(short value)
         {
-            __Internal.SetSubmissionAcknowledged((__nativeInstance), value);
+            global::Module1.SetSubmissionAcknowledged((__nativeInstance), value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((__nativeInstance));
+            global::Module1.RemoveSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((__nativeInstance));
+            global::Module1.AddSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise()
         {
-            __Internal.Initialise((__nativeInstance));
+            global::Module1.Initialise((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
 

@@ -66,7 +66,7 @@ namespace DalbeZa
                 {
                     // Clearing the pointer before the delete makes repeated disposal harmless.
                     __nativeInstance = null;
-                    __Internal.Delete(__native, 98u);
+                    global::Module1.Delete(__native, 98u);
                 }
             }
             // Keeps the wrapper reachable until the delete returns.
@@ -81,7 +81,7 @@ namespace DalbeZa
             }
             set
             {
-                ((__Internal*)__nativeInstance)->iUnique = (uint) value;
+                ((global::ECSalesNarrative*) __nativeInstance)->iUnique = (uint) value;
             }
         }
         
@@ -93,12 +93,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szNarrative != null)
+                if (((global::ECSalesNarrative*) __nativeInstance)->szNarrative != null)
                 {
                     __array = new sbyte[61];
                     for (int i = 0; i < 61; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szNarrative[i];
+                        __array[i] = ((global::ECSalesNarrative*) __nativeInstance)->szNarrative[i];
                     }
                 }
                 return __array;
@@ -112,7 +112,7 @@ namespace DalbeZa
                     if (value.Length != 61)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 61; ++i)
-                        ((__Internal*) __nativeInstance)->szNarrative[i] = value[i];
+                        ((global::ECSalesNarrative*) __nativeInstance)->szNarrative[i] = value[i];
                 }
             }
         }
@@ -133,7 +133,7 @@ namespace DalbeZa
 
         public unsafe uint GetUnique()
         {
-            var __ret = __Internal.GetUnique(__nativeInstance);
+            var __ret = global::Module1.GetUnique(__nativeInstance);
             // Prevents finalization, and so deletion of an owned record, while the native getter
             // runs.
             global::System.GC.KeepAlive(this);
@@ -142,25 +142,25 @@ namespace DalbeZa
         
         public unsafe void SetUnique(uint value)
         {
-            __Internal.SetUnique((__nativeInstance), value);
+            global::Module1.SetUnique((__nativeInstance), value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((__nativeInstance));
+            global::Module1.RemoveSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((__nativeInstance));
+            global::Module1.AddSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise()
         {
-            __Internal.Initialise((__nativeInstance));
+            global::Module1.Initialise((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
 

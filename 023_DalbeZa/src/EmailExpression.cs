@@ -67,7 +67,7 @@ namespace DalbeZa
                     // Nulling first means a second Dispose, or the finalizer, will not delete the
                     // same expression again.
                     __nativeInstance = null;
-                    __Internal.Delete(__native, 257u);
+                    global::Module1.Delete(__native, 257u);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -87,7 +87,7 @@ namespace DalbeZa
                     __array = new sbyte[256];
                     for (int i = 0; i < 256; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szExpression[i];
+                        __array[i] = ((global::EmailExpression*) __nativeInstance)->szExpression[i];
                     }
                 }
                 return __array;
@@ -101,7 +101,7 @@ namespace DalbeZa
                     if (value.Length != 256)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 256; ++i)
-                        ((__Internal*) __nativeInstance)->szExpression[i] = value[i];
+                        ((global::EmailExpression*) __nativeInstance)->szExpression[i] = value[i];
                 }
             }
         }
@@ -118,13 +118,13 @@ namespace DalbeZa
             }
             set
             {
-                ((__Internal*)__nativeInstance)->ReportDesignerExpressionType = (sbyte) value;
+                ((global::EmailExpression*) __nativeInstance)->ReportDesignerExpressionType = (sbyte) value;
             }
         }
 
         public unsafe DalbeZa.eReportDesignerExpressionType.eReportDesignerExpressionType GetReportDesignerExpressionType()
         {
-            var __ret = __Internal.GetReportDesignerExpressionType(__nativeInstance);
+            var __ret = global::Module1.GetReportDesignerExpressionType(__nativeInstance);
             // Keeps the wrapper alive across the native call so the finalizer cannot delete the
             // expression mid-call.
             global::System.GC.KeepAlive(this);
@@ -135,25 +135,25 @@ namespace DalbeZa
         
         public unsafe void SetReportDesignerExpressionType(DalbeZa.eReportDesignerExpressionType.eReportDesignerExpressionType value)
         {
-            __Internal.SetReportDesignerExpressionType((__nativeInstance), (global::eReportDesignerExpressionType.eReportDesignerExpressionType) value);
+            global::Module1.SetReportDesignerExpressionType((__nativeInstance), (global::eReportDesignerExpressionType.eReportDesignerExpressionType) value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((__nativeInstance));
+            global::Module1.RemoveSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((__nativeInstance));
+            global::Module1.AddSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise()
         {
-            __Internal.Initialise((__nativeInstance));
+            global::Module1.Initialise((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
 

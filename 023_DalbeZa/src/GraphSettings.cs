@@ -138,85 +138,85 @@ namespace DalbeZa
         /// </summary>
         public DalbeZa.nseGraphType.eGraphType GetSelectedGraphType()
         {
-            var __ret = __Internal.GetSelectedGraphType((global::GraphSettings*) NativePtr);
+            var __ret = global::Module1.GetSelectedGraphType((global::GraphSettings*) NativePtr);
             GC.KeepAlive(this as object);
             return (DalbeZa.nseGraphType.eGraphType) __ret;
         }
 
         public void SetSelectedGraphType(DalbeZa.nseGraphType.eGraphType value)
         {
-            __Internal.SetSelectedGraphType((global::GraphSettings*) NativePtr,
+            global::Module1.SetSelectedGraphType((global::GraphSettings*) NativePtr,
                 (global::nseGraphType.eGraphType) value);
             GC.KeepAlive(this as object);
         }
 
         public int GetShowDataLabels()
         {
-            var __ret = __Internal.GetShowDataLabels((global::GraphSettings*) NativePtr);
+            var __ret = global::Module1.GetShowDataLabels((global::GraphSettings*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetShowDataLabels(int value)
         {
-            __Internal.SetShowDataLabels((global::GraphSettings*) NativePtr, value);
+            global::Module1.SetShowDataLabels((global::GraphSettings*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public int GetSeriesOne()
         {
-            var __ret = __Internal.GetSeriesOne((global::GraphSettings*) NativePtr);
+            var __ret = global::Module1.GetSeriesOne((global::GraphSettings*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetSeriesOne(int value)
         {
-            __Internal.SetSeriesOne((global::GraphSettings*) NativePtr, value);
+            global::Module1.SetSeriesOne((global::GraphSettings*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public int GetSeriesTwo()
         {
-            var __ret = __Internal.GetSeriesTwo((global::GraphSettings*) NativePtr);
+            var __ret = global::Module1.GetSeriesTwo((global::GraphSettings*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetSeriesTwo(int value)
         {
-            __Internal.SetSeriesTwo((global::GraphSettings*) NativePtr, value);
+            global::Module1.SetSeriesTwo((global::GraphSettings*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public int GetSeriesThree()
         {
-            var __ret = __Internal.GetSeriesThree((global::GraphSettings*) NativePtr);
+            var __ret = global::Module1.GetSeriesThree((global::GraphSettings*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetSeriesThree(int value)
         {
-            __Internal.SetSeriesThree((global::GraphSettings*) NativePtr, value);
+            global::Module1.SetSeriesThree((global::GraphSettings*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((global::GraphSettings*) NativePtr);
+            global::Module1.RemoveSpacePadding((global::GraphSettings*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((global::GraphSettings*) NativePtr);
+            global::Module1.AddSpacePadding((global::GraphSettings*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise((global::GraphSettings*) NativePtr);
+            global::Module1.Initialise((global::GraphSettings*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
@@ -234,7 +234,7 @@ namespace DalbeZa
                 // the record twice.
                 NativePtr = (global::GraphSettings*) 0;
                 // The constant 18 is passed to the delete helper with the pointer.
-                NativeMethods.delete(__ptr, 18U);
+                Module1.delete(__ptr, 18U);
             }
 
             GC.KeepAlive(this as object);

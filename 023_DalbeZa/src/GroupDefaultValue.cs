@@ -104,7 +104,7 @@ namespace DalbeZa
 
         public unsafe uint GetGroupID()
         {
-            uint uiGroupID = NativeMethods.GroupDefaultValue_getGroupID(this.NativePtr);
+            uint uiGroupID = Module1.GroupDefaultValue_getGroupID(this.NativePtr);
             // Keeps the wrapper reachable until the native call has returned.
             GC.KeepAlive(this);
             return uiGroupID;
@@ -112,38 +112,38 @@ namespace DalbeZa
 
         public unsafe void SetGroupID(uint value)
         {
-            NativeMethods.GroupDefaultValue_setGroupID(this.NativePtr, value);
+            Module1.GroupDefaultValue_setGroupID(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe uint GetCommandID()
         {
-            uint uiCommandID = NativeMethods.GroupDefaultValue_getCommandID(this.NativePtr);
+            uint uiCommandID = Module1.GroupDefaultValue_getCommandID(this.NativePtr);
             GC.KeepAlive(this);
             return uiCommandID;
         }
 
         public unsafe void SetCommandID(uint value)
         {
-            NativeMethods.GroupDefaultValue_setCommandID(this.NativePtr, value);
+            Module1.GroupDefaultValue_setCommandID(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe void RemoveSpacePadding()
         {
-            NativeMethods.GroupDefaultValue_RemoveSpacePadding(this.NativePtr);
+            Module1.GroupDefaultValue_RemoveSpacePadding(this.NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            NativeMethods.GroupDefaultValue_AddSpacePadding(this.NativePtr);
+            Module1.GroupDefaultValue_AddSpacePadding(this.NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void Initialise()
         {
-            NativeMethods.GroupDefaultValue_Initialise(this.NativePtr);
+            Module1.GroupDefaultValue_Initialise(this.NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -180,7 +180,7 @@ namespace DalbeZa
                 global::GroupDefaultValue* nativePtr = this.NativePtr;
                 this.NativePtr = null;
                 // 8 is the record size, the two four-byte fields.
-                NativeMethods.delete((void*) nativePtr, 8u);
+                Module1.delete((void*) nativePtr, 8u);
             }
             GC.KeepAlive(this);
         }

@@ -21,55 +21,55 @@ namespace DalbeZa
             // Both delegates are wrapped in Lazy, so nothing is compiled until first use. With the
             // default Lazy mode, concurrent first callers share one compiled delegate, and an
             // exception thrown by the factory is cached and rethrown on every later Value access.
-            _creator = new global::System.Lazy<global::System.Func<global::System.IntPtr, global::CBProjectRelationship>>(Create);
-            _getter = new global::System.Lazy<global::System.Func<global::CBProjectRelationship, global::System.IntPtr>>(Get);
+            _creator = new global::System.Lazy<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectRelationship>>(Create);
+            _getter = new global::System.Lazy<global::System.Func<global::DalbeZa.CBProjectRelationship, global::System.IntPtr>>(Get);
         }
         
-        private static readonly global::System.Lazy<global::System.Func<global::System.IntPtr, global::CBProjectRelationship>> _creator;
+        private static readonly global::System.Lazy<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectRelationship>> _creator;
         
-        private static global::System.Func<global::System.IntPtr, global::CBProjectRelationship> Create()
+        private static global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectRelationship> Create()
         {
             var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::System.IntPtr), "native");
             // The lookup asks for the overload taking only an IntPtr, so it binds the
             // single-argument __CreateInstance and not the one with an ownership flag. If that
             // overload is renamed or removed, this throws on the first call to Create(native), not
             // at type load.
-            var createInstance = typeof(global::CBProjectRelationship).GetMethod("__CreateInstance", new[] { typeof(global::System.IntPtr) });
+            var createInstance = typeof(global::DalbeZa.CBProjectRelationship).GetMethod("__CreateInstance", new[] { typeof(global::System.IntPtr) });
             if (createInstance == null)
                 throw new global::System.InvalidOperationException("No __CreateInstance method");
             var ptrToNewExpr = global::System.Linq.Expressions.Expression.Call(createInstance, param0);
             // Compiling the expression is costly, but it is paid once per type because the
             // delegate is cached in _creator. Later calls run as a direct call to
             // __CreateInstance.
-            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::System.IntPtr, global::CBProjectRelationship>>(ptrToNewExpr, param0).Compile();
+            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectRelationship>>(ptrToNewExpr, param0).Compile();
         }
         /// <summary>
         /// The pointer is handed to __CreateInstance unchanged, including a null pointer, which
         /// arrives there as IntPtr.Zero.
         /// </summary>
-        public static unsafe global::CBProjectRelationship Create(global::CBProjectRelationship* native)
+        public static unsafe global::DalbeZa.CBProjectRelationship Create(global::CBProjectRelationship* native)
         {
             var ptr = new global::System.IntPtr(native);
             return _creator.Value(ptr);
         }
         
-        private static readonly global::System.Lazy<global::System.Func<global::CBProjectRelationship, global::System.IntPtr>> _getter;
+        private static readonly global::System.Lazy<global::System.Func<global::DalbeZa.CBProjectRelationship, global::System.IntPtr>> _getter;
         
-        private static global::System.Func<global::CBProjectRelationship, global::System.IntPtr> Get()
+        private static global::System.Func<global::DalbeZa.CBProjectRelationship, global::System.IntPtr> Get()
         {
-            var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::CBProjectRelationship), "managed");
+            var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::DalbeZa.CBProjectRelationship), "managed");
             // PropertyOrField resolves __Instance by name on the static type
             // CBProjectRelationship. A missing or renamed member raises ArgumentException when
             // _getter.Value is first read.
             var nativeGetter = global::System.Linq.Expressions.Expression.PropertyOrField(param0, "__Instance");
-            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::CBProjectRelationship, global::System.IntPtr>>(nativeGetter, param0).Compile();
+            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::DalbeZa.CBProjectRelationship, global::System.IntPtr>>(nativeGetter, param0).Compile();
         }
     }
     
     // <summary>
     // <para>A Project Resource Type.</para>
     // </summary>
-    public unsafe partial class CBProjectResourceType : global::CDPersistentProjectResourceType
+    public unsafe partial class CBProjectResourceType : global::DalbeZa.CDPersistentProjectResourceType
     {
         
         /// <summary>
@@ -84,14 +84,14 @@ namespace DalbeZa
         {
         }
         
-        public static new global::CBProjectResourceType __CreateInstance(global::System.IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+        public static new global::DalbeZa.CBProjectResourceType __CreateInstance(global::System.IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
         {
-            return new global::CBProjectResourceType((global::CBProjectResourceType*) native, __ownsNativeInstance);
+            return new global::DalbeZa.CBProjectResourceType((global::CBProjectResourceType*) native, __ownsNativeInstance);
         }
         
-        public static new global::CBProjectResourceType __CreateInstance(global::System.IntPtr native)
+        public static new global::DalbeZa.CBProjectResourceType __CreateInstance(global::System.IntPtr native)
         {
-            return new global::CBProjectResourceType((global::CBProjectResourceType*) native);
+            return new global::DalbeZa.CBProjectResourceType((global::CBProjectResourceType*) native);
         }
         
         private void __Cleanup()
@@ -133,12 +133,26 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectResourceType));
+            }
+        }
     }
     
     // <summary>
     // <para>A Project Resource Type Enumeration.</para>
     // </summary>
-    internal unsafe partial class ProjectResourceTypeEnumerator : global::System.Collections.Generic.IEnumerator<global::CBProjectResourceType>
+    internal unsafe partial class ProjectResourceTypeEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectResourceType>
     {
         /// <summary>
         /// NativePtr is a raw pointer to the native list and is public, so code outside this class
@@ -150,7 +164,7 @@ namespace DalbeZa
         /// Current is get-only and has no setter in this file, so any assignment happens in the
         /// other part of this partial class.
         /// </summary>
-        public virtual global::CBProjectResourceType Current { get; }
+        public virtual global::DalbeZa.CBProjectResourceType Current { get; private set; }
         
         global::System.Object global::System.Collections.IEnumerator.Current
         {
@@ -186,6 +200,39 @@ namespace DalbeZa
             this.Dispose(true);
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ProjectResourceTypeEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBProjectResourceType.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ProjectResourceTypeEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeProjectResourceTypeList));
+            }
+        }
     }
     
     public static class ProjectResourceTypeMarshaller
@@ -193,25 +240,25 @@ namespace DalbeZa
         static ProjectResourceTypeMarshaller()
         {
             // Construction happens here so both fields are readonly and set exactly once per type.
-            _creator = new global::System.Lazy<global::System.Func<global::System.IntPtr, global::CBProjectResourceType>>(Create);
-            _getter = new global::System.Lazy<global::System.Func<global::CBProjectResourceType, global::System.IntPtr>>(Get);
+            _creator = new global::System.Lazy<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectResourceType>>(Create);
+            _getter = new global::System.Lazy<global::System.Func<global::DalbeZa.CBProjectResourceType, global::System.IntPtr>>(Get);
         }
         
-        private static readonly global::System.Lazy<global::System.Func<global::System.IntPtr, global::CBProjectResourceType>> _creator;
+        private static readonly global::System.Lazy<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectResourceType>> _creator;
         
-        private static global::System.Func<global::System.IntPtr, global::CBProjectResourceType> Create()
+        private static global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectResourceType> Create()
         {
             var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::System.IntPtr), "native");
             // This uses the same single-IntPtr overload lookup as the other marshallers, so
             // CBProjectResourceType must keep a public static __CreateInstance(IntPtr).
-            var createInstance = typeof(global::CBProjectResourceType).GetMethod("__CreateInstance", new[] { typeof(global::System.IntPtr) });
+            var createInstance = typeof(global::DalbeZa.CBProjectResourceType).GetMethod("__CreateInstance", new[] { typeof(global::System.IntPtr) });
             if (createInstance == null)
                 throw new global::System.InvalidOperationException("No __CreateInstance method");
             var ptrToNewExpr = global::System.Linq.Expressions.Expression.Call(createInstance, param0);
-            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::System.IntPtr, global::CBProjectResourceType>>(ptrToNewExpr, param0).Compile();
+            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectResourceType>>(ptrToNewExpr, param0).Compile();
         }
         
-        public static unsafe global::CBProjectResourceType Create(global::CBProjectResourceType* native)
+        public static unsafe global::DalbeZa.CBProjectResourceType Create(global::CBProjectResourceType* native)
         {
             // Converting to IntPtr lets a single compiled Func<IntPtr, T> serve all callers
             // without taking unsafe pointer types itself.
@@ -219,19 +266,19 @@ namespace DalbeZa
             return _creator.Value(ptr);
         }
         
-        private static readonly global::System.Lazy<global::System.Func<global::CBProjectResourceType, global::System.IntPtr>> _getter;
+        private static readonly global::System.Lazy<global::System.Func<global::DalbeZa.CBProjectResourceType, global::System.IntPtr>> _getter;
         
-        private static global::System.Func<global::CBProjectResourceType, global::System.IntPtr> Get()
+        private static global::System.Func<global::DalbeZa.CBProjectResourceType, global::System.IntPtr> Get()
         {
-            var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::CBProjectResourceType), "managed");
+            var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::DalbeZa.CBProjectResourceType), "managed");
             // The getter reads __Instance through a compiled expression, so the member can be
             // reached by name without naming it directly in this code.
             var nativeGetter = global::System.Linq.Expressions.Expression.PropertyOrField(param0, "__Instance");
-            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::CBProjectResourceType, global::System.IntPtr>>(nativeGetter, param0).Compile();
+            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::DalbeZa.CBProjectResourceType, global::System.IntPtr>>(nativeGetter, param0).Compile();
         }
     }
     
-    public unsafe partial class CBProjectRevenueCode : global::CDPersistentProjectRevenueCode
+    public unsafe partial class CBProjectRevenueCode : global::DalbeZa.CDPersistentProjectRevenueCode
     {
         
         public CBProjectRevenueCode(global::CBProjectRevenueCode* native, [MarshalAs(UnmanagedType.U1)] bool ownNativeInstance) : base((global::CDPersistentProjectRevenueCode*)native, ownNativeInstance)
@@ -242,14 +289,14 @@ namespace DalbeZa
         {
         }
         
-        public static new global::CBProjectRevenueCode __CreateInstance(global::System.IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+        public static new global::DalbeZa.CBProjectRevenueCode __CreateInstance(global::System.IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
         {
-            return new global::CBProjectRevenueCode((global::CBProjectRevenueCode*) native, __ownsNativeInstance);
+            return new global::DalbeZa.CBProjectRevenueCode((global::CBProjectRevenueCode*) native, __ownsNativeInstance);
         }
         
-        public static new global::CBProjectRevenueCode __CreateInstance(global::System.IntPtr native)
+        public static new global::DalbeZa.CBProjectRevenueCode __CreateInstance(global::System.IntPtr native)
         {
-            return new global::CBProjectRevenueCode((global::CBProjectRevenueCode*) native);
+            return new global::DalbeZa.CBProjectRevenueCode((global::CBProjectRevenueCode*) native);
         }
         
         private void __Cleanup()
@@ -285,13 +332,27 @@ namespace DalbeZa
                 }
             }
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectRevenueCode));
+            }
+        }
     }
     
-    internal unsafe partial class ProjectRevenueCodeEnumerator : global::System.Collections.Generic.IEnumerator<global::CBProjectRevenueCode>
+    internal unsafe partial class ProjectRevenueCodeEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectRevenueCode>
     {
         public global::NativeProjectRevenueCodeList* NativePtr;
         
-        public virtual global::CBProjectRevenueCode Current { get; }
+        public virtual global::DalbeZa.CBProjectRevenueCode Current { get; private set; }
         
         global::System.Object global::System.Collections.IEnumerator.Current
         {
@@ -326,51 +387,84 @@ namespace DalbeZa
             this.Dispose(true);
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ProjectRevenueCodeEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBProjectRevenueCode.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ProjectRevenueCodeEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeProjectRevenueCodeList));
+            }
+        }
     }
     
     public static class ProjectRevenueCodeMarshaller
     {
         static ProjectRevenueCodeMarshaller()
         {
-            _creator = new global::System.Lazy<global::System.Func<global::System.IntPtr, global::CBProjectRevenueCode>>(Create);
-            _getter = new global::System.Lazy<global::System.Func<global::CBProjectRevenueCode, global::System.IntPtr>>(Get);
+            _creator = new global::System.Lazy<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectRevenueCode>>(Create);
+            _getter = new global::System.Lazy<global::System.Func<global::DalbeZa.CBProjectRevenueCode, global::System.IntPtr>>(Get);
         }
         
-        private static readonly global::System.Lazy<global::System.Func<global::System.IntPtr, global::CBProjectRevenueCode>> _creator;
+        private static readonly global::System.Lazy<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectRevenueCode>> _creator;
         
-        private static global::System.Func<global::System.IntPtr, global::CBProjectRevenueCode> Create()
+        private static global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectRevenueCode> Create()
         {
             var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::System.IntPtr), "native");
             // CBProjectRevenueCode must expose a public static __CreateInstance(IntPtr) for this
             // lookup to succeed. The lookup runs lazily, on the first Create call.
-            var createInstance = typeof(global::CBProjectRevenueCode).GetMethod("__CreateInstance", new[] { typeof(global::System.IntPtr) });
+            var createInstance = typeof(global::DalbeZa.CBProjectRevenueCode).GetMethod("__CreateInstance", new[] { typeof(global::System.IntPtr) });
             if (createInstance == null)
                 throw new global::System.InvalidOperationException("No __CreateInstance method");
             var ptrToNewExpr = global::System.Linq.Expressions.Expression.Call(createInstance, param0);
-            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::System.IntPtr, global::CBProjectRevenueCode>>(ptrToNewExpr, param0).Compile();
+            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectRevenueCode>>(ptrToNewExpr, param0).Compile();
         }
         
-        public static unsafe global::CBProjectRevenueCode Create(global::CBProjectRevenueCode* native)
+        public static unsafe global::DalbeZa.CBProjectRevenueCode Create(global::CBProjectRevenueCode* native)
         {
             var ptr = new global::System.IntPtr(native);
             return _creator.Value(ptr);
         }
         
-        private static readonly global::System.Lazy<global::System.Func<global::CBProjectRevenueCode, global::System.IntPtr>> _getter;
+        private static readonly global::System.Lazy<global::System.Func<global::DalbeZa.CBProjectRevenueCode, global::System.IntPtr>> _getter;
         
-        private static global::System.Func<global::CBProjectRevenueCode, global::System.IntPtr> Get()
+        private static global::System.Func<global::DalbeZa.CBProjectRevenueCode, global::System.IntPtr> Get()
         {
-            var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::CBProjectRevenueCode), "managed");
+            var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::DalbeZa.CBProjectRevenueCode), "managed");
             var nativeGetter = global::System.Linq.Expressions.Expression.PropertyOrField(param0, "__Instance");
-            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::CBProjectRevenueCode, global::System.IntPtr>>(nativeGetter, param0).Compile();
+            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::DalbeZa.CBProjectRevenueCode, global::System.IntPtr>>(nativeGetter, param0).Compile();
         }
     }
     
-    internal unsafe partial class ProjectStatusEnumerator : global::System.Collections.Generic.IEnumerator<global::CBProjectStatus>
+    internal unsafe partial class ProjectStatusEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBProjectStatus>
     {
         public global::NativeProjectStatusList* NativePtr;
         
-        public virtual global::CBProjectStatus Current { get; }
+        public virtual global::DalbeZa.CBProjectStatus Current { get; private set; }
         
         global::System.Object global::System.Collections.IEnumerator.Current
         {
@@ -405,47 +499,80 @@ namespace DalbeZa
             this.Dispose(true);
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ProjectStatusEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBProjectStatus.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ProjectStatusEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeProjectStatusList));
+            }
+        }
     }
     
     public static class ProjectStatusMarshaller
     {
         static ProjectStatusMarshaller()
         {
-            _creator = new global::System.Lazy<global::System.Func<global::System.IntPtr, global::CBProjectStatus>>(Create);
-            _getter = new global::System.Lazy<global::System.Func<global::CBProjectStatus, global::System.IntPtr>>(Get);
+            _creator = new global::System.Lazy<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectStatus>>(Create);
+            _getter = new global::System.Lazy<global::System.Func<global::DalbeZa.CBProjectStatus, global::System.IntPtr>>(Get);
         }
         
-        private static readonly global::System.Lazy<global::System.Func<global::System.IntPtr, global::CBProjectStatus>> _creator;
+        private static readonly global::System.Lazy<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectStatus>> _creator;
         
-        private static global::System.Func<global::System.IntPtr, global::CBProjectStatus> Create()
+        private static global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectStatus> Create()
         {
             var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::System.IntPtr), "native");
             // CBProjectStatus must expose a public static __CreateInstance(IntPtr) for this lookup
             // to succeed, or the first Create call throws InvalidOperationException.
-            var createInstance = typeof(global::CBProjectStatus).GetMethod("__CreateInstance", new[] { typeof(global::System.IntPtr) });
+            var createInstance = typeof(global::DalbeZa.CBProjectStatus).GetMethod("__CreateInstance", new[] { typeof(global::System.IntPtr) });
             if (createInstance == null)
                 throw new global::System.InvalidOperationException("No __CreateInstance method");
             var ptrToNewExpr = global::System.Linq.Expressions.Expression.Call(createInstance, param0);
-            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::System.IntPtr, global::CBProjectStatus>>(ptrToNewExpr, param0).Compile();
+            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::System.IntPtr, global::DalbeZa.CBProjectStatus>>(ptrToNewExpr, param0).Compile();
         }
         
-        public static unsafe global::CBProjectStatus Create(global::CBProjectStatus* native)
+        public static unsafe global::DalbeZa.CBProjectStatus Create(global::CBProjectStatus* native)
         {
             var ptr = new global::System.IntPtr(native);
             return _creator.Value(ptr);
         }
         
-        private static readonly global::System.Lazy<global::System.Func<global::CBProjectStatus, global::System.IntPtr>> _getter;
+        private static readonly global::System.Lazy<global::System.Func<global::DalbeZa.CBProjectStatus, global::System.IntPtr>> _getter;
         
-        private static global::System.Func<global::CBProjectStatus, global::System.IntPtr> Get()
+        private static global::System.Func<global::DalbeZa.CBProjectStatus, global::System.IntPtr> Get()
         {
-            var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::CBProjectStatus), "managed");
+            var param0 = global::System.Linq.Expressions.Expression.Parameter(typeof(global::DalbeZa.CBProjectStatus), "managed");
             var nativeGetter = global::System.Linq.Expressions.Expression.PropertyOrField(param0, "__Instance");
-            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::CBProjectStatus, global::System.IntPtr>>(nativeGetter, param0).Compile();
+            return global::System.Linq.Expressions.Expression.Lambda<global::System.Func<global::DalbeZa.CBProjectStatus, global::System.IntPtr>>(nativeGetter, param0).Compile();
         }
     }
     
-    public unsafe partial class CBPurchaseOrderItem : global::CBInvitemBase
+    public unsafe partial class CBPurchaseOrderItem : global::DalbeZa.CBInvitemBase
     {
         
         /// <summary>
@@ -460,14 +587,14 @@ namespace DalbeZa
         {
         }
         
-        public static new global::CBPurchaseOrderItem __CreateInstance(global::System.IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
+        public static new global::DalbeZa.CBPurchaseOrderItem __CreateInstance(global::System.IntPtr native, [MarshalAs(UnmanagedType.U1)] bool __ownsNativeInstance)
         {
-            return new global::CBPurchaseOrderItem((global::CBPurchaseOrderItem*) native, __ownsNativeInstance);
+            return new global::DalbeZa.CBPurchaseOrderItem((global::CBPurchaseOrderItem*) native, __ownsNativeInstance);
         }
         
-        public static new global::CBPurchaseOrderItem __CreateInstance(global::System.IntPtr native)
+        public static new global::DalbeZa.CBPurchaseOrderItem __CreateInstance(global::System.IntPtr native)
         {
-            return new global::CBPurchaseOrderItem((global::CBPurchaseOrderItem*)native);
+            return new global::DalbeZa.CBPurchaseOrderItem((global::CBPurchaseOrderItem*)native);
         }
         
         private void __Cleanup()
@@ -480,7 +607,7 @@ namespace DalbeZa
         {
             // Equality delegates to the == operator after casting obj to CBPurchaseOrderItem. A
             // null obj casts to null and is passed to the operator.
-            return this == (global::CBPurchaseOrderItem)obj;
+            return this == (global::DalbeZa.CBPurchaseOrderItem)obj;
         }
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -489,7 +616,7 @@ namespace DalbeZa
             // GC.KeepAlive after the native call keeps this wrapper reachable until the call
             // returns. Without it, the wrapper could be collected and its native object released
             // while the call is still using NativePtr.
-            var __ret = global::NativeMethods.PurchaseOrderItemIsStockAllocation((global::CBPurchaseOrderItem*)this.NativePtr);
+            var __ret = global::Module1.PurchaseOrderItemIsStockAllocation((global::CBPurchaseOrderItem*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -500,7 +627,7 @@ namespace DalbeZa
         /// </summary>
         public void UpdateCommittedCost([MarshalAs(UnmanagedType.U1)] bool bNewCommittement)
         {
-            global::NativeMethods.PurchaseOrderItemUpdateCommittedCost((global::CBPurchaseOrderItem*)this.NativePtr, bNewCommittement);
+            global::Module1.PurchaseOrderItemUpdateCommittedCost((global::CBPurchaseOrderItem*)this.NativePtr, bNewCommittement);
             GC.KeepAlive(this);
         }
         
@@ -510,7 +637,7 @@ namespace DalbeZa
         /// </summary>
         public void UpdateAllocation(double dfCurrentAllocation, [MarshalAs(UnmanagedType.U1)] bool bIsCummulative)
         {
-            global::NativeMethods.PurchaseOrderItemUpdateAllocation((global::CBPurchaseOrderItem*)this.NativePtr, dfCurrentAllocation, bIsCummulative);
+            global::Module1.PurchaseOrderItemUpdateAllocation((global::CBPurchaseOrderItem*)this.NativePtr, dfCurrentAllocation, bIsCummulative);
             GC.KeepAlive(this);
         }
         
@@ -519,7 +646,7 @@ namespace DalbeZa
         {
             // dfIssue and iDate are passed to native code unchanged. The one-byte native result
             // becomes the returned bool.
-            var __ret = global::NativeMethods.PurchaseOrderItemUpdateIssue((global::CBPurchaseOrderItem*)this.NativePtr, dfIssue, iDate);
+            var __ret = global::Module1.PurchaseOrderItemUpdateIssue((global::CBPurchaseOrderItem*)this.NativePtr, dfIssue, iDate);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -528,7 +655,7 @@ namespace DalbeZa
         {
             // The quantity update has no return value, so any failure can only surface as an
             // exception from native code.
-            global::NativeMethods.PurchaseOrderItemUpdateItemQuantities((global::CBPurchaseOrderItem*)this.NativePtr);
+            global::Module1.PurchaseOrderItemUpdateItemQuantities((global::CBPurchaseOrderItem*)this.NativePtr);
             GC.KeepAlive(this);
         }
         
@@ -536,7 +663,7 @@ namespace DalbeZa
         {
             // This is the native counterpart of UpdateItemQuantities and passes only this line's
             // pointer.
-            global::NativeMethods.PurchaseOrderItemReverseItemQuantities((global::CBPurchaseOrderItem*)this.NativePtr);
+            global::Module1.PurchaseOrderItemReverseItemQuantities((global::CBPurchaseOrderItem*)this.NativePtr);
             GC.KeepAlive(this);
         }
         
@@ -547,7 +674,7 @@ namespace DalbeZa
         {
             // bGenerateGRN is forwarded as a one-byte bool. The wrapper adds no condition of its
             // own around delivery.
-            global::NativeMethods.PurchaseOrderItemDeliverAll((global::CBPurchaseOrderItem*)this.NativePtr, bGenerateGRN);
+            global::Module1.PurchaseOrderItemDeliverAll((global::CBPurchaseOrderItem*)this.NativePtr, bGenerateGRN);
             GC.KeepAlive(this);
         }
         
@@ -558,7 +685,7 @@ namespace DalbeZa
         {
             // The quantity is computed natively and returned as is, with no rounding or clamping
             // in managed code.
-            var __ret = global::NativeMethods.PurchaseOrderItemGetQtyToInvoice((global::CBPurchaseOrderItem*)this.NativePtr);
+            var __ret = global::Module1.PurchaseOrderItemGetQtyToInvoice((global::CBPurchaseOrderItem*)this.NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -566,7 +693,7 @@ namespace DalbeZa
         public void OrderUpdateStock()
         {
             // Only this line's native pointer is passed, and no result comes back to managed code.
-            global::NativeMethods.PurchaseOrderItemOrderUpdateStock((global::CBPurchaseOrderItem*)this.NativePtr);
+            global::Module1.PurchaseOrderItemOrderUpdateStock((global::CBPurchaseOrderItem*)this.NativePtr);
             GC.KeepAlive(this);
         }
         
@@ -598,6 +725,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBPurchaseOrderItem));
             }
         }
     }

@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public unsafe partial class CBDeletedRecordsCollection : ICppInstance, IDisposable
     {
+        public CBDeletedRecordsCollection(global::CBDeletedRecordsCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBDeletedRecordsCollection(global::CBDeletedRecordsCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Wraps a pointer to the native object of the same name. Every member hands _native to a
         /// Module1 entry point, so this wrapper holds no state of its own beyond that pointer and
@@ -147,10 +158,35 @@ namespace DalbeZa
             // then skips finalization for this wrapper.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBDeletedRecordsCollection));
+            }
+        }
     }
     
     public unsafe partial class CBDepBudgetValues : ICppInstance, IDisposable
     {
+        public CBDepBudgetValues(global::CBDepBudgetValues* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBDepBudgetValues(global::CBDepBudgetValues* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Wraps a native set of budget figures for a department. CM getters cover the current
         /// month, YTD getters cover the year to date.
@@ -301,10 +337,35 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBDepBudgetValues));
+            }
+        }
     }
     
     public unsafe partial class CBDepCollection : ICppInstance, IDisposable
     {
+        public CBDepCollection(global::CBDepCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBDepCollection(global::CBDepCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same paging, index hint, delete and progress members as CBDeletedRecordsCollection,
         /// routed through DepCollectionNative*.
@@ -405,10 +466,35 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBDepCollection));
+            }
+        }
     }
     
     public unsafe partial class CBDepreciationCollection : ICppInstance, IDisposable
     {
+        public CBDepreciationCollection(global::CBDepreciationCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBDepreciationCollection(global::CBDepreciationCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same members again, routed through DepreciationNative*.
         /// </summary>
@@ -508,10 +594,35 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBDepreciationCollection));
+            }
+        }
     }
     
     public unsafe partial class CBDirectDebitPaymentRequestCollection : ICppInstance, IDisposable
     {
+        public CBDirectDebitPaymentRequestCollection(global::CBDirectDebitPaymentRequestCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBDirectDebitPaymentRequestCollection(global::CBDirectDebitPaymentRequestCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same members again, routed through DirectDebitNative*.
         /// </summary>
@@ -613,6 +724,20 @@ namespace DalbeZa
             Dispose(disposing: true);
             // Finalization is suppressed only after the native object has been released above.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBDirectDebitPaymentRequestCollection));
+            }
         }
     }
 }

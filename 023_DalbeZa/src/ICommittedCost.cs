@@ -5,6 +5,17 @@ namespace DalbeZa
 
     public unsafe partial class ICommittedCost : ICppInstance, global::System.IDisposable
     {
+        public ICommittedCost(global::ICommittedCost* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public ICommittedCost(global::ICommittedCost* native)
+            : this(native, false)
+        {
+        }
+
         private global::ICommittedCost* _nativePtr;
         protected bool __ownsNativeInstance;
         public global::ICommittedCost* NativePtr { get => _nativePtr; set => _nativePtr = value; }
@@ -41,6 +52,20 @@ namespace DalbeZa
             Dispose(true);
             // Native memory is already freed, so the GC skips finalizing this object.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNativeMemory()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::ICommittedCost));
+            }
         }
     }
 }

@@ -7,7 +7,7 @@ namespace DalbeZa
     /// Wraps a native IDriveOnBoardingUIHandler. No constructor here allocates, so the wrapper owns
     /// memory only when created with ownNativeInstance set to true.
     /// </summary>
-    public unsafe class IDriveOnBoardingUIHandler : global::DalbeZa.ICppInstance, global::System.IDisposable
+    public unsafe class IDriveOnBoardingUIHandler : global::ICppInstance, global::System.IDisposable
     {
         /// <summary>
         /// Values are set explicitly, so reordering the members keeps each number fixed.

@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public unsafe partial class IFactory : ICppInstance, IDisposable
     {
+        public IFactory(global::IFactory* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public IFactory(global::IFactory* native)
+            : this(native, false)
+        {
+        }
+
         public unsafe global::IFactory* NativePtr { get; set; }
         
         public virtual unsafe nint __Instance
@@ -65,6 +76,20 @@ namespace DalbeZa
             Dispose(true);
             // Prevents the finalizer from calling __Finalize a second time.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::IFactory));
+            }
         }
     }
 }

@@ -6,6 +6,17 @@ namespace DalbeZa
     
     public unsafe partial class IPaidInvoiceRecorder : ICppInstance, IDisposable
     {
+        public IPaidInvoiceRecorder(global::IPaidInvoiceRecorder* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public IPaidInvoiceRecorder(global::IPaidInvoiceRecorder* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Only Unspecified is pinned to 0. The rest count up by position, from CustomerReceipts =
         /// 1 to InvoicingPaymentsTab = 9, so inserting a member mid-list renumbers everything after
@@ -93,6 +104,20 @@ namespace DalbeZa
             Dispose(true);
             // __Finalize has already run, so the finalizer is suppressed.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Finalize()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::IPaidInvoiceRecorder));
+            }
         }
     }
 }

@@ -89,7 +89,7 @@ namespace DalbeZa
                     // frees nothing twice.
                     this._native = null;
                     // 469 is the whole record size: the footer offset 436 plus 33 footer bytes.
-                    __Internal.delete(((void*) ____native), 469u);
+                    global::Module1.delete(((void*) ____native), 469u);
                 }
             GC.KeepAlive(this);
         }
@@ -371,7 +371,7 @@ namespace DalbeZa
         {
             // The Get/Set methods go through native accessors, while the properties above touch
             // the memory directly.
-            var __ret = __Internal.GetUniqueID(this._native);
+            var __ret = global::Module1.GetUniqueID(this._native);
             // Keeps this wrapper reachable until the native call has returned.
             GC.KeepAlive(this);
             return __ret;
@@ -379,20 +379,20 @@ namespace DalbeZa
 
         public void SetUniqueID(uint value)
         {
-            __Internal.SetUniqueID(this._native, value);
+            global::Module1.SetUniqueID(this._native, value);
             GC.KeepAlive(this);
         }
 
         public ushort GetDate()
         {
-            var __ret = __Internal.GetDate(this._native);
+            var __ret = global::Module1.GetDate(this._native);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetDate(ushort value)
         {
-            __Internal.SetDate(this._native, value);
+            global::Module1.SetDate(this._native, value);
             GC.KeepAlive(this);
         }
 
@@ -401,7 +401,7 @@ namespace DalbeZa
         /// </summary>
         public eTransaction.eTransaction _GetType()
         {
-            var __ret = __Internal._GetType(this._native);
+            var __ret = global::Module1._GetType(this._native);
             GC.KeepAlive(this);
             // The enum is cast straight across with no range check, so undefined values pass
             // through unchanged.
@@ -410,64 +410,64 @@ namespace DalbeZa
 
         public void SetType(eTransaction.eTransaction value)
         {
-            __Internal.SetType(this._native, (global::eTransaction.eTransaction) value);
+            global::Module1.SetType(this._native, (global::eTransaction.eTransaction) value);
             GC.KeepAlive(this);
         }
 
         public double GetAmount()
         {
-            var __ret = __Internal.GetAmount(this._native);
+            var __ret = global::Module1.GetAmount(this._native);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetAmount(double value)
         {
-            __Internal.SetAmount(this._native, value);
+            global::Module1.SetAmount(this._native, value);
             GC.KeepAlive(this);
         }
 
         public nseFailureType.eFailureType GetFailureType()
         {
-            var __ret = __Internal.GetFailureType(this._native);
+            var __ret = global::Module1.GetFailureType(this._native);
             GC.KeepAlive(this);
             return (nseFailureType.eFailureType) __ret;
         }
 
         public void SetFailureType(nseFailureType.eFailureType value)
         {
-            __Internal.SetFailureType(this._native, (global::nseFailureType.eFailureType) value);
+            global::Module1.SetFailureType(this._native, (global::nseFailureType.eFailureType) value);
             GC.KeepAlive(this);
         }
 
         public nseInvoicePaymentFailureState.eInvoicePaymentFailureState GetFailureState()
         {
-            var __ret = __Internal.GetFailureState(this._native);
+            var __ret = global::Module1.GetFailureState(this._native);
             GC.KeepAlive(this);
             return (nseInvoicePaymentFailureState.eInvoicePaymentFailureState) __ret;
         }
 
         public void SetFailureState(nseInvoicePaymentFailureState.eInvoicePaymentFailureState value)
         {
-            __Internal.SetFailureState(this._native, (global::nseInvoicePaymentFailureState.eInvoicePaymentFailureState) value);
+            global::Module1.SetFailureState(this._native, (global::nseInvoicePaymentFailureState.eInvoicePaymentFailureState) value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding(this._native);
+            global::Module1.RemoveSpacePadding(this._native);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding(this._native);
+            global::Module1.AddSpacePadding(this._native);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise(this._native);
+            global::Module1.Initialise(this._native);
             GC.KeepAlive(this);
         }
 

@@ -17,7 +17,7 @@ namespace DalbeZa
             __Free();
         }
 
-        public virtual global::DalbeZa.CBInvoicePaymentsFailure Current { get; }
+        public virtual global::DalbeZa.CBInvoicePaymentsFailure Current { get; private set; }
         object System.Collections.IEnumerator.Current { get { return Current; } }
 
         [HandleProcessCorruptedStateExceptions]        
@@ -41,6 +41,39 @@ namespace DalbeZa
             // Dispose(true) has already freed the native memory, so the finalizer is suppressed to
             // keep __Free from running a second time.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.InvoicePaymentsFailureEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBInvoicePaymentsFailure.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.InvoicePaymentsFailureEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __Free()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::InvoicePaymentsFailureNative));
+            }
         }
     }
 }

@@ -77,7 +77,7 @@ namespace DalbeZa
                     this._native = null;
                     // 3622 is the full record size: the footer offset 3589 (4 + 3585) plus 33
                     // footer bytes, the same footer length as the other records here.
-                    __Internal.delete(((void*) ____native), 3622u);
+                    global::Module1.delete(((void*) ____native), 3622u);
                 }
             GC.KeepAlive(this);
         }
@@ -151,32 +151,32 @@ namespace DalbeZa
 
         public uint GetInvoiceNumber()
         {
-            var __ret = __Internal.GetInvoiceNumber(this._native);
+            var __ret = global::Module1.GetInvoiceNumber(this._native);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetInvoiceNumber(uint value)
         {
-            __Internal.SetInvoiceNumber(this._native, value);
+            global::Module1.SetInvoiceNumber(this._native, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding(this._native);
+            global::Module1.RemoveSpacePadding(this._native);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding(this._native);
+            global::Module1.AddSpacePadding(this._native);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise(this._native);
+            global::Module1.Initialise(this._native);
             GC.KeepAlive(this);
         }
 

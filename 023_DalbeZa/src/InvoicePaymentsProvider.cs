@@ -82,7 +82,7 @@ namespace DalbeZa
                     // The pointer is cleared before delete, so a second Dispose does nothing.
                     this._native = null;
                     // 158 = the footer offset 125 + 33 footer bytes.
-                    __Internal.delete(((void*) ____native), 158u);
+                    global::Module1.delete(((void*) ____native), 158u);
                 }
             GC.KeepAlive(this);
         }
@@ -272,7 +272,7 @@ namespace DalbeZa
 
         public int GetFeesTaxCode()
         {
-            var __ret = __Internal.GetFeesTaxCode(this._native);
+            var __ret = global::Module1.GetFeesTaxCode(this._native);
             // Keeps this wrapper reachable until the native call has returned.
             GC.KeepAlive(this);
             return __ret;
@@ -280,38 +280,38 @@ namespace DalbeZa
 
         public void SetFeesTaxCode(int value)
         {
-            __Internal.SetFeesTaxCode(this._native, value);
+            global::Module1.SetFeesTaxCode(this._native, value);
             GC.KeepAlive(this);
         }
 
         public int GetConnected()
         {
-            var __ret = __Internal.GetConnected(this._native);
+            var __ret = global::Module1.GetConnected(this._native);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetConnected(int value)
         {
-            __Internal.SetConnected(this._native, value);
+            global::Module1.SetConnected(this._native, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding(this._native);
+            global::Module1.RemoveSpacePadding(this._native);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding(this._native);
+            global::Module1.AddSpacePadding(this._native);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise(this._native);
+            global::Module1.Initialise(this._native);
             GC.KeepAlive(this);
         }
 

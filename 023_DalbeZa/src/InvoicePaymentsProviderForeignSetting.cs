@@ -81,7 +81,7 @@ namespace DalbeZa
                     // only once.
                     this._native = null;
                     // 85 = the footer offset 52 + 33 footer bytes.
-                    __Internal.delete(((void*) ____native), 85u);
+                    global::Module1.delete(((void*) ____native), 85u);
                 }
             GC.KeepAlive(this);
         }
@@ -202,21 +202,21 @@ namespace DalbeZa
 
         public uint GetUniqueID()
         {
-            var __ret = __Internal.GetUniqueID(this._native);
+            var __ret = global::Module1.GetUniqueID(this._native);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetUniqueID(uint value)
         {
-            __Internal.SetUniqueID(this._native, value);
+            global::Module1.SetUniqueID(this._native, value);
             GC.KeepAlive(this);
         }
 
         public sbyte GetCurrency()
         {
             // Goes through the native accessor rather than reading offset 42 directly.
-            var __ret = __Internal.GetCurrency(this._native);
+            var __ret = global::Module1.GetCurrency(this._native);
             // Keeps this wrapper reachable until the native call has returned.
             GC.KeepAlive(this);
             return __ret;
@@ -224,25 +224,25 @@ namespace DalbeZa
 
         public void SetCurrency(sbyte value)
         {
-            __Internal.SetCurrency(this._native, value);
+            global::Module1.SetCurrency(this._native, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding(this._native);
+            global::Module1.RemoveSpacePadding(this._native);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding(this._native);
+            global::Module1.AddSpacePadding(this._native);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise(this._native);
+            global::Module1.Initialise(this._native);
             GC.KeepAlive(this);
         }
 

@@ -162,7 +162,7 @@ namespace DalbeZa
             {
                 // KeepAlive keeps an owned record from being freed by the finalizer during the
                 // read.
-                var __ret = Module1.ReadString((sbyte**) ((byte*) NativePtr + 15));
+                var __ret = Module1.ReadCString((sbyte**) ((byte*) NativePtr + 15));
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -172,7 +172,7 @@ namespace DalbeZa
         {
             get
             {
-                var __ret = Module1.ReadString((sbyte**) ((byte*) NativePtr + 19));
+                var __ret = Module1.ReadCString((sbyte**) ((byte*) NativePtr + 19));
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -182,7 +182,7 @@ namespace DalbeZa
         {
             get
             {
-                var __ret = Module1.ReadString((sbyte**) ((byte*) NativePtr + 23));
+                var __ret = Module1.ReadCString((sbyte**) ((byte*) NativePtr + 23));
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }

@@ -152,7 +152,7 @@ namespace DalbeZa
         {
             get
             {
-                var __ret = Module1.ReadString((sbyte**) ((byte*) NativePtr + 20));
+                var __ret = Module1.ReadCString((sbyte**) ((byte*) NativePtr + 20));
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }

@@ -84,7 +84,7 @@ namespace DalbeZa
         {
             get
             {
-                var __ret = Module1.ReadString((sbyte**) NativePtr);
+                var __ret = Module1.ReadCString((sbyte**) NativePtr);
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -94,7 +94,7 @@ namespace DalbeZa
         {
             get
             {
-                var __ret = Module1.ReadString((sbyte**) ((byte*) NativePtr + 4));
+                var __ret = Module1.ReadCString((sbyte**) ((byte*) NativePtr + 4));
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }

@@ -16,7 +16,7 @@ internal unsafe partial class LetterTypeEnumerator : IEnumerator<CBLetterType>
 
     public virtual CBLetterType Current
     {
-        get;
+        get; private set;
     }
 
     /// <summary>
@@ -38,5 +38,38 @@ internal unsafe partial class LetterTypeEnumerator : IEnumerator<CBLetterType>
         // Dispose already ran the native cleanup, so the finalizer must not run it again on this
         // object.
         System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Steps the native enumerator to the next record and wraps it as Current; false, with
+    /// Current null, once it is past the last one.
+    /// </summary>
+    public bool MoveNext()
+    {
+        var __next = (void*) global::Module1.LetterTypeEnumerator_MoveNext(this.NativePtr);
+        this.Current = __next == null ? null : global::DalbeZa.CBLetterType.__CreateInstance(new global::System.IntPtr(__next));
+        global::System.GC.KeepAlive(this);
+        return __next != null;
+    }
+
+    public void Reset()
+    {
+        global::Module1.LetterTypeEnumerator_Reset(this.NativePtr);
+        this.Current = null;
+        global::System.GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once. The pointer is cleared first, so a second call frees
+    /// nothing.
+    /// </summary>
+    private unsafe void Dispose_Finalizer()
+    {
+        if (this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::NativeLetterTypeEnumerator));
+        }
     }
 }

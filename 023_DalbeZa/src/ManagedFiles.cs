@@ -124,6 +124,20 @@ __DisposeNative();
     }
 }
 }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void __DisposeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentStocktran));
+        }
+    }
 }
 
 public partial class CDPersistentTableMetadata : CDIndexedPersistentObject
@@ -185,6 +199,20 @@ __DisposeNative();
     }
 }
 }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void __DisposeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentTableMetadata));
+        }
+    }
 }
 
 public partial class CDPersistentTax : CDNonIndexedPersistentObject
@@ -271,6 +299,20 @@ __DisposeNative();
     }
 }
 }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void __DisposeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentTax));
+        }
+    }
 }
 
 public partial class CDPersistentToDo : CDIndexedPersistentObject
@@ -323,6 +365,20 @@ __DisposeNative();
     }
 }
 }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void __DisposeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentToDo));
+        }
+    }
 }
 
 public partial class CDPersistentTotalTransactionCount : CDNonIndexedPersistentObject
@@ -375,5 +431,19 @@ __DisposeNative();
     }
 }
 }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void __DisposeNative()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CDPersistentTotalTransactionCount));
+        }
+    }
 }
 }

@@ -16,7 +16,7 @@ internal unsafe partial class MiscWwwEnumerator : IEnumerator<CBMISCWWW>
 
     public virtual CBMISCWWW Current
     {
-        get;
+        get; private set;
     }
 
     /// <summary>
@@ -36,5 +36,38 @@ internal unsafe partial class MiscWwwEnumerator : IEnumerator<CBMISCWWW>
         Dispose(true);
         // Suppressing finalization keeps the native cleanup from running a second time.
         System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Steps the native enumerator to the next record and wraps it as Current; false, with
+    /// Current null, once it is past the last one.
+    /// </summary>
+    public bool MoveNext()
+    {
+        var __next = (void*) global::Module1.MiscWwwEnumerator_MoveNext(this.NativePtr);
+        this.Current = __next == null ? null : global::DalbeZa.CBMISCWWW.__CreateInstance(new global::System.IntPtr(__next));
+        global::System.GC.KeepAlive(this);
+        return __next != null;
+    }
+
+    public void Reset()
+    {
+        global::Module1.MiscWwwEnumerator_Reset(this.NativePtr);
+        this.Current = null;
+        global::System.GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once. The pointer is cleared first, so a second call frees
+    /// nothing.
+    /// </summary>
+    private unsafe void Dispose_Finalizer()
+    {
+        if (this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::NativeMiscWwwEnumerator));
+        }
     }
 }

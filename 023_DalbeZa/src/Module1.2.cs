@@ -5,23 +5,16 @@ using System.Security;
 
 internal partial class Module1
 {
-	[MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* pointer, uint size);
-
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal unsafe static extern void RegisterDestructor(CBASRegister* register);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void WizardDataDestructor(ASWizardData* data);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
 	internal unsafe static extern void WizardDestructor(CBASWizard* wizard);
 
 	internal unsafe static SecurityLib.aao* CastToSecurityHandle(std.xx* self)
@@ -63,7 +56,7 @@ internal partial class Module1
 			end++;
 		}
 		int length = (int) (end - text);
-		return hqy(text, (uint) length);
+		return MarshalNarrowString(text, (uint) length);
 	}
 
 	/// <summary>

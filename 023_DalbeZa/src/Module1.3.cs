@@ -8,16 +8,6 @@ using System.Security;
 internal partial class Module1
 {
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	internal unsafe static extern void delete(void* p0, uint p1);
-
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError=true)]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void* memmove(void* p0, void* p1, uint p2);
-
-	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", CallingConvention = CallingConvention.ThisCall, SetLastError=true)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ovl(BBusinessType* p0);
 
@@ -1267,11 +1257,6 @@ internal partial class Module1
 	}
 
 	internal unsafe static void* AllocatePlacement(uint size, void* _Where, _Mfp_._IPn_s_v_p.__clr_placement_new_t tag)
-	{
-		return _Where;
-	}
-
-	internal unsafe static void* AllocatePlacement(uint size, void* _Where, _Mfp_._IFnA_v_v_iii_2.__clr_placement_new_t tag)
 	{
 		return _Where;
 	}

@@ -4,11 +4,6 @@ using System.Security;
 
 internal partial class Module1
 {
-    /// <summary>
-    /// Native sized delete. size must match the byte size the block was allocated with.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete([In] void* pointer, [In] uint size);
 /// <summary>
 /// The count is in bytes, not elements, and source and destination may overlap. Returns
 /// destination.

@@ -188,6 +188,12 @@ internal unsafe partial class Module1
         return pointer;
     }
 
+    internal static string MarshalNarrowString(sbyte* text, uint count)
+    {
+        // Exactly count bytes are converted in the ANSI code page, embedded zero bytes included.
+        return new string(text, 0, (int)count);
+    }
+
     internal static string ReadStdStringManaged(std.StdString* text)
     {
         // The length is read explicitly, so embedded zero bytes are kept and no terminator is

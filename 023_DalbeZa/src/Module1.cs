@@ -94,7 +94,7 @@ namespace DalbeZa
             {
                 // Passes the address of the pointer field at offset 0, not the pointer stored in
                 // it. NativePtr must be non-null.
-                var __ret = Module1.idi((global::System.SByte**) (NativePtr));
+                var __ret = Module1.ReadCString((global::System.SByte**) (NativePtr));
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -15,6 +15,6 @@ internal struct NativeBatchHandle
     public static unsafe void Destruct(global::NativeBatchHandle* native)
     {
         // Destroys the handle's native state. Call it once per constructed handle.
-        NativeMethods.NativeBatchHandle_Destruct(native);
+        Module1.NativeBatchHandle_Destruct(native);
     }
 }

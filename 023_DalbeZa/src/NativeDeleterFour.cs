@@ -13,6 +13,6 @@ internal unsafe struct NativeDeleterFour
     [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
     public static void DeleteNative(NativeDeleterFour* _this)
     {
-        global::__Module.__dtor(_this);
+        global::Module1.__dtor(_this);
     }
 }

@@ -14,6 +14,6 @@ internal unsafe struct NativeDeleterOne
     [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
     public static void DeleteNative(NativeDeleterOne* _this)
     {
-        global::__Module.__dtor(((global::bha*)(_this)));
+        global::Module1.__dtor(((global::bha*)(_this)));
     }
 }

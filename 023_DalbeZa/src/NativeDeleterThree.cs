@@ -13,6 +13,6 @@ internal unsafe struct NativeDeleterThree
     [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
     public static void DeleteNative(NativeDeleterThree* _this)
     {
-        global::__Module.__dtor(_this);
+        global::Module1.__dtor(_this);
     }
 }

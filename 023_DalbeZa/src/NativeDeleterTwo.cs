@@ -14,6 +14,6 @@ internal unsafe struct NativeDeleterTwo
     [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
     public static void DeleteNative(NativeDeleterTwo* _this)
     {
-        global::__Module.__dtor(_this);
+        global::Module1.__dtor(_this);
     }
 }

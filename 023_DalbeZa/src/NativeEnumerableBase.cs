@@ -8,6 +8,11 @@ namespace DalbeZa
 
     internal partial class NativeEnumerableBase : IEnumerable<MetaData.CDEnumerationValue>
     {
+        public unsafe NativeEnumerableBase(global::NativeEnumerableImpl* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Native list this wrapper enumerates; released by Dispose.
         /// </summary>
@@ -29,6 +34,30 @@ namespace DalbeZa
             // Releases the native list now; suppressing finalization stops a second release.
             this.Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeEnumerableImpl));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.MetaData.CDEnumerationValue> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.NativeEnumeratorWrapper((global::NativeEnumeratorImpl*) global::Module1.NativeEnumerableBase_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
         }
     }
 }

@@ -12,6 +12,6 @@ internal unsafe struct NativeHandle3
     public static void ReleaseNative(NativeHandle3* handle)
     {
         // Native code releases the handle. The pointer is passed exactly as received.
-        NativeMethods.ReleaseNativeHandle3(handle);
+        Module1.ReleaseNativeHandle3(handle);
     }
 }

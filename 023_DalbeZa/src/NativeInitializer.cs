@@ -12,6 +12,6 @@ internal struct NativeInitializer
     public static unsafe void DestroyNative(NativeInitializer* native)
     {
         // Native teardown is done by NativeModule; the pointer must not be used afterwards.
-        NativeModule.DestroyInitializer(native);
+        Module1.DestroyInitializer(native);
     }
 }

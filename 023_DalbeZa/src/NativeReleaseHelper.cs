@@ -9,6 +9,6 @@ internal unsafe struct NativeReleaseHelper
     public static void ReleaseNative(NativeReleaseHelper* instance)
     {
         // Passes the instance straight to native release; it must not be used afterwards.
-        NativeModule.Release(instance);
+        Module1.Release(instance);
     }
 }

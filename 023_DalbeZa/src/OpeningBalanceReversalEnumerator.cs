@@ -49,11 +49,44 @@ namespace DalbeZa
     /// <summary>
     /// Non-generic IEnumerator.Current below returns this same value.
     /// </summary>
-    public virtual global::DalbeZa.CBOpeningBalanceReversal Current {get; }
+    public virtual global::DalbeZa.CBOpeningBalanceReversal Current {get; private set; }
 
         object IEnumerator.Current
         {
             get { return Current; }
         }
+
+    /// <summary>
+    /// Steps the native enumerator to the next record and wraps it as Current; false, with
+    /// Current null, once it is past the last one.
+    /// </summary>
+    public bool MoveNext()
+    {
+        var __next = (void*) global::Module1.OpeningBalanceReversalEnumerator_MoveNext(this.NativePtr);
+        this.Current = __next == null ? null : global::DalbeZa.CBOpeningBalanceReversal.__CreateInstance(new global::System.IntPtr(__next));
+        global::System.GC.KeepAlive(this);
+        return __next != null;
+    }
+
+    public void Reset()
+    {
+        global::Module1.OpeningBalanceReversalEnumerator_Reset(this.NativePtr);
+        this.Current = null;
+        global::System.GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once. The pointer is cleared first, so a second call frees
+    /// nothing.
+    /// </summary>
+    private unsafe void destructorWithoutParamsImpl()
+    {
+        if (this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBOpeningBalanceReversalIterator));
+        }
+    }
     }
 }

@@ -8,6 +8,11 @@ namespace DalbeZa
     
     unsafe internal partial class CDIndexEnumerator : global::System.Collections.Generic.IEnumerator<MetaData.CDIndex>
     {
+        public CDIndexEnumerator(global::NativeEnumeratorHandle* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw native handle; the enumerator does not check it before use.
         /// </summary>
@@ -16,7 +21,7 @@ namespace DalbeZa
         public virtual MetaData.CDIndex Current
         {
             // Get-only auto-property, so it can only be assigned in a constructor.
-            get;
+            get; private set;
         }
 
         object global::System.Collections.IEnumerator.Current
@@ -50,11 +55,49 @@ namespace DalbeZa
             // time.
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CDIndexEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.MetaData.CDIndex.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CDIndexEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void avnj()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeEnumeratorHandle));
+            }
+        }
         
     }
 
     unsafe internal partial class NativeEnumerableBase2 : global::System.Collections.Generic.IEnumerable<MetaData.CDIndex>
     {
+        public NativeEnumerableBase2(global::NativeSequenceHandle2* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw handle to the native sequence this enumerable walks.
         /// </summary>
@@ -83,6 +126,30 @@ namespace DalbeZa
             Dispose(true);
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void avnh()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeSequenceHandle2));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.MetaData.CDIndex> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.CDIndexEnumerator((global::NativeEnumeratorHandle*) global::Module1.NativeEnumerableBase2_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
     
     }
 
@@ -96,6 +163,23 @@ namespace DalbeZa
         public CDIndexSequence(global::ListSequenceB* nativePtr)
         : base((global::NativeSequenceHandle2*) nativePtr)
         {
+        }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.CDIndexSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.MetaData.CDIndex Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.CDIndexSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.MetaData.CDIndex.__CreateInstance(new global::System.IntPtr(__native));
         }
     }
 

@@ -73,7 +73,7 @@ public unsafe class PaymentMethod : ICppInstance, IDisposable
             {
                 var __to_delete = NativePtr;
                 NativePtr = null;
-                NativeMethods.delete((void*) __to_delete, 76u);
+                Module1.delete((void*) __to_delete, 76u);
             }
         }
         GC.KeepAlive(this);
@@ -168,58 +168,58 @@ public unsafe class PaymentMethod : ICppInstance, IDisposable
 
     public uint GetUniqueID()
     {
-        var __ret = NativeMethods.GetUniqueID(NativePtr);
+        var __ret = Module1.GetUniqueID(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetUniqueID(uint value)
     {
-        NativeMethods.SetUniqueID(NativePtr, value);
+        Module1.SetUniqueID(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public int GetOnline()
     {
-        var __ret = NativeMethods.GetOnline(NativePtr);
+        var __ret = Module1.GetOnline(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetOnline(int value)
     {
-        NativeMethods.SetOnline(NativePtr, value);
+        Module1.SetOnline(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public int GetReadOnly()
     {
-        var __ret = NativeMethods.GetReadOnly(NativePtr);
+        var __ret = Module1.GetReadOnly(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetReadOnly(int value)
     {
-        NativeMethods.SetReadOnly(NativePtr, value);
+        Module1.SetReadOnly(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public void RemoveSpacePadding()
     {
-        NativeMethods.RemoveSpacePadding(NativePtr);
+        Module1.RemoveSpacePadding(NativePtr);
         GC.KeepAlive(this);
     }
 
     public void AddSpacePadding()
     {
-        NativeMethods.AddSpacePadding(NativePtr);
+        Module1.AddSpacePadding(NativePtr);
         GC.KeepAlive(this);
     }
 
     public void Initialise()
     {
-        NativeMethods.Initialise(NativePtr);
+        Module1.Initialise(NativePtr);
         GC.KeepAlive(this);
     }
 

@@ -5,6 +5,11 @@ namespace DalbeZa
 {
     internal unsafe partial class PersistentObjectMetaDataEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.MetaData.CDPersistentObjectMetaData>
     {
+        public PersistentObjectMetaDataEnumerator(global::NativePersistentObjectMetaDataEnumerator* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Raw native handle owned by this enumerator and released through ReleaseNative.
         /// </summary>
@@ -17,7 +22,7 @@ namespace DalbeZa
             }
         }
         public virtual global::DalbeZa.MetaData.CDPersistentObjectMetaData Current
-        { get; }
+        { get; private set; }
         private void Cleanup()
         {
             this.ReleaseNative();
@@ -43,6 +48,39 @@ namespace DalbeZa
             this.Dispose(true);
             // Finalization is suppressed because the native state has already been released.
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.PersistentObjectMetaDataEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.MetaData.CDPersistentObjectMetaData.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.PersistentObjectMetaDataEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativePersistentObjectMetaDataEnumerator));
+            }
         }
     }
 }

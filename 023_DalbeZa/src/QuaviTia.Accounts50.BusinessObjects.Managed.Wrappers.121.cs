@@ -26,7 +26,7 @@ namespace DalbeZa {
         virtual public CBIntraStatRecord Current {
             // This auto-property is read-only and gets no value in the code shown, so it keeps its
             // initial value.
-            get;
+            get; private set;
         }
         
         /// <summary>
@@ -71,6 +71,39 @@ namespace DalbeZa {
             // leaves the finalizer able to run.
             this.Dispose(true );
             GC.SuppressFinalize(this );
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.IntraStatRecordEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBIntraStatRecord.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.IntraStatRecordEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::bsb));
+            }
         }
     }
     

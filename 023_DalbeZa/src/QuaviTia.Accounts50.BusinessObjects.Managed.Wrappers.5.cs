@@ -8,6 +8,17 @@ namespace DalbeZa
 
     public unsafe partial class CBAccrualCollection : ICppInstance, global::System.IDisposable
     {
+        public CBAccrualCollection(global::CBAccrualCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBAccrualCollection(global::CBAccrualCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBAccrualCollection* __native;
         protected bool __ownsNativeInstance;
 
@@ -110,10 +121,35 @@ namespace DalbeZa
             // for an object already released here.
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atga()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBAccrualCollection));
+            }
+        }
     }
 
     public unsafe partial class CBACCSTATUSCollection : ICppInstance, global::System.IDisposable
     {
+        public CBACCSTATUSCollection(global::CBACCSTATUSCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBACCSTATUSCollection(global::CBACCSTATUSCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBACCSTATUSCollection* __native;
         protected bool __ownsNativeInstance;
 
@@ -202,6 +238,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atgh()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBACCSTATUSCollection));
+            }
         }
     }
 

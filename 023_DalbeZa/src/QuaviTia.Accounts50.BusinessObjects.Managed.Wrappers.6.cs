@@ -206,6 +206,17 @@ namespace DalbeZa
 
     public unsafe partial class CBFinancialBudgetCollection : ICppInstance, IDisposable
     {
+        public CBFinancialBudgetCollection(global::CBFinancialBudgetCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBFinancialBudgetCollection(global::CBFinancialBudgetCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// This class wraps a native paged collection of financial budgets. Every call goes
         /// straight to the native object through NativePtr.
@@ -346,10 +357,35 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Dispose()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBFinancialBudgetCollection));
+            }
+        }
     }
 
     public unsafe partial class CBFundCollection : ICppInstance, IDisposable
     {
+        public CBFundCollection(global::CBFundCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBFundCollection(global::CBFundCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// This class wraps a native paged collection of funds. It has the same paging, index-hint
         /// and delete calls as the budget collection, but no financial-year hook.
@@ -473,10 +509,35 @@ namespace DalbeZa
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Dispose()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBFundCollection));
+            }
+        }
     }
 
     public unsafe partial class CBFundTypeCollection : ICppInstance, IDisposable
     {
+        public CBFundTypeCollection(global::CBFundTypeCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBFundTypeCollection(global::CBFundTypeCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// This class wraps a native paged collection of fund types, with the same members and
         /// lifetime rules as the fund collection.
@@ -602,6 +663,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __Dispose()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBFundTypeCollection));
+            }
         }
     }
 }

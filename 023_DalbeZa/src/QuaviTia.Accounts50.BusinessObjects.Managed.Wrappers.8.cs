@@ -73,10 +73,43 @@ namespace DalbeZa
         }
         
         // IEnumerator<P>
-        public virtual global::DalbeZa.MockObjectA Current { get; }
+        public virtual global::DalbeZa.MockObjectA Current { get; private set; }
         
         // IEnumeratorNonGeneric
         object System.Collections.IEnumerator.Current => this.Current;
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.MockObjectEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.MockObjectA.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.MockObjectEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseUnmanagedResources()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::MockObjectIterator));
+            }
+        }
     }
 }
 

@@ -19,7 +19,7 @@ namespace DalbeZa
 
 		public virtual CBSalesOrderRecur Current
 		{
-			get;
+			get; private set;
 		}
 
 		object IEnumerator.Current
@@ -54,6 +54,39 @@ namespace DalbeZa
 			// Stops the finalizer from running once disposal has already released the native
 			// state.
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Steps the native enumerator to the next record and wraps it as Current; false, with
+		/// Current null, once it is past the last one.
+		/// </summary>
+		public unsafe bool MoveNext()
+		{
+		    var __next = (void*) global::Module1.RecurringSalesOrderEnumerator_MoveNext(this.NativePtr);
+		    this.Current = __next == null ? null : global::DalbeZa.CBSalesOrderRecur.__CreateInstance(new global::System.IntPtr(__next));
+		    global::System.GC.KeepAlive(this);
+		    return __next != null;
+		}
+
+		public unsafe void Reset()
+		{
+		    global::Module1.RecurringSalesOrderEnumerator_Reset(this.NativePtr);
+		    this.Current = null;
+		    global::System.GC.KeepAlive(this);
+		}
+
+		/// <summary>
+		/// Frees the native object once. The pointer is cleared first, so a second call frees
+		/// nothing.
+		/// </summary>
+		private unsafe void __Dispose()
+		{
+		    if (this.NativePtr != null)
+		    {
+		        var __native = this.NativePtr;
+		        this.NativePtr = null;
+		        global::Module1.delete((void*) __native, (uint) sizeof(global::ckp));
+		    }
 		}
 	}
 }

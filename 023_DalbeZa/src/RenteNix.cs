@@ -119,6 +119,17 @@ namespace DalbeZa
     
     public unsafe partial class CITaskMonitor : ICppInstance, IDisposable
     {
+        public CITaskMonitor(global::CITaskMonitor* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CITaskMonitor(global::CITaskMonitor* native)
+            : this(native, false)
+        {
+        }
+
         private global::CITaskMonitor* __nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -178,10 +189,35 @@ namespace DalbeZa
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CITaskMonitor));
+            }
+        }
     }
     
     public unsafe partial class CNullTaskMonitor : ICppInstance, IDisposable
     {
+        public CNullTaskMonitor(global::CNullTaskMonitor* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CNullTaskMonitor(global::CNullTaskMonitor* native)
+            : this(native, false)
+        {
+        }
+
         private global::CNullTaskMonitor* __nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -240,6 +276,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CNullTaskMonitor));
+            }
         }
     }
     
@@ -368,6 +418,17 @@ namespace DalbeZa
     
     public unsafe partial class CIUpdateMonitor : ICppInstance, IDisposable
     {
+        public CIUpdateMonitor(global::CIUpdateMonitor* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CIUpdateMonitor(global::CIUpdateMonitor* native)
+            : this(native, false)
+        {
+        }
+
         private global::CIUpdateMonitor* __nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -425,6 +486,20 @@ namespace DalbeZa
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CIUpdateMonitor));
+            }
         }
     }
     
@@ -638,6 +713,17 @@ namespace DalbeZa.MetaData
 {
     public unsafe partial class CDEnumeration : ICppInstance, IDisposable
     {
+        public CDEnumeration(global::MetaData.CDEnumeration* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDEnumeration(global::MetaData.CDEnumeration* native)
+            : this(native, false)
+        {
+        }
+
         private global::MetaData.CDEnumeration* __nativePtr;
         protected bool __ownsNativeInstance;
         
@@ -709,6 +795,20 @@ namespace DalbeZa.MetaData
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::MetaData.CDEnumeration));
+            }
         }
     }
     
@@ -798,7 +898,7 @@ namespace DalbeZa.MetaData
                 // The string is produced from the char pointer at offset 0. KeepAlive stops the
                 // wrapper from being finalized, and an owned record freed, before this read
                 // finishes.
-                var __ret = global::Module1.idi((sbyte**)__p);
+                var __ret = global::Module1.ReadCString((sbyte**)__p);
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -861,6 +961,17 @@ namespace DalbeZa.MetaData
     
     public unsafe partial class CDEnumerationValue : ICppInstance, IDisposable
     {
+        public CDEnumerationValue(global::MetaData.CDEnumerationValue* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDEnumerationValue(global::MetaData.CDEnumerationValue* native)
+            : this(native, false)
+        {
+        }
+
         private global::MetaData.CDEnumerationValue* __nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -929,6 +1040,20 @@ namespace DalbeZa.MetaData
         {
             Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void FreeNativeInstance()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::MetaData.CDEnumerationValue));
+            }
         }
     }
 }

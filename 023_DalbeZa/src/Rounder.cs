@@ -241,6 +241,17 @@ namespace DalbeZa
 
     public unsafe partial class CBPriceCollection : ICppInstance, IDisposable
     {
+        public CBPriceCollection(global::CBPriceCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBPriceCollection(global::CBPriceCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBPriceCollection* nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -329,10 +340,35 @@ namespace DalbeZa
             Dispose(true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBPriceCollection));
+            }
+        }
     }
 
     public unsafe partial class CBPriceListNamedCollection : ICppInstance, IDisposable
     {
+        public CBPriceListNamedCollection(global::CBPriceListNamedCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBPriceListNamedCollection(global::CBPriceListNamedCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBPriceListNamedCollection* nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -418,10 +454,35 @@ namespace DalbeZa
             Dispose(true);
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBPriceListNamedCollection));
+            }
+        }
     }
 
     public unsafe partial class CBProjectBudgetCollection : ICppInstance, IDisposable
     {
+        public CBProjectBudgetCollection(global::CBProjectBudgetCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CBProjectBudgetCollection(global::CBProjectBudgetCollection* native)
+            : this(native, false)
+        {
+        }
+
         private global::CBProjectBudgetCollection* nativePtr;
         protected bool __ownsNativeInstance;
 
@@ -506,6 +567,20 @@ namespace DalbeZa
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectBudgetCollection));
+            }
         }
     }
 }

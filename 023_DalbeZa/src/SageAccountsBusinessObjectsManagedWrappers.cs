@@ -3,6 +3,17 @@ namespace DalbeZa {
     using System.Security;
     
     public partial class CBChartPrimaryCategoryCollection : global::System.IDisposable, global::ICppInstance {
+        public unsafe CBChartPrimaryCategoryCollection(global::CBChartPrimaryCategoryCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBChartPrimaryCategoryCollection(global::CBChartPrimaryCategoryCollection* native)
+            : this(native, false)
+        {
+        }
+
         
         private unsafe global::CBChartPrimaryCategoryCollection* nativeInstance;
         
@@ -110,9 +121,34 @@ namespace DalbeZa {
             // Cleanup has already run here, so finalization is suppressed for this object.
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atrb()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBChartPrimaryCategoryCollection));
+            }
+        }
     }
     
     public partial class CBChartSecondaryCategoryCollection : global::System.IDisposable, global::ICppInstance {
+        public unsafe CBChartSecondaryCategoryCollection(global::CBChartSecondaryCategoryCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBChartSecondaryCategoryCollection(global::CBChartSecondaryCategoryCollection* native)
+            : this(native, false)
+        {
+        }
+
         
         private unsafe global::CBChartSecondaryCategoryCollection* nativeInstance;
         
@@ -203,6 +239,20 @@ namespace DalbeZa {
         public void Dispose() {
             this.Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atrk()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBChartSecondaryCategoryCollection));
+            }
         }
     }
     
@@ -412,6 +462,17 @@ namespace DalbeZa {
     }
     
     public partial class CBCISSubcontractorReturnCollection : global::System.IDisposable, global::ICppInstance {
+        public unsafe CBCISSubcontractorReturnCollection(global::CBCISSubcontractorReturnCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBCISSubcontractorReturnCollection(global::CBCISSubcontractorReturnCollection* native)
+            : this(native, false)
+        {
+        }
+
         
         private unsafe global::CBCISSubcontractorReturnCollection* nativeInstance;
         
@@ -503,9 +564,34 @@ namespace DalbeZa {
             this.Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atru()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISSubcontractorReturnCollection));
+            }
+        }
     }
     
     public partial class CBCISReturnCollection : global::System.IDisposable, global::ICppInstance {
+        public unsafe CBCISReturnCollection(global::CBCISReturnCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBCISReturnCollection(global::CBCISReturnCollection* native)
+            : this(native, false)
+        {
+        }
+
         
         private unsafe global::CBCISReturnCollection* nativeInstance;
         
@@ -595,6 +681,20 @@ namespace DalbeZa {
         public void Dispose() {
             this.Dispose(disposing: true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void atrz()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBCISReturnCollection));
+            }
         }
     }
 }

@@ -8,6 +8,11 @@ namespace DalbeZa
 {
     internal partial class SalesOrderItemEnumerable : IEnumerable<CBSalesOrderItem>
     {
+        public unsafe SalesOrderItemEnumerable(global::SalesOrderItemEnumeratorNative* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// Pointer to the native enumerator behind this enumerable; derived sequences pass their
         /// own pointer type, cast to this one.
@@ -52,6 +57,30 @@ namespace DalbeZa
         {
             Dispose(true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::SalesOrderItemEnumeratorNative));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBSalesOrderItem> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.SalesOrderItemEnumerator((global::cjq*) global::Module1.SalesOrderItemEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
         }
     }
 }

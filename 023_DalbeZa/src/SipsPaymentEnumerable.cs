@@ -4,6 +4,11 @@ namespace DalbeZa
 {
     internal unsafe partial class SipsPaymentEnumerable : global::System.Collections.Generic.IEnumerable<global::DalbeZa.CBSipsPayment>
     {
+        public SipsPaymentEnumerable(global::NativeSipsPaymentSequence* native)
+        {
+            this.NativePtr = native;
+        }
+
         public global::NativeSipsPaymentSequence* NativePtr;
         
         private void __DisposeManual() {__Dispose();}
@@ -33,6 +38,30 @@ namespace DalbeZa
             this.Dispose(true);
             // Suppressing finalisation prevents a second native release after an explicit dispose.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __Dispose()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeSipsPaymentSequence));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBSipsPayment> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.SipsPaymentEnumerator((global::NativeSipsPaymentEnumerator*) global::Module1.SipsPaymentEnumerable_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
         }
     }
 }

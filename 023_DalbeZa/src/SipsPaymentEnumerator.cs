@@ -8,6 +8,11 @@ namespace DalbeZa
     /// </summary>
     internal unsafe partial class SipsPaymentEnumerator : global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBSipsPayment>
     {
+        public SipsPaymentEnumerator(global::NativeSipsPaymentEnumerator* native)
+        {
+            this.NativePtr = native;
+        }
+
         public global::NativeSipsPaymentEnumerator* NativePtr;
         
         private void __DisposeManual() {__Dispose();}
@@ -16,7 +21,7 @@ namespace DalbeZa
         
         public virtual global::DalbeZa.CBSipsPayment Current
         {
-            get;
+            get; private set;
         }
         #endregion
         
@@ -48,6 +53,39 @@ namespace DalbeZa
             this.Dispose(true);
             // Suppressing finalisation prevents a second native release after an explicit dispose.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.SipsPaymentEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBSipsPayment.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.SipsPaymentEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void __Dispose()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeSipsPaymentEnumerator));
+            }
         }
     }
 }

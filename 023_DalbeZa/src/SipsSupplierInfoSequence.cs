@@ -9,5 +9,22 @@ namespace DalbeZa
                 base((global::NativeSipsSupplierInfoSequence*) nativePtr)
         {
         }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.SipsSupplierInfoSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBSipsSupplierInfo Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.SipsSupplierInfoSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBSipsSupplierInfo.__CreateInstance(new global::System.IntPtr(__native));
+        }
     }
 }

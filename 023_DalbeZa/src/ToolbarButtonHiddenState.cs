@@ -60,7 +60,7 @@ namespace DalbeZa
                 {
                     // Cleared first, so a repeated release finds null and frees nothing.
                     NativePtr = null;
-                    __Internal.delete(new IntPtr(native), 8u);
+                    global::Module1.delete((void*) native, 8u);
                 }
             }
             // Keeps the wrapper reachable until the release finishes, so the finalizer cannot run
@@ -101,7 +101,7 @@ namespace DalbeZa
 
         public uint GetCommandID()
         {
-            var __ret = __Internal.GetCommandID(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetCommandID(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -109,14 +109,14 @@ namespace DalbeZa
 
         public void SetCommandID(uint value)
         {
-            __Internal.SetCommandID(new IntPtr(NativePtr), value);
+            global::Module1.SetCommandID(new IntPtr(NativePtr), value);
             GC.KeepAlive(this);
         }
 
 
         public int GetHidden()
         {
-            var __ret = __Internal.GetHidden(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetHidden(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -124,7 +124,7 @@ namespace DalbeZa
 
         public void SetHidden(int value)
         {
-            __Internal.SetHidden(new IntPtr(NativePtr), value);
+            global::Module1.SetHidden(new IntPtr(NativePtr), value);
             GC.KeepAlive(this);
         }
 
@@ -135,21 +135,21 @@ namespace DalbeZa
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding(new IntPtr(NativePtr));
+            global::Module1.RemoveSpacePadding(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding(new IntPtr(NativePtr));
+            global::Module1.AddSpacePadding(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 
 
         public void Initialise()
         {
-            __Internal.Initialise(new IntPtr(NativePtr));
+            global::Module1.Initialise(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 

@@ -57,7 +57,7 @@ namespace DalbeZa
                     // Cleared before the delete call, so a second release cannot free the record
                     // twice.
                     NativePtr = null;
-                    __Internal.delete(new IntPtr(native), 137u);
+                    global::Module1.delete((void*) native, 137u);
                 }
             }
             GC.KeepAlive(this);
@@ -117,7 +117,7 @@ namespace DalbeZa
         /// </summary>
         public uint GetTotalTransactionCountsElement(int index)
         {
-            var __ret = __Internal.GetTotalTransactionCountsElement(new IntPtr(NativePtr), index);
+            var __ret = global::Module1.GetTotalTransactionCountsElement(new IntPtr(NativePtr), index);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -125,7 +125,7 @@ namespace DalbeZa
 
         public int GetTotalTransactionCountsElementCount()
         {
-            var __ret = __Internal.GetTotalTransactionCountsElementCount(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetTotalTransactionCountsElementCount(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -133,7 +133,7 @@ namespace DalbeZa
 
         public void SetTotalTransactionCountsElement(uint value, int index)
         {
-            __Internal.SetTotalTransactionCountsElement(new IntPtr(NativePtr), value, index);
+            global::Module1.SetTotalTransactionCountsElement(new IntPtr(NativePtr), value, index);
             GC.KeepAlive(this);
         }
 
@@ -144,21 +144,21 @@ namespace DalbeZa
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding(new IntPtr(NativePtr));
+            global::Module1.RemoveSpacePadding(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding(new IntPtr(NativePtr));
+            global::Module1.AddSpacePadding(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 
 
         public void Initialise()
         {
-            __Internal.Initialise(new IntPtr(NativePtr));
+            global::Module1.Initialise(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 

@@ -7,6 +7,11 @@ namespace DalbeZa
 
   unsafe partial class TranheadEnumerator : IEnumerator<CBTranhead>
   {
+    public TranheadEnumerator(global::CBTranhead_IEnumerator* native)
+    {
+        this.NativePtr = native;
+    }
+
     /// <summary>
     /// Raw native enumerator pointer; it must stay valid until Dispose finalises it.
     /// </summary>
@@ -17,7 +22,7 @@ namespace DalbeZa
       FinalizeNative();
     }
 
-    public virtual CBTranhead Current { get; }
+    public virtual CBTranhead Current { get; private set; }
 
     object global::System.Collections.IEnumerator.Current
     {
@@ -51,6 +56,39 @@ namespace DalbeZa
     {
         Dispose(disposing: true);
         global::System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Steps the native enumerator to the next record and wraps it as Current; false, with
+    /// Current null, once it is past the last one.
+    /// </summary>
+    public bool MoveNext()
+    {
+        var __next = (void*) global::Module1.TranheadEnumerator_MoveNext(this.NativePtr);
+        this.Current = __next == null ? null : global::DalbeZa.CBTranhead.__CreateInstance(new global::System.IntPtr(__next));
+        global::System.GC.KeepAlive(this);
+        return __next != null;
+    }
+
+    public void Reset()
+    {
+        global::Module1.TranheadEnumerator_Reset(this.NativePtr);
+        this.Current = null;
+        global::System.GC.KeepAlive(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once. The pointer is cleared first, so a second call frees
+    /// nothing.
+    /// </summary>
+    private unsafe void FinalizeNative()
+    {
+        if (this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBTranhead_IEnumerator));
+        }
     }
   }
 }

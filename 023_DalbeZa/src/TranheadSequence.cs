@@ -10,5 +10,22 @@ namespace DalbeZa
         : base((global::CBTranhead_IEnumerable*) nativePtr)
     {
     }
+
+    public unsafe int GetCount()
+    {
+        int __ret = global::Module1.TranheadSequence_GetCount(this.NativePtr);
+        global::System.GC.KeepAlive(this);
+        return __ret;
+    }
+
+    /// <summary>
+    /// Wraps the record at iIndex without taking ownership of it.
+    /// </summary>
+    public unsafe global::DalbeZa.CBTranhead Index(int iIndex)
+    {
+        var __native = (void*) global::Module1.TranheadSequence_Index(this.NativePtr, iIndex);
+        global::System.GC.KeepAlive(this);
+        return __native == null ? null : global::DalbeZa.CBTranhead.__CreateInstance(new global::System.IntPtr(__native));
+    }
   }
 }

@@ -7,6 +7,11 @@ namespace DalbeZa
 
   unsafe partial class TransplitSequenceBase : IEnumerable<CBTransplit>
   {
+    public TransplitSequenceBase(global::CBTransplit_IEnumerable* native)
+    {
+        this.NativePtr = native;
+    }
+
     /// <summary>
     /// Raw pointer to the native sequence the enumerators are taken from.
     /// </summary>
@@ -49,6 +54,30 @@ namespace DalbeZa
     {
         Dispose(disposing: true);
         global::System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once. The pointer is cleared first, so a second call frees
+    /// nothing.
+    /// </summary>
+    private unsafe void FinalizeNative()
+    {
+        if (this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CBTransplit_IEnumerable));
+        }
+    }
+
+    /// <summary>
+    /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+    /// </summary>
+    public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBTransplit> GetEnumerator()
+    {
+        var __ret = new global::DalbeZa.TransplitEnumerator((global::CBTransplit_IEnumerator*) global::Module1.TransplitSequenceBase_GetEnumerator(this.NativePtr));
+        global::System.GC.KeepAlive(this);
+        return __ret;
     }
   }
 }

@@ -78,7 +78,7 @@ namespace DalbeZa
         {
             get
             {
-                var __result0 = Module1.ReadStdStringManaged((global::StdString*)((IntPtr) NativePtr + 4));
+                var __result0 = Module1.ReadStdStringManaged((global::std.StdString*)((IntPtr) NativePtr + 4));
                 GC.KeepAlive(this);
                 return __result0;
             }
@@ -116,6 +116,20 @@ namespace DalbeZa
         {
             Dispose(disposing : true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __FreeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::UpdateDeferralIntervalInfo));
+            }
         }
     }
 }

@@ -43,6 +43,36 @@ namespace DalbeZa
             // second time.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record; false once it is past the last one.
+        /// </summary>
+        public unsafe bool MoveNext()
+        {
+            bool __ret = global::Module1.UpdateEnumerator_MoveNext(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        public unsafe void Reset()
+        {
+            global::Module1.UpdateEnumerator_Reset(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void atft()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::amg));
+            }
+        }
         #endregion
     }
 }

@@ -187,14 +187,14 @@ namespace DalbeZa
         /// </summary>
         public int GetToolbarID()
         {
-            int __ret = DalbeZa.Module1.aibq((global::UserToolbarState*) NativePtr);
+            int __ret = global::Module1.aibq((global::UserToolbarState*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetToolbarID(int value)
         {
-            DalbeZa.Module1.aibp((global::UserToolbarState*) NativePtr, value);
+            global::Module1.aibp((global::UserToolbarState*) NativePtr, value);
             GC.KeepAlive(this);
         }
         
@@ -204,19 +204,19 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            DalbeZa.Module1.aibl((global::UserToolbarState*) NativePtr);
+            global::Module1.aibl((global::UserToolbarState*) NativePtr);
             GC.KeepAlive(this);
         }
         
         public void AddSpacePadding()
         {
-            DalbeZa.Module1.aibk((global::UserToolbarState*) NativePtr);
+            global::Module1.aibk((global::UserToolbarState*) NativePtr);
             GC.KeepAlive(this);
         }
         
         public void Initialise()
         {
-            DalbeZa.Module1.aibj((global::UserToolbarState*) NativePtr);
+            global::Module1.aibj((global::UserToolbarState*) NativePtr);
             GC.KeepAlive(this);
         }
         
@@ -241,7 +241,7 @@ namespace DalbeZa
                     void* __to_delete__0 = (void*) NativePtr;
                     NativePtr = (global::UserToolbarState*) 0;
                     // 622 = 4 + 33 + 64 × 8 + 5 × 8 + 33.
-                    DalbeZa.Module1.delete(__to_delete__0, (uint) 622);
+                    global::Module1.delete(__to_delete__0, (uint) 622);
                 }
             }
             GC.KeepAlive(this);

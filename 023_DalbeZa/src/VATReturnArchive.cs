@@ -80,7 +80,7 @@ namespace DalbeZa
                 {
                     global::VATReturnArchive* __native = (global::VATReturnArchive*)NativePtr;
                     NativePtr = null;
-                    global::NativeMethods.delete((void*)__native, 981u);
+                    global::Module1.delete((void*)__native, 981u);
                 }
             }
             // Keeps this object reachable until the release has finished.
@@ -494,7 +494,7 @@ namespace DalbeZa
         /// </summary>
         public uint GetUniqueID()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetUniqueID((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetUniqueID((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -502,13 +502,13 @@ namespace DalbeZa
 
         public void SetUniqueID(uint value)
         {
-            global::NativeMethods.VATReturnArchive_SetUniqueID((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetUniqueID((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetLedgerReturnID()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetLedgerReturnID((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetLedgerReturnID((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -516,13 +516,13 @@ namespace DalbeZa
 
         public void SetLedgerReturnID(uint value)
         {
-            global::NativeMethods.VATReturnArchive_SetLedgerReturnID((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetLedgerReturnID((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public short GetFinancialYear()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetFinancialYear((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetFinancialYear((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -530,13 +530,13 @@ namespace DalbeZa
 
         public void SetFinancialYear(short value)
         {
-            global::NativeMethods.VATReturnArchive_SetFinancialYear((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetFinancialYear((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public int GetIsPaid()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetIsPaid((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetIsPaid((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -544,13 +544,13 @@ namespace DalbeZa
 
         public void SetIsPaid(int value)
         {
-            global::NativeMethods.VATReturnArchive_SetIsPaid((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetIsPaid((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetVATReturnReceiptID()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetVATReturnReceiptID((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetVATReturnReceiptID((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -558,13 +558,13 @@ namespace DalbeZa
 
         public void SetVATReturnReceiptID(uint value)
         {
-            global::NativeMethods.VATReturnArchive_SetVATReturnReceiptID((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetVATReturnReceiptID((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetVatReturnEPaymentTransactionID()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetVatReturnEPaymentTransactionID((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetVatReturnEPaymentTransactionID((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -572,13 +572,13 @@ namespace DalbeZa
 
         public void SetVatReturnEPaymentTransactionID(uint value)
         {
-            global::NativeMethods.VATReturnArchive_SetVatReturnEPaymentTransactionID((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetVatReturnEPaymentTransactionID((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public double GetPaymentAmount()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetPaymentAmount((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetPaymentAmount((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -586,13 +586,13 @@ namespace DalbeZa
 
         public void SetPaymentAmount(double value)
         {
-            global::NativeMethods.VATReturnArchive_SetPaymentAmount((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetPaymentAmount((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public ushort GetPaymentDate()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetPaymentDate((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetPaymentDate((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -600,13 +600,13 @@ namespace DalbeZa
 
         public void SetPaymentDate(ushort value)
         {
-            global::NativeMethods.VATReturnArchive_SetPaymentDate((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetPaymentDate((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public ushort GetTransferDate()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetTransferDate((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetTransferDate((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -614,13 +614,13 @@ namespace DalbeZa
 
         public void SetTransferDate(ushort value)
         {
-            global::NativeMethods.VATReturnArchive_SetTransferDate((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetTransferDate((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public double GetTransferFlatRateAmount()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetTransferFlatRateAmount((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetTransferFlatRateAmount((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -628,13 +628,13 @@ namespace DalbeZa
 
         public void SetTransferFlatRateAmount(double value)
         {
-            global::NativeMethods.VATReturnArchive_SetTransferFlatRateAmount((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetTransferFlatRateAmount((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public double GetTransferVATOnSalesAmount()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetTransferVATOnSalesAmount((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetTransferVATOnSalesAmount((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -642,13 +642,13 @@ namespace DalbeZa
 
         public void SetTransferVATOnSalesAmount(double value)
         {
-            global::NativeMethods.VATReturnArchive_SetTransferVATOnSalesAmount((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetTransferVATOnSalesAmount((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public double GetTransferVATOnPurchasesAmount()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetTransferVATOnPurchasesAmount((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetTransferVATOnPurchasesAmount((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -656,13 +656,13 @@ namespace DalbeZa
 
         public void SetTransferVATOnPurchasesAmount(double value)
         {
-            global::NativeMethods.VATReturnArchive_SetTransferVATOnPurchasesAmount((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetTransferVATOnPurchasesAmount((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public int GetPaidViaEBanking()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetPaidViaEBanking((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetPaidViaEBanking((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -670,13 +670,13 @@ namespace DalbeZa
 
         public void SetPaidViaEBanking(int value)
         {
-            global::NativeMethods.VATReturnArchive_SetPaidViaEBanking((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetPaidViaEBanking((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public int GetWasPaidManually()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetWasPaidManually((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetWasPaidManually((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -684,7 +684,7 @@ namespace DalbeZa
 
         public void SetWasPaidManually(int value)
         {
-            global::NativeMethods.VATReturnArchive_SetWasPaidManually((global::VATReturnArchive*) NativePtr, value);
+            global::Module1.VATReturnArchive_SetWasPaidManually((global::VATReturnArchive*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -694,7 +694,7 @@ namespace DalbeZa
         /// </summary>
         public byte GetReservedElement(int index)
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetReservedElement((global::VATReturnArchive*) NativePtr, index);
+            var __ret = global::Module1.VATReturnArchive_GetReservedElement((global::VATReturnArchive*) NativePtr, index);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -702,7 +702,7 @@ namespace DalbeZa
 
         public int GetReservedElementCount()
         {
-            var __ret = global::NativeMethods.VATReturnArchive_GetReservedElementCount((global::VATReturnArchive*) NativePtr);
+            var __ret = global::Module1.VATReturnArchive_GetReservedElementCount((global::VATReturnArchive*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -713,7 +713,7 @@ namespace DalbeZa
         /// </summary>
         public void SetReservedElement(byte value, int index)
         {
-            global::NativeMethods.VATReturnArchive_SetReservedElement((global::VATReturnArchive*) NativePtr, value, index);
+            global::Module1.VATReturnArchive_SetReservedElement((global::VATReturnArchive*) NativePtr, value, index);
             GC.KeepAlive(this);
         }
 
@@ -723,7 +723,7 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            global::NativeMethods.VATReturnArchive_RemoveSpacePadding((global::VATReturnArchive*) NativePtr);
+            global::Module1.VATReturnArchive_RemoveSpacePadding((global::VATReturnArchive*) NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -732,7 +732,7 @@ namespace DalbeZa
         /// </summary>
         public void AddSpacePadding()
         {
-            global::NativeMethods.VATReturnArchive_AddSpacePadding((global::VATReturnArchive*) NativePtr);
+            global::Module1.VATReturnArchive_AddSpacePadding((global::VATReturnArchive*) NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -742,7 +742,7 @@ namespace DalbeZa
         /// </summary>
         public void Initialise()
         {
-            global::NativeMethods.VATReturnArchive_Initialise((global::VATReturnArchive*) NativePtr);
+            global::Module1.VATReturnArchive_Initialise((global::VATReturnArchive*) NativePtr);
             GC.KeepAlive(this);
         }
 

@@ -63,7 +63,7 @@ namespace DalbeZa
                 {
                     global::VATReturnReceipt* __native = (global::VATReturnReceipt*)NativePtr;
                     NativePtr = null;
-                    global::NativeMethods.delete((void*)__native, 194u);
+                    global::Module1.delete((void*)__native, 194u);
                 }
             }
             GC.KeepAlive(this);
@@ -347,7 +347,7 @@ namespace DalbeZa
         /// </summary>
         public uint GetUniqueID()
         {
-            var __ret = global::NativeMethods.VATReturnReceipt_GetUniqueID((global::VATReturnReceipt*) NativePtr);
+            var __ret = global::Module1.VATReturnReceipt_GetUniqueID((global::VATReturnReceipt*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -355,7 +355,7 @@ namespace DalbeZa
 
         public void SetUniqueID(uint value)
         {
-            global::NativeMethods.VATReturnReceipt_SetUniqueID((global::VATReturnReceipt*) NativePtr, value);
+            global::Module1.VATReturnReceipt_SetUniqueID((global::VATReturnReceipt*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -366,7 +366,7 @@ namespace DalbeZa
         /// </summary>
         public DalbeZa.eVATReturnReceiptTypes.eVATReturnReceiptTypes GetReceiptType()
         {
-            var __ret = global::NativeMethods.VATReturnReceipt_GetReceiptType((global::VATReturnReceipt*) NativePtr);
+            var __ret = global::Module1.VATReturnReceipt_GetReceiptType((global::VATReturnReceipt*) NativePtr);
             var __result0 = (DalbeZa.eVATReturnReceiptTypes.eVATReturnReceiptTypes) __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -378,13 +378,13 @@ namespace DalbeZa
         /// </summary>
         public void SetReceiptType(global::DalbeZa.eVATReturnReceiptTypes.eVATReturnReceiptTypes value)
         {
-            global::NativeMethods.VATReturnReceipt_SetReceiptType((global::VATReturnReceipt*) NativePtr, (global::eVATReturnReceiptTypes.eVATReturnReceiptTypes) value);
+            global::Module1.VATReturnReceipt_SetReceiptType((global::VATReturnReceipt*) NativePtr, (global::eVATReturnReceiptTypes.eVATReturnReceiptTypes) value);
             GC.KeepAlive(this);
         }
 
         public double GetNetVAT()
         {
-            var __ret = global::NativeMethods.VATReturnReceipt_GetNetVAT((global::VATReturnReceipt*) NativePtr);
+            var __ret = global::Module1.VATReturnReceipt_GetNetVAT((global::VATReturnReceipt*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -392,13 +392,13 @@ namespace DalbeZa
 
         public void SetNetVAT(double value)
         {
-            global::NativeMethods.VATReturnReceipt_SetNetVAT((global::VATReturnReceipt*) NativePtr, value);
+            global::Module1.VATReturnReceipt_SetNetVAT((global::VATReturnReceipt*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public ushort GetPeriodStart()
         {
-            var __ret = global::NativeMethods.VATReturnReceipt_GetPeriodStart((global::VATReturnReceipt*) NativePtr);
+            var __ret = global::Module1.VATReturnReceipt_GetPeriodStart((global::VATReturnReceipt*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -406,13 +406,13 @@ namespace DalbeZa
 
         public void SetPeriodStart(ushort value)
         {
-            global::NativeMethods.VATReturnReceipt_SetPeriodStart((global::VATReturnReceipt*) NativePtr, value);
+            global::Module1.VATReturnReceipt_SetPeriodStart((global::VATReturnReceipt*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public ushort GetPeriodEnd()
         {
-            var __ret = global::NativeMethods.VATReturnReceipt_GetPeriodEnd((global::VATReturnReceipt*) NativePtr);
+            var __ret = global::Module1.VATReturnReceipt_GetPeriodEnd((global::VATReturnReceipt*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -420,13 +420,13 @@ namespace DalbeZa
 
         public void SetPeriodEnd(ushort value)
         {
-            global::NativeMethods.VATReturnReceipt_SetPeriodEnd((global::VATReturnReceipt*) NativePtr, value);
+            global::Module1.VATReturnReceipt_SetPeriodEnd((global::VATReturnReceipt*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public ushort GetPaymentDueDate()
         {
-            var __ret = global::NativeMethods.VATReturnReceipt_GetPaymentDueDate((global::VATReturnReceipt*) NativePtr);
+            var __ret = global::Module1.VATReturnReceipt_GetPaymentDueDate((global::VATReturnReceipt*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -434,13 +434,13 @@ namespace DalbeZa
 
         public void SetPaymentDueDate(ushort value)
         {
-            global::NativeMethods.VATReturnReceipt_SetPaymentDueDate((global::VATReturnReceipt*) NativePtr, value);
+            global::Module1.VATReturnReceipt_SetPaymentDueDate((global::VATReturnReceipt*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public ushort GetPaymentCollectionDate()
         {
-            var __ret = global::NativeMethods.VATReturnReceipt_GetPaymentCollectionDate((global::VATReturnReceipt*) NativePtr);
+            var __ret = global::Module1.VATReturnReceipt_GetPaymentCollectionDate((global::VATReturnReceipt*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -448,13 +448,13 @@ namespace DalbeZa
 
         public void SetPaymentCollectionDate(ushort value)
         {
-            global::NativeMethods.VATReturnReceipt_SetPaymentCollectionDate((global::VATReturnReceipt*) NativePtr, value);
+            global::Module1.VATReturnReceipt_SetPaymentCollectionDate((global::VATReturnReceipt*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetNarrativeOffset()
         {
-            var __ret = global::NativeMethods.VATReturnReceipt_GetNarrativeOffset((global::VATReturnReceipt*) NativePtr);
+            var __ret = global::Module1.VATReturnReceipt_GetNarrativeOffset((global::VATReturnReceipt*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -462,13 +462,13 @@ namespace DalbeZa
 
         public void SetNarrativeOffset(uint value)
         {
-            global::NativeMethods.VATReturnReceipt_SetNarrativeOffset((global::VATReturnReceipt*) NativePtr, value);
+            global::Module1.VATReturnReceipt_SetNarrativeOffset((global::VATReturnReceipt*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetExtraInfoOffset()
         {
-            var __ret = global::NativeMethods.VATReturnReceipt_GetExtraInfoOffset((global::VATReturnReceipt*) NativePtr);
+            var __ret = global::Module1.VATReturnReceipt_GetExtraInfoOffset((global::VATReturnReceipt*) NativePtr);
             var __result0 = __ret;
             GC.KeepAlive(this);
             return __result0;
@@ -476,7 +476,7 @@ namespace DalbeZa
 
         public void SetExtraInfoOffset(uint value)
         {
-            global::NativeMethods.VATReturnReceipt_SetExtraInfoOffset((global::VATReturnReceipt*) NativePtr, value);
+            global::Module1.VATReturnReceipt_SetExtraInfoOffset((global::VATReturnReceipt*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -486,13 +486,13 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            global::NativeMethods.VATReturnReceipt_RemoveSpacePadding((global::VATReturnReceipt*) NativePtr);
+            global::Module1.VATReturnReceipt_RemoveSpacePadding((global::VATReturnReceipt*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            global::NativeMethods.VATReturnReceipt_AddSpacePadding((global::VATReturnReceipt*) NativePtr);
+            global::Module1.VATReturnReceipt_AddSpacePadding((global::VATReturnReceipt*) NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -502,7 +502,7 @@ namespace DalbeZa
         /// </summary>
         public void Initialise()
         {
-            global::NativeMethods.VATReturnReceipt_Initialise((global::VATReturnReceipt*) NativePtr);
+            global::Module1.VATReturnReceipt_Initialise((global::VATReturnReceipt*) NativePtr);
             GC.KeepAlive(this);
         }
 

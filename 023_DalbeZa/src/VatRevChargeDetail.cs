@@ -23,7 +23,7 @@ namespace DalbeZa
 
         /// <summary>
         /// Only Dispose reads this flag: when true, the wrapper hands the native record to
-        /// NativeMethods.delete.
+        /// Module1.delete.
         /// </summary>
         protected bool __ownsNativeInstance;
 
@@ -76,7 +76,7 @@ namespace DalbeZa
                 if (__ptr != null)
                 {
                     NativePtr = null;
-                    NativeMethods.delete(__ptr, 57u);
+                    Module1.delete(__ptr, 57u);
                 }
             }
             // Keeps the wrapper reachable until the release above has finished.
@@ -247,14 +247,14 @@ namespace DalbeZa
         {
             // GC.KeepAlive after the call keeps this wrapper reachable until the native call has
             // returned.
-            var __ret = NativeMethods.z__ZN17VatRevChargeDetail16GetTransactionIDEv(((global::VatRevChargeDetail*) __Instance));
+            var __ret = Module1.z__ZN17VatRevChargeDetail16GetTransactionIDEv(((global::VatRevChargeDetail*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetTransactionID(uint value)
         {
-            NativeMethods.z__ZN17VatRevChargeDetail16SetTransactionIDEm((global::VatRevChargeDetail*) __Instance, value);
+            Module1.z__ZN17VatRevChargeDetail16SetTransactionIDEm((global::VatRevChargeDetail*) __Instance, value);
             GC.KeepAlive(this);
         }
 
@@ -263,14 +263,14 @@ namespace DalbeZa
         /// </summary>
         public ushort GetTransactionDate()
         {
-            var __ret = NativeMethods.z__ZN17VatRevChargeDetail18GetTransactionDateEv(((global::VatRevChargeDetail*) __Instance));
+            var __ret = Module1.z__ZN17VatRevChargeDetail18GetTransactionDateEv(((global::VatRevChargeDetail*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetTransactionDate(ushort value)
         {
-            NativeMethods.z__ZN17VatRevChargeDetail18SetTransactionDateEt((global::VatRevChargeDetail*) __Instance, value);
+            Module1.z__ZN17VatRevChargeDetail18SetTransactionDateEt((global::VatRevChargeDetail*) __Instance, value);
             GC.KeepAlive(this);
         }
 
@@ -279,14 +279,14 @@ namespace DalbeZa
         /// </summary>
         public double GetNet()
         {
-            var __ret = NativeMethods.z__ZN17VatRevChargeDetail6GetNetEv(((global::VatRevChargeDetail*) __Instance));
+            var __ret = Module1.z__ZN17VatRevChargeDetail6GetNetEv(((global::VatRevChargeDetail*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetNet(double value)
         {
-            NativeMethods.z__ZN17VatRevChargeDetail6SetNetEd((global::VatRevChargeDetail*) __Instance, value);
+            Module1.z__ZN17VatRevChargeDetail6SetNetEd((global::VatRevChargeDetail*) __Instance, value);
             GC.KeepAlive(this);
         }
 
@@ -296,13 +296,13 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            NativeMethods.z__ZN17VatRevChargeDetail17RemoveSpacePaddingEv((global::VatRevChargeDetail*) __Instance);
+            Module1.z__ZN17VatRevChargeDetail17RemoveSpacePaddingEv((global::VatRevChargeDetail*) __Instance);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            NativeMethods.z__ZN17VatRevChargeDetail13AddSpacePaddingEv((global::VatRevChargeDetail*) __Instance);
+            Module1.z__ZN17VatRevChargeDetail13AddSpacePaddingEv((global::VatRevChargeDetail*) __Instance);
             GC.KeepAlive(this);
         }
 
@@ -312,7 +312,7 @@ namespace DalbeZa
         /// </summary>
         public void Initialise()
         {
-            NativeMethods.z__ZN17VatRevChargeDetail10InitialiseEv((global::VatRevChargeDetail*) __Instance);
+            Module1.z__ZN17VatRevChargeDetail10InitialiseEv((global::VatRevChargeDetail*) __Instance);
             GC.KeepAlive(this);
         }
 
@@ -386,7 +386,7 @@ namespace DalbeZa
                 if (__ptr != null)
                 {
                     NativePtr = null;
-                    NativeMethods.delete(__ptr, 269u);
+                    Module1.delete(__ptr, 269u);
                 }
             }
             GC.KeepAlive(this);
@@ -559,14 +559,14 @@ namespace DalbeZa
         /// </summary>
         public ushort GetDateFrom()
         {
-            var __ret = NativeMethods.z__ZN18VatRevChargeHeader11GetDateFromEv(((global::VatRevChargeHeader*) __Instance));
+            var __ret = Module1.z__ZN18VatRevChargeHeader11GetDateFromEv(((global::VatRevChargeHeader*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetDateFrom(ushort value)
         {
-            NativeMethods.z__ZN18VatRevChargeHeader11SetDateFromEt((global::VatRevChargeHeader*) __Instance, value);
+            Module1.z__ZN18VatRevChargeHeader11SetDateFromEt((global::VatRevChargeHeader*) __Instance, value);
             GC.KeepAlive(this);
         }
 
@@ -575,14 +575,14 @@ namespace DalbeZa
         /// </summary>
         public ushort GetDateTo()
         {
-            var __ret = NativeMethods.z__ZN18VatRevChargeHeader9GetDateToEv(((global::VatRevChargeHeader*) __Instance));
+            var __ret = Module1.z__ZN18VatRevChargeHeader9GetDateToEv(((global::VatRevChargeHeader*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetDateTo(ushort value)
         {
-            NativeMethods.z__ZN18VatRevChargeHeader9SetDateToEt((global::VatRevChargeHeader*) __Instance, value);
+            Module1.z__ZN18VatRevChargeHeader9SetDateToEt((global::VatRevChargeHeader*) __Instance, value);
             GC.KeepAlive(this);
         }
 
@@ -591,13 +591,13 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            NativeMethods.z__ZN18VatRevChargeHeader17RemoveSpacePaddingEv((global::VatRevChargeHeader*) __Instance);
+            Module1.z__ZN18VatRevChargeHeader17RemoveSpacePaddingEv((global::VatRevChargeHeader*) __Instance);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            NativeMethods.z__ZN18VatRevChargeHeader13AddSpacePaddingEv((global::VatRevChargeHeader*) __Instance);
+            Module1.z__ZN18VatRevChargeHeader13AddSpacePaddingEv((global::VatRevChargeHeader*) __Instance);
             GC.KeepAlive(this);
         }
 
@@ -606,7 +606,7 @@ namespace DalbeZa
         /// </summary>
         public void Initialise()
         {
-            NativeMethods.z__ZN18VatRevChargeHeader10InitialiseEv((global::VatRevChargeHeader*) __Instance);
+            Module1.z__ZN18VatRevChargeHeader10InitialiseEv((global::VatRevChargeHeader*) __Instance);
             GC.KeepAlive(this);
         }
 
@@ -685,7 +685,7 @@ namespace DalbeZa
                 if (__ptr != null)
                 {
                     NativePtr = null;
-                    NativeMethods.delete(__ptr, 126u);
+                    Module1.delete(__ptr, 126u);
                 }
             }
             GC.KeepAlive(this);
@@ -784,7 +784,7 @@ namespace DalbeZa
         /// </summary>
         public double GetMonthTotalElement(int index)
         {
-            var __ret = NativeMethods.z__ZN18VatRevChargeReturn20GetMonthTotalElementEi((global::VatRevChargeReturn*) __Instance, index);
+            var __ret = Module1.z__ZN18VatRevChargeReturn20GetMonthTotalElementEi((global::VatRevChargeReturn*) __Instance, index);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -794,7 +794,7 @@ namespace DalbeZa
         /// </summary>
         public int GetMonthTotalElementCount()
         {
-            var __ret = NativeMethods.z__ZN18VatRevChargeReturn23GetMonthTotalElementCountEv(((global::VatRevChargeReturn*) __Instance));
+            var __ret = Module1.z__ZN18VatRevChargeReturn23GetMonthTotalElementCountEv(((global::VatRevChargeReturn*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -805,7 +805,7 @@ namespace DalbeZa
         /// </summary>
         public void SetMonthTotalElement(double value, int index)
         {
-            NativeMethods.z__ZN18VatRevChargeReturn18SetMonthTotalElementEdi((global::VatRevChargeReturn*) __Instance, value, index);
+            Module1.z__ZN18VatRevChargeReturn18SetMonthTotalElementEdi((global::VatRevChargeReturn*) __Instance, value, index);
             GC.KeepAlive(this);
         }
 
@@ -815,13 +815,13 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            NativeMethods.z__ZN18VatRevChargeReturn17RemoveSpacePaddingEv((global::VatRevChargeReturn*) __Instance);
+            Module1.z__ZN18VatRevChargeReturn17RemoveSpacePaddingEv((global::VatRevChargeReturn*) __Instance);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            NativeMethods.z__ZN18VatRevChargeReturn13AddSpacePaddingEv((global::VatRevChargeReturn*) __Instance);
+            Module1.z__ZN18VatRevChargeReturn13AddSpacePaddingEv((global::VatRevChargeReturn*) __Instance);
             GC.KeepAlive(this);
         }
 
@@ -831,7 +831,7 @@ namespace DalbeZa
         /// </summary>
         public void Initialise()
         {
-            NativeMethods.z__ZN18VatRevChargeReturn10InitialiseEv((global::VatRevChargeReturn*) __Instance);
+            Module1.z__ZN18VatRevChargeReturn10InitialiseEv((global::VatRevChargeReturn*) __Instance);
             GC.KeepAlive(this);
         }
 
@@ -906,7 +906,7 @@ namespace DalbeZa
                 if (__ptr != null)
                 {
                     NativePtr = null;
-                    NativeMethods.delete(__ptr, 60u);
+                    Module1.delete(__ptr, 60u);
                 }
             }
             GC.KeepAlive(this);
@@ -1034,14 +1034,14 @@ namespace DalbeZa
         /// </summary>
         public ushort GetVATBox()
         {
-            var __ret = NativeMethods.z__ZN10VATSummary9GetVATBoxEv(((global::VATSummary*) __Instance));
+            var __ret = Module1.z__ZN10VATSummary9GetVATBoxEv(((global::VATSummary*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetVATBox(ushort value)
         {
-            NativeMethods.z__ZN10VATSummary9SetVATBoxEt((global::VATSummary*) __Instance, value);
+            Module1.z__ZN10VATSummary9SetVATBoxEt((global::VATSummary*) __Instance, value);
             GC.KeepAlive(this);
         }
 
@@ -1050,14 +1050,14 @@ namespace DalbeZa
         /// </summary>
         public ushort GetTaxCode()
         {
-            var __ret = NativeMethods.z__ZN10VATSummary10GetTaxCodeEv(((global::VATSummary*) __Instance));
+            var __ret = Module1.z__ZN10VATSummary10GetTaxCodeEv(((global::VATSummary*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetTaxCode(ushort value)
         {
-            NativeMethods.z__ZN10VATSummary10SetTaxCodeEt((global::VATSummary*) __Instance, value);
+            Module1.z__ZN10VATSummary10SetTaxCodeEt((global::VATSummary*) __Instance, value);
             GC.KeepAlive(this);
         }
 
@@ -1067,92 +1067,92 @@ namespace DalbeZa
         /// </summary>
         public double GetInvoice()
         {
-            var __ret = NativeMethods.z__ZN10VATSummary10GetInvoiceEv(((global::VATSummary*) __Instance));
+            var __ret = Module1.z__ZN10VATSummary10GetInvoiceEv(((global::VATSummary*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetInvoice(double value)
         {
-            NativeMethods.z__ZN10VATSummary10SetInvoiceEd((global::VATSummary*) __Instance, value);
+            Module1.z__ZN10VATSummary10SetInvoiceEd((global::VATSummary*) __Instance, value);
             GC.KeepAlive(this);
         }
 
         public double GetCredit()
         {
-            var __ret = NativeMethods.z__ZN10VATSummary9GetCreditEv(((global::VATSummary*) __Instance));
+            var __ret = Module1.z__ZN10VATSummary9GetCreditEv(((global::VATSummary*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetCredit(double value)
         {
-            NativeMethods.z__ZN10VATSummary9SetCreditEd((global::VATSummary*) __Instance, value);
+            Module1.z__ZN10VATSummary9SetCreditEd((global::VATSummary*) __Instance, value);
             GC.KeepAlive(this);
         }
 
         public double GetBank()
         {
-            var __ret = NativeMethods.z__ZN10VATSummary7GetBankEv(((global::VATSummary*) __Instance));
+            var __ret = Module1.z__ZN10VATSummary7GetBankEv(((global::VATSummary*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetBank(double value)
         {
-            NativeMethods.z__ZN10VATSummary7SetBankEd((global::VATSummary*) __Instance, value);
+            Module1.z__ZN10VATSummary7SetBankEd((global::VATSummary*) __Instance, value);
             GC.KeepAlive(this);
         }
 
         public double GetJournal()
         {
-            var __ret = NativeMethods.z__ZN10VATSummary10GetJournalEv(((global::VATSummary*) __Instance));
+            var __ret = Module1.z__ZN10VATSummary10GetJournalEv(((global::VATSummary*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetJournal(double value)
         {
-            NativeMethods.z__ZN10VATSummary10SetJournalEd((global::VATSummary*) __Instance, value);
+            Module1.z__ZN10VATSummary10SetJournalEd((global::VATSummary*) __Instance, value);
             GC.KeepAlive(this);
         }
 
         public double GetRefund()
         {
-            var __ret = NativeMethods.z__ZN10VATSummary9GetRefundEv(((global::VATSummary*) __Instance));
+            var __ret = Module1.z__ZN10VATSummary9GetRefundEv(((global::VATSummary*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetRefund(double value)
         {
-            NativeMethods.z__ZN10VATSummary9SetRefundEd((global::VATSummary*) __Instance, value);
+            Module1.z__ZN10VATSummary9SetRefundEd((global::VATSummary*) __Instance, value);
             GC.KeepAlive(this);
         }
 
         public double GetDiscount()
         {
-            var __ret = NativeMethods.z__ZN10VATSummary11GetDiscountEv(((global::VATSummary*) __Instance));
+            var __ret = Module1.z__ZN10VATSummary11GetDiscountEv(((global::VATSummary*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetDiscount(double value)
         {
-            NativeMethods.z__ZN10VATSummary11SetDiscountEd((global::VATSummary*) __Instance, value);
+            Module1.z__ZN10VATSummary11SetDiscountEd((global::VATSummary*) __Instance, value);
             GC.KeepAlive(this);
         }
 
         public double GetRevaluation()
         {
-            var __ret = NativeMethods.z__ZN10VATSummary13GetRevaluationEv(((global::VATSummary*) __Instance));
+            var __ret = Module1.z__ZN10VATSummary13GetRevaluationEv(((global::VATSummary*) __Instance));
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetRevaluation(double value)
         {
-            NativeMethods.z__ZN10VATSummary13SetRevaluationEd((global::VATSummary*) __Instance, value);
+            Module1.z__ZN10VATSummary13SetRevaluationEd((global::VATSummary*) __Instance, value);
             GC.KeepAlive(this);
         }
 
@@ -1162,13 +1162,13 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            NativeMethods.z__ZN10VATSummary17RemoveSpacePaddingEv((global::VATSummary*) __Instance);
+            Module1.z__ZN10VATSummary17RemoveSpacePaddingEv((global::VATSummary*) __Instance);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            NativeMethods.z__ZN10VATSummary13AddSpacePaddingEv((global::VATSummary*) __Instance);
+            Module1.z__ZN10VATSummary13AddSpacePaddingEv((global::VATSummary*) __Instance);
             GC.KeepAlive(this);
         }
 
@@ -1177,7 +1177,7 @@ namespace DalbeZa
         /// </summary>
         public void Initialise()
         {
-            NativeMethods.z__ZN10VATSummary10InitialiseEv((global::VATSummary*) __Instance);
+            Module1.z__ZN10VATSummary10InitialiseEv((global::VATSummary*) __Instance);
             GC.KeepAlive(this);
         }
 

@@ -11,6 +11,17 @@ namespace DalbeZa
 {
     public partial class CBSipsSupplierInfoCollection : ICppInstance, IDisposable
     {
+        public unsafe CBSipsSupplierInfoCollection(global::CBSipsSupplierInfoCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBSipsSupplierInfoCollection(global::CBSipsSupplierInfoCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Holds the address of the native supplier-information collection. Every method below
         /// passes this address unchanged to a Module1 entry point.
@@ -141,10 +152,35 @@ namespace DalbeZa
             // released.
             global::System.GC.SuppressFinalize((object) this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSipsSupplierInfoCollection));
+            }
+        }
     }
 
     public partial class CBSofaCategoryCollection : ICppInstance, IDisposable
     {
+        public unsafe CBSofaCategoryCollection(global::CBSofaCategoryCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBSofaCategoryCollection(global::CBSofaCategoryCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same layout as the supplier-information wrapper, over the native category collection.
         /// </summary>
@@ -246,10 +282,35 @@ namespace DalbeZa
             this.Dispose(disposing: true);
             global::System.GC.SuppressFinalize((object) this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBSofaCategoryCollection));
+            }
+        }
     }
 
     public partial class CBStkcatCollection : ICppInstance, IDisposable
     {
+        public unsafe CBStkcatCollection(global::CBStkcatCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBStkcatCollection(global::CBStkcatCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same layout again, over the native stock-category collection.
         /// </summary>
@@ -350,10 +411,35 @@ namespace DalbeZa
             this.Dispose(disposing: true);
             global::System.GC.SuppressFinalize((object) this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBStkcatCollection));
+            }
+        }
     }
 
     public partial class IAllocation : ICppInstance, IDisposable
     {
+        public unsafe IAllocation(global::IAllocation* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe IAllocation(global::IAllocation* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Wraps a native allocation record. It has no paging, delete or progress methods, only
         /// lifetime handling.
@@ -408,10 +494,35 @@ namespace DalbeZa
             this.Dispose(disposing: true);
             global::System.GC.SuppressFinalize((object) this);
         }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::IAllocation));
+            }
+        }
     }
 
     public partial class CBStockAllocationCollection : ICppInstance, IDisposable
     {
+        public unsafe CBStockAllocationCollection(global::CBStockAllocationCollection* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CBStockAllocationCollection(global::CBStockAllocationCollection* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Same collection layout, over the native stock-allocation collection.
         /// </summary>
@@ -514,6 +625,20 @@ namespace DalbeZa
             // finalization enabled.
             this.Dispose(disposing: true);
             global::System.GC.SuppressFinalize((object) this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBStockAllocationCollection));
+            }
         }
     }
 }

@@ -103,7 +103,7 @@ namespace DalbeZa
                     nativeInstance = null;
                     // 855 matches the record size in bytes: the last field, dfBalance, starts at
                     // 839 and spans 2 × 8 bytes (839 + 16 = 855).
-                    NativeMethods.delete((void*)__to_delete, 855u);
+                    Module1.delete((void*)__to_delete, 855u);
                 }
             }
             // Keeps this wrapper reachable until the native work above has finished.
@@ -879,41 +879,41 @@ namespace DalbeZa
         /// </summary>
         public unsafe global::System.Int32 GetRefnElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetRefnElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetRefnElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetAddressElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetAddressElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetAddressElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.SByte GetAccountOnHold()
         {
-            global::System.SByte result = NativeMethods.PlCriteriaGetAccountOnHold(nativeInstance);
+            global::System.SByte result = Module1.PlCriteriaGetAccountOnHold(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetAccountOnHold(global::System.SByte value)
         {
-            NativeMethods.PlCriteriaSetAccountOnHold(nativeInstance, value);
+            Module1.PlCriteriaSetAccountOnHold(nativeInstance, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Int16 GetDiscountType()
         {
-            global::System.Int16 result = NativeMethods.PlCriteriaGetDiscountType(nativeInstance);
+            global::System.Int16 result = Module1.PlCriteriaGetDiscountType(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetDiscountType(global::System.Int16 value)
         {
-            NativeMethods.PlCriteriaSetDiscountType(nativeInstance, value);
+            Module1.PlCriteriaSetDiscountType(nativeInstance, value);
             global::System.GC.KeepAlive(this);
         }
 
@@ -923,14 +923,14 @@ namespace DalbeZa
         /// </summary>
         public unsafe global::System.Int16 GetPayDueDaysElement(int index)
         {
-            global::System.Int16 result = NativeMethods.PlCriteriaGetPayDueDaysElement(nativeInstance, index);
+            global::System.Int16 result = Module1.PlCriteriaGetPayDueDaysElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetPayDueDaysElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetPayDueDaysElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetPayDueDaysElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
@@ -941,27 +941,27 @@ namespace DalbeZa
         /// </summary>
         public unsafe void SetPayDueDaysElement(global::System.Int16 value, int index)
         {
-            NativeMethods.PlCriteriaSetPayDueDaysElement(nativeInstance, value, index);
+            Module1.PlCriteriaSetPayDueDaysElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Int16 GetDepartmentElement(int index)
         {
-            global::System.Int16 result = NativeMethods.PlCriteriaGetDepartmentElement(nativeInstance, index);
+            global::System.Int16 result = Module1.PlCriteriaGetDepartmentElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetDepartmentElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetDepartmentElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetDepartmentElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetDepartmentElement(global::System.Int16 value, int index)
         {
-            NativeMethods.PlCriteriaSetDepartmentElement(nativeInstance, value, index);
+            Module1.PlCriteriaSetDepartmentElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
@@ -971,201 +971,201 @@ namespace DalbeZa
         /// </summary>
         public unsafe global::System.Double GetTurnoverMthElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGetTurnoverMthElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGetTurnoverMthElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetTurnoverMthElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetTurnoverMthElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetTurnoverMthElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetTurnoverMthElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSetTurnoverMthElement(nativeInstance, value, index);
+            Module1.PlCriteriaSetTurnoverMthElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Double GetTurnoverYtdElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGetTurnoverYtdElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGetTurnoverYtdElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetTurnoverYtdElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetTurnoverYtdElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetTurnoverYtdElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetTurnoverYtdElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSetTurnoverYtdElement(nativeInstance, value, index);
+            Module1.PlCriteriaSetTurnoverYtdElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Double GetCdLimitElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGetCdLimitElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGetCdLimitElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetCdLimitElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetCdLimitElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetCdLimitElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetCdLimitElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSetCdLimitElement(nativeInstance, value, index);
+            Module1.PlCriteriaSetCdLimitElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Double GetCurBalanceElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGetCurBalanceElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGetCurBalanceElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetCurBalanceElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetCurBalanceElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetCurBalanceElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetCurBalanceElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSetCurBalanceElement(nativeInstance, value, index);
+            Module1.PlCriteriaSetCurBalanceElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Double Get3060BalanceElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGet3060BalanceElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGet3060BalanceElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 Get3060BalanceElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGet3060BalanceElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGet3060BalanceElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void Set3060BalanceElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSet3060BalanceElement(nativeInstance, value, index);
+            Module1.PlCriteriaSet3060BalanceElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Double Get6090BalanceElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGet6090BalanceElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGet6090BalanceElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 Get6090BalanceElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGet6090BalanceElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGet6090BalanceElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void Set6090BalanceElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSet6090BalanceElement(nativeInstance, value, index);
+            Module1.PlCriteriaSet6090BalanceElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Double Get90120BalanceElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGet90120BalanceElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGet90120BalanceElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 Get90120BalanceElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGet90120BalanceElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGet90120BalanceElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void Set90120BalanceElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSet90120BalanceElement(nativeInstance, value, index);
+            Module1.PlCriteriaSet90120BalanceElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Double GetOlderBalanceElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGetOlderBalanceElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGetOlderBalanceElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetOlderBalanceElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetOlderBalanceElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetOlderBalanceElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetOlderBalanceElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSetOlderBalanceElement(nativeInstance, value, index);
+            Module1.PlCriteriaSetOlderBalanceElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Double GetFutureBalanceElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGetFutureBalanceElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGetFutureBalanceElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetFutureBalanceElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetFutureBalanceElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetFutureBalanceElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetFutureBalanceElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSetFutureBalanceElement(nativeInstance, value, index);
+            Module1.PlCriteriaSetFutureBalanceElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Double GetBalanceElement(int index)
         {
-            global::System.Double result = NativeMethods.PlCriteriaGetBalanceElement(nativeInstance, index);
+            global::System.Double result = Module1.PlCriteriaGetBalanceElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetBalanceElementCount()
         {
-            global::System.Int32 result = NativeMethods.PlCriteriaGetBalanceElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PlCriteriaGetBalanceElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetBalanceElement(global::System.Double value, int index)
         {
-            NativeMethods.PlCriteriaSetBalanceElement(nativeInstance, value, index);
+            Module1.PlCriteriaSetBalanceElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
@@ -1175,13 +1175,13 @@ namespace DalbeZa
         /// </summary>
         public unsafe void RemoveSpacePadding()
         {
-            NativeMethods.PlCriteriaRemoveSpacePadding(nativeInstance);
+            Module1.PlCriteriaRemoveSpacePadding(nativeInstance);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            NativeMethods.PlCriteriaAddSpacePadding(nativeInstance);
+            Module1.PlCriteriaAddSpacePadding(nativeInstance);
             global::System.GC.KeepAlive(this);
         }
 
@@ -1191,7 +1191,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void Initialise()
         {
-            NativeMethods.PlCriteriaInitialise(nativeInstance);
+            Module1.PlCriteriaInitialise(nativeInstance);
             global::System.GC.KeepAlive(this);
         }
 
@@ -1301,7 +1301,7 @@ namespace DalbeZa
                     nativeInstance = null;
                     // 58 matches the record size: dfAmount starts at 42 and holds 2 × 8 bytes (42
                     // + 16 = 58).
-                    NativeMethods.delete((void*)__to_delete, 58u);
+                    Module1.delete((void*)__to_delete, 58u);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -1563,27 +1563,27 @@ namespace DalbeZa
         /// </summary>
         public unsafe global::System.SByte GetStatus()
         {
-            global::System.SByte result = NativeMethods.PopCriteriaGetStatus(nativeInstance);
+            global::System.SByte result = Module1.PopCriteriaGetStatus(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetStatus(global::System.SByte value)
         {
-            NativeMethods.PopCriteriaSetStatus(nativeInstance, value);
+            Module1.PopCriteriaSetStatus(nativeInstance, value);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.SByte GetSpare()
         {
-            global::System.SByte result = NativeMethods.PopCriteriaGetSpare(nativeInstance);
+            global::System.SByte result = Module1.PopCriteriaGetSpare(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetSpare(global::System.SByte value)
         {
-            NativeMethods.PopCriteriaSetSpare(nativeInstance, value);
+            Module1.PopCriteriaSetSpare(nativeInstance, value);
             global::System.GC.KeepAlive(this);
         }
 
@@ -1593,14 +1593,14 @@ namespace DalbeZa
         /// </summary>
         public unsafe global::System.Int32 GetNumberElement(int index)
         {
-            global::System.Int32 result = NativeMethods.PopCriteriaGetNumberElement(nativeInstance, index);
+            global::System.Int32 result = Module1.PopCriteriaGetNumberElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetNumberElementCount()
         {
-            global::System.Int32 result = NativeMethods.PopCriteriaGetNumberElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PopCriteriaGetNumberElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
@@ -1610,13 +1610,13 @@ namespace DalbeZa
         /// </summary>
         public unsafe void SetNumberElement(global::System.Int32 value, int index)
         {
-            NativeMethods.PopCriteriaSetNumberElement(nativeInstance, value, index);
+            Module1.PopCriteriaSetNumberElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe global::System.Int32 GetAccRefElementCount()
         {
-            global::System.Int32 result = NativeMethods.PopCriteriaGetAccRefElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PopCriteriaGetAccRefElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
@@ -1626,21 +1626,21 @@ namespace DalbeZa
         /// </summary>
         public unsafe global::System.UInt16 GetDateElement(int index)
         {
-            global::System.UInt16 result = NativeMethods.PopCriteriaGetDateElement(nativeInstance, index);
+            global::System.UInt16 result = Module1.PopCriteriaGetDateElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetDateElementCount()
         {
-            global::System.Int32 result = NativeMethods.PopCriteriaGetDateElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PopCriteriaGetDateElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetDateElement(global::System.UInt16 value, int index)
         {
-            NativeMethods.PopCriteriaSetDateElement(nativeInstance, value, index);
+            Module1.PopCriteriaSetDateElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
@@ -1649,21 +1649,21 @@ namespace DalbeZa
         /// </summary>
         public unsafe global::System.Double GetAmountElement(int index)
         {
-            global::System.Double result = NativeMethods.PopCriteriaGetAmountElement(nativeInstance, index);
+            global::System.Double result = Module1.PopCriteriaGetAmountElement(nativeInstance, index);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe global::System.Int32 GetAmountElementCount()
         {
-            global::System.Int32 result = NativeMethods.PopCriteriaGetAmountElementCount(nativeInstance);
+            global::System.Int32 result = Module1.PopCriteriaGetAmountElementCount(nativeInstance);
             global::System.GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetAmountElement(global::System.Double value, int index)
         {
-            NativeMethods.PopCriteriaSetAmountElement(nativeInstance, value, index);
+            Module1.PopCriteriaSetAmountElement(nativeInstance, value, index);
             global::System.GC.KeepAlive(this);
         }
 
@@ -1673,13 +1673,13 @@ namespace DalbeZa
         /// </summary>
         public unsafe void RemoveSpacePadding()
         {
-            NativeMethods.PopCriteriaRemoveSpacePadding(nativeInstance);
+            Module1.PopCriteriaRemoveSpacePadding(nativeInstance);
             global::System.GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            NativeMethods.PopCriteriaAddSpacePadding(nativeInstance);
+            Module1.PopCriteriaAddSpacePadding(nativeInstance);
             global::System.GC.KeepAlive(this);
         }
 
@@ -1689,7 +1689,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void Initialise()
         {
-            NativeMethods.PopCriteriaInitialise(nativeInstance);
+            Module1.PopCriteriaInitialise(nativeInstance);
             global::System.GC.KeepAlive(this);
         }
 

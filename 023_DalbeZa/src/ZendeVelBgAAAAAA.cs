@@ -78,7 +78,7 @@ namespace DalbeZa
 
         #region IEnumerator
 
-        public virtual global::DalbeZa.CBProtxPayment Current { get; }
+        public virtual global::DalbeZa.CBProtxPayment Current { get; private set; }
 
         /// <summary>
         /// The non-generic Current forwards to the typed property, so both views return the same
@@ -87,6 +87,39 @@ namespace DalbeZa
         object global::System.Collections.IEnumerator.Current
         {
             get { return Current; }
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.ProtxPaymentNativeEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBProtxPayment.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.ProtxPaymentNativeEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativeProtxPaymentEnumerator));
+            }
         }
 
         #endregion

@@ -85,7 +85,7 @@ namespace DalbeZa
                     // Nulled before the native delete, so a repeated release sees null and skips
                     // it. Members used after that dereference a null pointer.
                     _nativePtr = null;
-                    __Internal.Delete(native, 436u);
+                    global::Module1.Delete(native, 436u);
                 }
             }
             GC.KeepAlive(this);
@@ -293,7 +293,7 @@ namespace DalbeZa
         public uint GetUniqueID()
         {
             // Calls the native getter rather than reading the iUniqueID field directly.
-            var __ret = __Internal.GetUniqueID(NativePtr);
+            var __ret = global::Module1.GetUniqueID(NativePtr);
             // Stops the finalizer from freeing an owned record while the native call is still
             // using its pointer.
             GC.KeepAlive(this);
@@ -302,7 +302,7 @@ namespace DalbeZa
 
         public void SetUniqueID(uint value)
         {
-            __Internal.SetUniqueID((global::accLinkChange*) NativePtr, value);
+            global::Module1.SetUniqueID((global::accLinkChange*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -312,71 +312,71 @@ namespace DalbeZa
         /// </summary>
         public uint _GetType()
         {
-            var __ret = __Internal.GetType(NativePtr);
+            var __ret = global::Module1.GetType(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetType(uint value)
         {
-            __Internal.SetType((global::accLinkChange*) NativePtr, value);
+            global::Module1.SetType((global::accLinkChange*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public ushort GetDate()
         {
-            var __ret = __Internal.GetDate(NativePtr);
+            var __ret = global::Module1.GetDate(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetDate(ushort value)
         {
-            __Internal.SetDate((global::accLinkChange*) NativePtr, value);
+            global::Module1.SetDate((global::accLinkChange*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetComment()
         {
-            var __ret = __Internal.GetComment(NativePtr);
+            var __ret = global::Module1.GetComment(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetComment(uint value)
         {
-            __Internal.SetComment((global::accLinkChange*) NativePtr, value);
+            global::Module1.SetComment((global::accLinkChange*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public short GetApplied()
         {
-            var __ret = __Internal.GetApplied(NativePtr);
+            var __ret = global::Module1.GetApplied(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetApplied(short value)
         {
-            __Internal.SetApplied((global::accLinkChange*) NativePtr, value);
+            global::Module1.SetApplied((global::accLinkChange*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((global::accLinkChange*) NativePtr);
+            global::Module1.RemoveSpacePadding((global::accLinkChange*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((global::accLinkChange*) NativePtr);
+            global::Module1.AddSpacePadding((global::accLinkChange*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise((global::accLinkChange*) NativePtr);
+            global::Module1.Initialise((global::accLinkChange*) NativePtr);
             GC.KeepAlive(this);
         }
 

@@ -83,7 +83,7 @@ namespace DalbeZa
                     // Cleared first so that Dispose followed by the finalizer cannot delete the
                     // same record twice.
                     _nativePtr = null;
-                    __Internal.Delete(native, 179u);
+                    global::Module1.Delete(native, 179u);
                 }
             }
             // Keeps the wrapper alive until the release above has completed.
@@ -247,7 +247,7 @@ namespace DalbeZa
         public uint GetUniqueID()
         {
             // Reads through the native getter, not the iUniqueID field.
-            var __ret = __Internal.GetUniqueID(NativePtr);
+            var __ret = global::Module1.GetUniqueID(NativePtr);
             // Prevents the finalizer from freeing an owned record during the native call.
             GC.KeepAlive(this);
             return __ret;
@@ -255,90 +255,90 @@ namespace DalbeZa
 
         public void SetUniqueID(uint value)
         {
-            __Internal.SetUniqueID((global::accLinkUpdate*) NativePtr, value);
+            global::Module1.SetUniqueID((global::accLinkUpdate*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetChangeID()
         {
-            var __ret = __Internal.GetChangeID(NativePtr);
+            var __ret = global::Module1.GetChangeID(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetChangeID(uint value)
         {
-            __Internal.SetChangeID((global::accLinkUpdate*) NativePtr, value);
+            global::Module1.SetChangeID((global::accLinkUpdate*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetSourcePrimaryKeyID()
         {
-            var __ret = __Internal.GetSourcePrimaryKeyID(NativePtr);
+            var __ret = global::Module1.GetSourcePrimaryKeyID(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetSourcePrimaryKeyID(uint value)
         {
-            __Internal.SetSourcePrimaryKeyID((global::accLinkUpdate*) NativePtr, value);
+            global::Module1.SetSourcePrimaryKeyID((global::accLinkUpdate*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetRecordID()
         {
-            var __ret = __Internal.GetRecordID(NativePtr);
+            var __ret = global::Module1.GetRecordID(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetRecordID(uint value)
         {
-            __Internal.SetRecordID((global::accLinkUpdate*) NativePtr, value);
+            global::Module1.SetRecordID((global::accLinkUpdate*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetSourceTableID()
         {
-            var __ret = __Internal.GetSourceTableID(NativePtr);
+            var __ret = global::Module1.GetSourceTableID(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetSourceTableID(uint value)
         {
-            __Internal.SetSourceTableID((global::accLinkUpdate*) NativePtr, value);
+            global::Module1.SetSourceTableID((global::accLinkUpdate*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetSourceFieldID()
         {
-            var __ret = __Internal.GetSourceFieldID(NativePtr);
+            var __ret = global::Module1.GetSourceFieldID(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetSourceFieldID(uint value)
         {
-            __Internal.SetSourceFieldID((global::accLinkUpdate*) NativePtr, value);
+            global::Module1.SetSourceFieldID((global::accLinkUpdate*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((global::accLinkUpdate*) NativePtr);
+            global::Module1.RemoveSpacePadding((global::accLinkUpdate*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((global::accLinkUpdate*) NativePtr);
+            global::Module1.AddSpacePadding((global::accLinkUpdate*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise((global::accLinkUpdate*) NativePtr);
+            global::Module1.Initialise((global::accLinkUpdate*) NativePtr);
             GC.KeepAlive(this);
         }
 

@@ -87,7 +87,7 @@ namespace DalbeZa
                     // finds null and frees nothing twice. After this, any field access
                     // dereferences a null pointer.
                     _nativePtr = null;
-                    __Internal.Delete(native, 13u);
+                    global::Module1.Delete(native, 13u);
                 }
             }
             // Keeps the wrapper reachable until the native work above has finished.
@@ -142,32 +142,32 @@ namespace DalbeZa
 
         public uint GetRecNo()
         {
-            var __ret = __Internal.GetRecNo(NativePtr);
+            var __ret = global::Module1.GetRecNo(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public void SetRecNo(uint value)
         {
-            __Internal.SetRecNo((global::accidxmap*) NativePtr, value);
+            global::Module1.SetRecNo((global::accidxmap*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((global::accidxmap*) NativePtr);
+            global::Module1.RemoveSpacePadding((global::accidxmap*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((global::accidxmap*) NativePtr);
+            global::Module1.AddSpacePadding((global::accidxmap*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise((global::accidxmap*) NativePtr);
+            global::Module1.Initialise((global::accidxmap*) NativePtr);
             GC.KeepAlive(this);
         }
 

@@ -83,7 +83,7 @@ namespace DalbeZa
                     // Cleared first so a second release cannot delete the record again. Every
                     // helper call after that passes a null pointer.
                     _nativePtr = null;
-                    __Internal.Delete(native, 55u);
+                    global::Module1.Delete(native, 55u);
                 }
             }
             GC.KeepAlive(this);
@@ -92,7 +92,7 @@ namespace DalbeZa
         public int GetTextElementCount()
         {
             // The count comes from the native helper; nothing is computed in this wrapper.
-            var __ret = __Internal.GetTextElementCount(NativePtr);
+            var __ret = global::Module1.GetTextElementCount(NativePtr);
             // Stops the finalizer from freeing an owned record during the native call.
             GC.KeepAlive(this);
             return __ret;
@@ -100,19 +100,19 @@ namespace DalbeZa
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((global::addresssetup*) NativePtr);
+            global::Module1.RemoveSpacePadding((global::addresssetup*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((global::addresssetup*) NativePtr);
+            global::Module1.AddSpacePadding((global::addresssetup*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise((global::addresssetup*) NativePtr);
+            global::Module1.Initialise((global::addresssetup*) NativePtr);
             GC.KeepAlive(this);
         }
 

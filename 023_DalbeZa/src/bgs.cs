@@ -28,7 +28,7 @@ namespace DalbeZa
         /// </summary>
         public virtual global::DalbeZa.ICommittedCost Current
         {
-            get;
+            get; private set;
         }
         /// <summary>
         /// The non-generic IEnumerator view forwards to the typed Current so both views return the
@@ -63,6 +63,39 @@ namespace DalbeZa
             // The native side is already released, so the finalizer is suppressed to avoid a
             // second release.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CommittedCostEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.ICommittedCost.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CommittedCostEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::bgu));
+            }
         }
     }
     
@@ -233,7 +266,7 @@ namespace DalbeZa
                         && (object.ReferenceEquals(o, null) == false)))
             {
                 global::CBProjectRecord* __arg1 = ((global::CBProjectRecord*)(o.NativePtr));
-                return global::__Module.op_Equality(((global::CBProjectRecord*)(__op.NativePtr)), __arg1);
+                return global::Module1.op_Equality(((global::CBProjectRecord*)(__op.NativePtr)), __arg1);
             }
             return (object.ReferenceEquals(__op, null) 
                             && object.ReferenceEquals(o, null));
@@ -249,7 +282,7 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public unsafe bool CanDelete()
         {
-            bool __ret = global::__Module.CanDelete(((global::CBProjectRecord*)(this.NativePtr)));
+            bool __ret = global::Module1.CanDelete(((global::CBProjectRecord*)(this.NativePtr)));
             // Keeps this wrapper alive across the native call so the finalizer cannot release the
             // record while it runs.
             global::System.GC.KeepAlive(this);
@@ -259,7 +292,7 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public unsafe bool RemoveTransactions()
         {
-            bool __ret = global::__Module.RemoveTransactions(((global::CBProjectRecord*)(this.NativePtr)));
+            bool __ret = global::Module1.RemoveTransactions(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -267,60 +300,60 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public unsafe bool RemoveBudgets()
         {
-            bool __ret = global::__Module.RemoveBudgets(((global::CBProjectRecord*)(this.NativePtr)));
+            bool __ret = global::Module1.RemoveBudgets(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void ResetTransactionValues()
         {
-            global::__Module.ResetTransactionValues(((global::CBProjectRecord*)(this.NativePtr)));
+            global::Module1.ResetTransactionValues(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RebuildTransactionValues()
         {
-            global::__Module.RebuildTransactionValues(((global::CBProjectRecord*)(this.NativePtr)));
+            global::Module1.RebuildTransactionValues(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void ClearNonDuplicateFields()
         {
-            global::__Module.ClearNonDuplicateFields(((global::CBProjectRecord*)(this.NativePtr)));
+            global::Module1.ClearNonDuplicateFields(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe double GetActualCost()
         {
-            double __ret = global::__Module.GetActualCost(((global::CBProjectRecord*)(this.NativePtr)));
+            double __ret = global::Module1.GetActualCost(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe double GetTotalVariance()
         {
-            double __ret = global::__Module.GetTotalVariance(((global::CBProjectRecord*)(this.NativePtr)));
+            double __ret = global::Module1.GetTotalVariance(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe double GetActualVariance()
         {
-            double __ret = global::__Module.GetActualVariance(((global::CBProjectRecord*)(this.NativePtr)));
+            double __ret = global::Module1.GetActualVariance(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe int GetAncestorDepth()
         {
-            int __ret = global::__Module.GetAncestorDepth(((global::CBProjectRecord*)(this.NativePtr)));
+            int __ret = global::Module1.GetAncestorDepth(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe int GetDescendantDepth()
         {
-            int __ret = global::__Module.GetDescendantDepth(((global::CBProjectRecord*)(this.NativePtr)));
+            int __ret = global::Module1.GetDescendantDepth(((global::CBProjectRecord*)(this.NativePtr)));
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -328,7 +361,7 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public unsafe bool MoveSibling([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool bUp)
         {
-            bool __ret = global::__Module.MoveSibling(((global::CBProjectRecord*)(this.NativePtr)), bUp);
+            bool __ret = global::Module1.MoveSibling(((global::CBProjectRecord*)(this.NativePtr)), bUp);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -336,7 +369,7 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public unsafe bool MoveParent([global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)] bool bUp)
         {
-            bool __ret = global::__Module.MoveParent(((global::CBProjectRecord*)(this.NativePtr)), bUp);
+            bool __ret = global::Module1.MoveParent(((global::CBProjectRecord*)(this.NativePtr)), bUp);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -366,6 +399,20 @@ namespace DalbeZa
                 {
                     base.Dispose(false);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CBProjectRecord));
             }
         }
     }

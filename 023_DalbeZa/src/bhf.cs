@@ -27,7 +27,7 @@ namespace DalbeZa
         /// </summary>
         public virtual global::DalbeZa.CBCommunicationAddress Current
         {
-            get;
+            get; private set;
         }
         /// <summary>
         /// The non-generic view returns the same object as the typed Current.
@@ -61,6 +61,39 @@ namespace DalbeZa
             // Stops the finalizer from releasing the native side a second time after explicit
             // disposal.
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.CommunicationAddressEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBCommunicationAddress.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.CommunicationAddressEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void DisposeNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::bhf));
+            }
         }
     }
     

@@ -163,7 +163,7 @@ namespace DalbeZa
                     // NativePtr is cleared before the delete, so a repeated Dispose skips it
                     // instead of freeing the record again.
                     NativePtr = null;
-                    global::Module__Internal.delete_(__native, 112);
+                    global::Module1.delete_(__native, 112);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -174,21 +174,21 @@ namespace DalbeZa
         {
             // This works in place. Arrays read earlier from szName, szLow or szHigh are copies and
             // keep their old bytes.
-            Module__Internal.RemoveSpacePadding(NativePtr);
+            Module1.RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
         // Add any space padding to the end of character fields..
         public unsafe void AddSpacePadding()
         {
-            Module__Internal.AddSpacePadding(NativePtr);
+            Module1.AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
         // Initialise this object..
         public unsafe void Initialise()
         {
-            Module__Internal.Initialise(NativePtr);
+            Module1.Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         

@@ -200,7 +200,7 @@ namespace DalbeZa
                     // NativePtr is cleared before the delete, so disposing twice frees the summary
                     // only once.
                     NativePtr = null;
-                    global::Module__Internal.delete_(__native, 29);
+                    global::Module1.delete_(__native, 29);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -210,7 +210,7 @@ namespace DalbeZa
         public unsafe uint GetCommentCount()
         {
             // This goes through the native accessor rather than reading commentCount directly.
-            var __ret = Module__Internal.GetCommentCount(NativePtr);
+            var __ret = Module1.GetCommentCount(NativePtr);
             // Keeps the wrapper reachable until the native call returns, so it cannot be collected
             // while its pointer is in use.
             global::System.GC.KeepAlive(this);
@@ -220,14 +220,14 @@ namespace DalbeZa
         // Set the comment count..
         public unsafe void SetCommentCount(uint value)
         {
-            Module__Internal.SetCommentCount(NativePtr, value);
+            Module1.SetCommentCount(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the warning count..
         public unsafe uint GetWarningCount()
         {
-            var __ret = Module__Internal.GetWarningCount(NativePtr);
+            var __ret = Module1.GetWarningCount(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -235,14 +235,14 @@ namespace DalbeZa
         // Set the warning count..
         public unsafe void SetWarningCount(uint value)
         {
-            Module__Internal.SetWarningCount(NativePtr, value);
+            Module1.SetWarningCount(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the error count..
         public unsafe uint GetErrorCount()
         {
-            var __ret = Module__Internal.GetErrorCount(NativePtr);
+            var __ret = Module1.GetErrorCount(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -250,7 +250,7 @@ namespace DalbeZa
         // Set the error count..
         public unsafe void SetErrorCount(uint value)
         {
-            Module__Internal.SetErrorCount(NativePtr, value);
+            Module1.SetErrorCount(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -259,14 +259,14 @@ namespace DalbeZa
         /// </summary>
         public unsafe ushort GetLastDateNoErrors()
         {
-            var __ret = Module__Internal.GetLastDateNoErrors(NativePtr);
+            var __ret = Module1.GetLastDateNoErrors(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetLastDateNoErrors(ushort value)
         {
-            Module__Internal.SetLastDateNoErrors(NativePtr, value);
+            Module1.SetLastDateNoErrors(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -275,7 +275,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe ushort GetDateErrorFound()
         {
-            var __ret = Module__Internal.GetDateErrorFound(NativePtr);
+            var __ret = Module1.GetDateErrorFound(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -285,14 +285,14 @@ namespace DalbeZa
         /// </summary>
         public unsafe void SetDateErrorFound(ushort value)
         {
-            Module__Internal.SetDateErrorFound(NativePtr, value);
+            Module1.SetDateErrorFound(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the headers count..
         public unsafe uint GetHeadersCount()
         {
-            var __ret = Module__Internal.GetHeadersCount(NativePtr);
+            var __ret = Module1.GetHeadersCount(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -300,14 +300,14 @@ namespace DalbeZa
         // Set the headers count..
         public unsafe void SetHeadersCount(uint value)
         {
-            Module__Internal.SetHeadersCount(NativePtr, value);
+            Module1.SetHeadersCount(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the split count..
         public unsafe uint GetSplitsCount()
         {
-            var __ret = Module__Internal.GetSplitsCount(NativePtr);
+            var __ret = Module1.GetSplitsCount(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -315,14 +315,14 @@ namespace DalbeZa
         // Set the splits count..
         public unsafe void SetSplitsCount(uint value)
         {
-            Module__Internal.SetSplitsCount(NativePtr, value);
+            Module1.SetSplitsCount(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the usages count..
         public unsafe uint GetUsagesCount()
         {
-            var __ret = Module__Internal.GetUsagesCount(NativePtr);
+            var __ret = Module1.GetUsagesCount(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -330,14 +330,14 @@ namespace DalbeZa
         // Set the usages count..
         public unsafe void SetUsagesCount(uint value)
         {
-            Module__Internal.SetUsagesCount(NativePtr, value);
+            Module1.SetUsagesCount(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the fix backup flag..
         public unsafe sbyte GetFixBackup()
         {
-            var __ret = Module__Internal.GetFixBackup(NativePtr);
+            var __ret = Module1.GetFixBackup(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -346,7 +346,7 @@ namespace DalbeZa
         public unsafe void SetFixBackup(sbyte value)
         {
             // Any signed byte is accepted, with no mapping to bool.
-            Module__Internal.SetFixBackup(NativePtr, value);
+            Module1.SetFixBackup(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -355,21 +355,21 @@ namespace DalbeZa
         {
             // This wrapper exposes no character fields, but the call still goes to the native
             // record.
-            Module__Internal.RemoveSpacePadding(NativePtr);
+            Module1.RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
         // Add any space padding to the end of character fields..
         public unsafe void AddSpacePadding()
         {
-            Module__Internal.AddSpacePadding(NativePtr);
+            Module1.AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
         // Initialise this object..
         public unsafe void Initialise()
         {
-            Module__Internal.Initialise(NativePtr);
+            Module1.Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         

@@ -60,7 +60,7 @@ namespace DalbeZa
                 {
                     global::System.IntPtr __native = new global::System.IntPtr(NativePtr);
                     NativePtr = (global::columnSetting*) 0;
-                    global::DalbeZa.NativeMethods.delete(__native.ToPointer(), 114);
+                    global::Module1.delete(__native.ToPointer(), 114);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -199,27 +199,27 @@ namespace DalbeZa
         /// </summary>
         public uint GetUniqueID()
         {
-            uint result = NativeMethods.columnSetting_GetUniqueID(NativePtr);
+            uint result = Module1.columnSetting_GetUniqueID(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetUniqueID(uint value)
         {
-            NativeMethods.columnSetting_SetUniqueID(NativePtr, value);
+            Module1.columnSetting_SetUniqueID(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetDialog()
         {
-            uint result = NativeMethods.columnSetting_GetDialog(NativePtr);
+            uint result = Module1.columnSetting_GetDialog(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetDialog(uint value)
         {
-            NativeMethods.columnSetting_SetDialog(NativePtr, value);
+            Module1.columnSetting_SetDialog(NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -228,149 +228,149 @@ namespace DalbeZa
         /// </summary>
         public uint _GetType()
         {
-            uint result = NativeMethods.columnSetting_GetType(NativePtr);
+            uint result = Module1.columnSetting_GetType(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetType(uint value)
         {
-            NativeMethods.columnSetting_SetType(NativePtr, value);
+            Module1.columnSetting_SetType(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetGrid()
         {
-            uint result = NativeMethods.columnSetting_GetGrid(NativePtr);
+            uint result = Module1.columnSetting_GetGrid(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetGrid(uint value)
         {
-            NativeMethods.columnSetting_SetGrid(NativePtr, value);
+            Module1.columnSetting_SetGrid(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetColumn()
         {
-            uint result = NativeMethods.columnSetting_GetColumn(NativePtr);
+            uint result = Module1.columnSetting_GetColumn(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetColumn(uint value)
         {
-            NativeMethods.columnSetting_SetColumn(NativePtr, value);
+            Module1.columnSetting_SetColumn(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public int GetVersion()
         {
-            int result = NativeMethods.columnSetting_GetVersion(NativePtr);
+            int result = Module1.columnSetting_GetVersion(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetVersion(int value)
         {
-            NativeMethods.columnSetting_SetVersion(NativePtr, value);
+            Module1.columnSetting_SetVersion(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetItemHeight()
         {
-            uint result = NativeMethods.columnSetting_GetItemHeight(NativePtr);
+            uint result = Module1.columnSetting_GetItemHeight(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetItemHeight(uint value)
         {
-            NativeMethods.columnSetting_SetItemHeight(NativePtr, value);
+            Module1.columnSetting_SetItemHeight(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetOriginalIndex()
         {
-            uint result = NativeMethods.columnSetting_GetOriginalIndex(NativePtr);
+            uint result = Module1.columnSetting_GetOriginalIndex(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetOriginalIndex(uint value)
         {
-            NativeMethods.columnSetting_SetOriginalIndex(NativePtr, value);
+            Module1.columnSetting_SetOriginalIndex(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetCurrentIndex()
         {
-            uint result = NativeMethods.columnSetting_GetCurrentIndex(NativePtr);
+            uint result = Module1.columnSetting_GetCurrentIndex(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetCurrentIndex(uint value)
         {
-            NativeMethods.columnSetting_SetCurrentIndex(NativePtr, value);
+            Module1.columnSetting_SetCurrentIndex(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetX()
         {
-            uint result = NativeMethods.columnSetting_GetX(NativePtr);
+            uint result = Module1.columnSetting_GetX(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetX(uint value)
         {
-            NativeMethods.columnSetting_SetX(NativePtr, value);
+            Module1.columnSetting_SetX(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetCX()
         {
-            uint result = NativeMethods.columnSetting_GetCX(NativePtr);
+            uint result = Module1.columnSetting_GetCX(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetCX(uint value)
         {
-            NativeMethods.columnSetting_SetCX(NativePtr, value);
+            Module1.columnSetting_SetCX(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public int GetVisible()
         {
-            int result = NativeMethods.columnSetting_GetVisible(NativePtr);
+            int result = Module1.columnSetting_GetVisible(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetVisible(int value)
         {
-            NativeMethods.columnSetting_SetVisible(NativePtr, value);
+            Module1.columnSetting_SetVisible(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            NativeMethods.columnSetting_RemoveSpacePadding(NativePtr);
+            Module1.columnSetting_RemoveSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            NativeMethods.columnSetting_AddSpacePadding(NativePtr);
+            Module1.columnSetting_AddSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            NativeMethods.columnSetting_Initialise(NativePtr);
+            Module1.columnSetting_Initialise(NativePtr);
             GC.KeepAlive(this);
         }
     

@@ -53,7 +53,7 @@ namespace DalbeZa
                 {
                     global::System.IntPtr __native = new global::System.IntPtr(NativePtr);
                     NativePtr = (global::companysetup*) 0;
-                    global::DalbeZa.NativeMethods.delete(__native.ToPointer(), 366);
+                    global::Module1.delete(__native.ToPointer(), 366);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -93,26 +93,26 @@ namespace DalbeZa
 
         public int GetAddressElementCount()
         {
-            int result = NativeMethods.companysetup_GetAddressElementCount(NativePtr);
+            int result = Module1.companysetup_GetAddressElementCount(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void RemoveSpacePadding()
         {
-            NativeMethods.companysetup_RemoveSpacePadding(NativePtr);
+            Module1.companysetup_RemoveSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            NativeMethods.companysetup_AddSpacePadding(NativePtr);
+            Module1.companysetup_AddSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            NativeMethods.companysetup_Initialise(NativePtr);
+            Module1.companysetup_Initialise(NativePtr);
             GC.KeepAlive(this);
         }
     

@@ -53,7 +53,7 @@ namespace DalbeZa
                 {
                     global::System.IntPtr __native = new global::System.IntPtr(NativePtr);
                     NativePtr = (global::contactaccountindexmap*) 0;
-                    global::DalbeZa.NativeMethods.delete(__native.ToPointer(), 14);
+                    global::Module1.delete(__native.ToPointer(), 14);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -111,45 +111,45 @@ namespace DalbeZa
         /// </summary>
         public sbyte _GetType()
         {
-            sbyte result = NativeMethods.contactaccountindexmap_GetType(NativePtr);
+            sbyte result = Module1.contactaccountindexmap_GetType(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetType(sbyte value)
         {
-            NativeMethods.contactaccountindexmap_SetType(NativePtr, value);
+            Module1.contactaccountindexmap_SetType(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public uint GetRecNo()
         {
-            uint result = NativeMethods.contactaccountindexmap_GetRecNo(NativePtr);
+            uint result = Module1.contactaccountindexmap_GetRecNo(NativePtr);
             GC.KeepAlive(this);
             return result;
         }
 
         public void SetRecNo(uint value)
         {
-            NativeMethods.contactaccountindexmap_SetRecNo(NativePtr, value);
+            Module1.contactaccountindexmap_SetRecNo(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            NativeMethods.contactaccountindexmap_RemoveSpacePadding(NativePtr);
+            Module1.contactaccountindexmap_RemoveSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            NativeMethods.contactaccountindexmap_AddSpacePadding(NativePtr);
+            Module1.contactaccountindexmap_AddSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            NativeMethods.contactaccountindexmap_Initialise(NativePtr);
+            Module1.contactaccountindexmap_Initialise(NativePtr);
             GC.KeepAlive(this);
         }
     

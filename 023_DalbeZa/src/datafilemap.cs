@@ -379,7 +379,7 @@ namespace DalbeZa
             {
                 // Each get builds a new managed string from the native string at offset 73; bytes
                 // 65 to 72, after dwFlagsAndAttributes, are not exposed.
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) ((byte*)this._native + 73));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) ((byte*)this._native + 73));
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -72,7 +72,7 @@ namespace DalbeZa
                 if ((native_to_delete != null)) {
                     global::datemap* copy_of_native_to_delete = native_to_delete;
                     this.__native = null;
-                     { __ThunkHelpers.delete((void*)copy_of_native_to_delete, 6U); }
+                     { Module1.delete((void*)copy_of_native_to_delete, 6U); }
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -111,50 +111,50 @@ namespace DalbeZa
         
         public unsafe short GetDay() {
             // KeepAlive holds the wrapper reachable until the native call has returned.
-            short __ret = __ThunkHelpers.datemap_GetDay(this.__native);
+            short __ret = Module1.datemap_GetDay(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetDay(short @value) {
-            __ThunkHelpers.datemap_SetDay(this.__native, @value);
+            Module1.datemap_SetDay(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe short GetMonth() {
-            short __ret = __ThunkHelpers.datemap_GetMonth(this.__native);
+            short __ret = Module1.datemap_GetMonth(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetMonth(short @value) {
-            __ThunkHelpers.datemap_SetMonth(this.__native, @value);
+            Module1.datemap_SetMonth(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe short GetYear() {
-            short __ret = __ThunkHelpers.datemap_GetYear(this.__native);
+            short __ret = Module1.datemap_GetYear(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetYear(short @value) {
-            __ThunkHelpers.datemap_SetYear(this.__native, @value);
+            Module1.datemap_SetYear(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding() {
-            __ThunkHelpers.datemap_RemoveSpacePadding(this.__native);
+            Module1.datemap_RemoveSpacePadding(this.__native);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding() {
-            __ThunkHelpers.datemap_AddSpacePadding(this.__native);
+            Module1.datemap_AddSpacePadding(this.__native);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise() {
-            __ThunkHelpers.datemap_Initialise(this.__native);
+            Module1.datemap_Initialise(this.__native);
             global::System.GC.KeepAlive(this);
         }
         

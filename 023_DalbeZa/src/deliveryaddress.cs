@@ -73,7 +73,7 @@ namespace DalbeZa
                 if ((native_to_delete != null)) {
                     global::deliveryaddress* copy_of_native_to_delete = native_to_delete;
                     this.__native = null;
-                     { __ThunkHelpers.delete((void*)copy_of_native_to_delete, unchecked((uint)945)); }
+                     { Module1.delete((void*)copy_of_native_to_delete, unchecked((uint)945)); }
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -273,34 +273,34 @@ namespace DalbeZa
         
         public unsafe int GetAddressElementCount() {
             // KeepAlive holds the wrapper reachable until the native call returns.
-            int __ret = __ThunkHelpers.deliveryaddress_GetAddressElementCount(this.__native);
+            int __ret = Module1.deliveryaddress_GetAddressElementCount(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe short GetDelTaxCode() {
-            short __ret = __ThunkHelpers.deliveryaddress_GetDelTaxCode(this.__native);
+            short __ret = Module1.deliveryaddress_GetDelTaxCode(this.__native);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetDelTaxCode(short @value) {
-            __ThunkHelpers.deliveryaddress_SetDelTaxCode(this.__native, @value);
+            Module1.deliveryaddress_SetDelTaxCode(this.__native, @value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding() {
-            __ThunkHelpers.deliveryaddress_RemoveSpacePadding(this.__native);
+            Module1.deliveryaddress_RemoveSpacePadding(this.__native);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding() {
-            __ThunkHelpers.deliveryaddress_AddSpacePadding(this.__native);
+            Module1.deliveryaddress_AddSpacePadding(this.__native);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise() {
-            __ThunkHelpers.deliveryaddress_Initialise(this.__native);
+            Module1.deliveryaddress_Initialise(this.__native);
             global::System.GC.KeepAlive(this);
         }
         

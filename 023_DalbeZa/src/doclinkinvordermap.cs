@@ -68,7 +68,7 @@ namespace DalbeZa
                 if (__native != null)
                 {
                     __nativeInstance = null;
-                    __Internal.Delete(__native, 1065u);
+                    global::Module1.Delete(__native, 1065u);
                 }
             }
             // Keeps the wrapper reachable until the native delete has returned.
@@ -83,7 +83,7 @@ namespace DalbeZa
             }
             set
             {
-                ((__Internal*)__nativeInstance)->iNumber = (uint) value;
+                ((global::doclinkinvordermap*) __nativeInstance)->iNumber = (uint) value;
             }
         }
         
@@ -95,7 +95,7 @@ namespace DalbeZa
             }
             set
             {
-                ((__Internal*)__nativeInstance)->iLedgerID = (uint) value;
+                ((global::doclinkinvordermap*) __nativeInstance)->iLedgerID = (uint) value;
             }
         }
         
@@ -108,12 +108,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szDocumentLink != null)
+                if (((global::doclinkinvordermap*) __nativeInstance)->szDocumentLink != null)
                 {
                     __array = new sbyte[1024];
                     for (int i = 0; i < 1024; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szDocumentLink[i];
+                        __array[i] = ((global::doclinkinvordermap*) __nativeInstance)->szDocumentLink[i];
                     }
                 }
                 return __array;
@@ -127,7 +127,7 @@ namespace DalbeZa
                     if (value.Length != 1024)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 1024; ++i)
-                        ((__Internal*) __nativeInstance)->szDocumentLink[i] = value[i];
+                        ((global::doclinkinvordermap*) __nativeInstance)->szDocumentLink[i] = value[i];
                 }
             }
         }
@@ -148,7 +148,7 @@ namespace DalbeZa
 
         public unsafe uint GetNumber()
         {
-            var __ret = __Internal.GetNumber(__nativeInstance);
+            var __ret = global::Module1.GetNumber(__nativeInstance);
             // Stops the finalizer from deleting an owned record while the native call is still
             // using it.
             global::System.GC.KeepAlive(this);
@@ -157,38 +157,38 @@ namespace DalbeZa
         
         public unsafe void SetNumber(uint value)
         {
-            __Internal.SetNumber((__nativeInstance), value);
+            global::Module1.SetNumber((__nativeInstance), value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe uint GetLedgerID()
         {
-            var __ret = __Internal.GetLedgerID(__nativeInstance);
+            var __ret = global::Module1.GetLedgerID(__nativeInstance);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
         
         public unsafe void SetLedgerID(uint value)
         {
-            __Internal.SetLedgerID((__nativeInstance), value);
+            global::Module1.SetLedgerID((__nativeInstance), value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((__nativeInstance));
+            global::Module1.RemoveSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((__nativeInstance));
+            global::Module1.AddSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise()
         {
-            __Internal.Initialise((__nativeInstance));
+            global::Module1.Initialise((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
 

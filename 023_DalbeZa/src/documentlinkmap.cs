@@ -67,7 +67,7 @@ namespace DalbeZa
                     // Cleared before the delete, so disposing twice, or disposing and then
                     // finalizing, cannot free the same record twice.
                     __nativeInstance = null;
-                    __Internal.Delete(__native, 1061u);
+                    global::Module1.Delete(__native, 1061u);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -81,7 +81,7 @@ namespace DalbeZa
             }
             set
             {
-                ((__Internal*)__nativeInstance)->iTransactionID = (uint) value;
+                ((global::documentlinkmap*) __nativeInstance)->iTransactionID = (uint) value;
             }
         }
         
@@ -94,12 +94,12 @@ namespace DalbeZa
             get
             {
                 sbyte[] __array = null;
-                if (((__Internal*) __nativeInstance)->szDocumentLink != null)
+                if (((global::documentlinkmap*) __nativeInstance)->szDocumentLink != null)
                 {
                     __array = new sbyte[1024];
                     for (int i = 0; i < 1024; i++)
                     {
-                        __array[i] = ((__Internal*) __nativeInstance)->szDocumentLink[i];
+                        __array[i] = ((global::documentlinkmap*) __nativeInstance)->szDocumentLink[i];
                     }
                 }
                 return __array;
@@ -114,7 +114,7 @@ namespace DalbeZa
                     if (value.Length != 1024)
                         throw new global::System.InvalidOperationException("Source array size must equal destination array size.");
                     for (int i = 0; i < 1024; ++i)
-                        ((__Internal*) __nativeInstance)->szDocumentLink[i] = value[i];
+                        ((global::documentlinkmap*) __nativeInstance)->szDocumentLink[i] = value[i];
                 }
             }
         }
@@ -135,7 +135,7 @@ namespace DalbeZa
 
         public unsafe uint GetTransactionID()
         {
-            var __ret = __Internal.GetTransactionID(__nativeInstance);
+            var __ret = global::Module1.GetTransactionID(__nativeInstance);
             // Without this, the wrapper could be finalized and an owned record deleted while the
             // native getter is still running.
             global::System.GC.KeepAlive(this);
@@ -144,25 +144,25 @@ namespace DalbeZa
         
         public unsafe void SetTransactionID(uint value)
         {
-            __Internal.SetTransactionID((__nativeInstance), value);
+            global::Module1.SetTransactionID((__nativeInstance), value);
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((__nativeInstance));
+            global::Module1.RemoveSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((__nativeInstance));
+            global::Module1.AddSpacePadding((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
         
         public unsafe void Initialise()
         {
-            __Internal.Initialise((__nativeInstance));
+            global::Module1.Initialise((__nativeInstance));
             global::System.GC.KeepAlive(this);
         }
 

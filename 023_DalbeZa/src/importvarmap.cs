@@ -154,19 +154,19 @@ namespace DalbeZa
 
         public unsafe void RemoveSpacePadding()
         {
-            NativeMethods.importvarmap_RemoveSpacePadding(this.NativePtr);
+            Module1.importvarmap_RemoveSpacePadding(this.NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            NativeMethods.importvarmap_AddSpacePadding(this.NativePtr);
+            Module1.importvarmap_AddSpacePadding(this.NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void Initialise()
         {
-            NativeMethods.importvarmap_Initialise(this.NativePtr);
+            Module1.importvarmap_Initialise(this.NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -199,7 +199,7 @@ namespace DalbeZa
             {
                 global::importvarmap* nativePtr = this.NativePtr;
                 this.NativePtr = null;
-                NativeMethods.delete((void*) nativePtr, 9572u);
+                Module1.delete((void*) nativePtr, 9572u);
             }
             GC.KeepAlive(this);
         }

@@ -664,7 +664,7 @@ namespace DalbeZa
 
         public unsafe double GetQuantity()
         {
-            double dfQuantity = NativeMethods.intraStatRecord_getQuantity(this.NativePtr);
+            double dfQuantity = Module1.intraStatRecord_getQuantity(this.NativePtr);
             // Keeps the wrapper reachable until the native helper has returned.
             GC.KeepAlive(this);
             return dfQuantity;
@@ -672,129 +672,129 @@ namespace DalbeZa
 
         public unsafe void SetQuantity(double value)
         {
-            NativeMethods.intraStatRecord_setQuantity(this.NativePtr, value);
+            Module1.intraStatRecord_setQuantity(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetNetMass()
         {
-            double dfNetMass = NativeMethods.intraStatRecord_getNetMass(this.NativePtr);
+            double dfNetMass = Module1.intraStatRecord_getNetMass(this.NativePtr);
             GC.KeepAlive(this);
             return dfNetMass;
         }
 
         public unsafe void SetNetMass(double value)
         {
-            NativeMethods.intraStatRecord_setNetMass(this.NativePtr, value);
+            Module1.intraStatRecord_setNetMass(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetGoodsValue()
         {
-            double dfGoodsValue = NativeMethods.intraStatRecord_getGoodsValue(this.NativePtr);
+            double dfGoodsValue = Module1.intraStatRecord_getGoodsValue(this.NativePtr);
             GC.KeepAlive(this);
             return dfGoodsValue;
         }
 
         public unsafe void SetGoodsValue(double value)
         {
-            NativeMethods.intraStatRecord_setGoodsValue(this.NativePtr, value);
+            Module1.intraStatRecord_setGoodsValue(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetUnits()
         {
-            double dfUnits = NativeMethods.intraStatRecord_getUnits(this.NativePtr);
+            double dfUnits = Module1.intraStatRecord_getUnits(this.NativePtr);
             GC.KeepAlive(this);
             return dfUnits;
         }
 
         public unsafe void SetUnits(double value)
         {
-            NativeMethods.intraStatRecord_setUnits(this.NativePtr, value);
+            Module1.intraStatRecord_setUnits(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe uint GetFilled()
         {
-            uint iFilled = NativeMethods.intraStatRecord_getFilled(this.NativePtr);
+            uint iFilled = Module1.intraStatRecord_getFilled(this.NativePtr);
             GC.KeepAlive(this);
             return iFilled;
         }
 
         public unsafe void SetFilled(uint value)
         {
-            NativeMethods.intraStatRecord_setFilled(this.NativePtr, value);
+            Module1.intraStatRecord_setFilled(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetQtyOrdered()
         {
-            double dfQtyOrdered = NativeMethods.intraStatRecord_getQtyOrdered(this.NativePtr);
+            double dfQtyOrdered = Module1.intraStatRecord_getQtyOrdered(this.NativePtr);
             GC.KeepAlive(this);
             return dfQtyOrdered;
         }
 
         public unsafe void SetQtyOrdered(double value)
         {
-            NativeMethods.intraStatRecord_setQtyOrdered(this.NativePtr, value);
+            Module1.intraStatRecord_setQtyOrdered(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetQtyAlreadyDelivered()
         {
-            double dfQtyAlreadyDelivered = NativeMethods.intraStatRecord_getQtyAlreadyDelivered(this.NativePtr);
+            double dfQtyAlreadyDelivered = Module1.intraStatRecord_getQtyAlreadyDelivered(this.NativePtr);
             GC.KeepAlive(this);
             return dfQtyAlreadyDelivered;
         }
 
         public unsafe void SetQtyAlreadyDelivered(double value)
         {
-            NativeMethods.intraStatRecord_setQtyAlreadyDelivered(this.NativePtr, value);
+            Module1.intraStatRecord_setQtyAlreadyDelivered(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetQtyToConfirm()
         {
-            double dfQtyToConfirm = NativeMethods.intraStatRecord_getQtyToConfirm(this.NativePtr);
+            double dfQtyToConfirm = Module1.intraStatRecord_getQtyToConfirm(this.NativePtr);
             GC.KeepAlive(this);
             return dfQtyToConfirm;
         }
 
         public unsafe void SetQtyToConfirm(double value)
         {
-            NativeMethods.intraStatRecord_setQtyToConfirm(this.NativePtr, value);
+            Module1.intraStatRecord_setQtyToConfirm(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetPeriod()
         {
-            ushort dPeriod = NativeMethods.intraStatRecord_getPeriod(this.NativePtr);
+            ushort dPeriod = Module1.intraStatRecord_getPeriod(this.NativePtr);
             GC.KeepAlive(this);
             return dPeriod;
         }
 
         public unsafe void SetPeriod(ushort value)
         {
-            NativeMethods.intraStatRecord_setPeriod(this.NativePtr, value);
+            Module1.intraStatRecord_setPeriod(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe void RemoveSpacePadding()
         {
-            NativeMethods.intraStatRecord_RemoveSpacePadding(this.NativePtr);
+            Module1.intraStatRecord_RemoveSpacePadding(this.NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            NativeMethods.intraStatRecord_AddSpacePadding(this.NativePtr);
+            Module1.intraStatRecord_AddSpacePadding(this.NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void Initialise()
         {
-            NativeMethods.intraStatRecord_Initialise(this.NativePtr);
+            Module1.intraStatRecord_Initialise(this.NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -831,7 +831,7 @@ namespace DalbeZa
             {
                 global::intraStatRecord* nativePtr = this.NativePtr;
                 this.NativePtr = null;
-                NativeMethods.delete((void*) nativePtr, 238u);
+                Module1.delete((void*) nativePtr, 238u);
             }
             GC.KeepAlive(this);
         }

@@ -298,14 +298,14 @@ namespace DalbeZa
         /// </summary>
         public unsafe int GetNumberElement(int index)
         {
-            int num = NativeMethods.invcriteria_getNumberElement(this.NativePtr, index);
+            int num = Module1.invcriteria_getNumberElement(this.NativePtr, index);
             GC.KeepAlive(this);
             return num;
         }
 
         public unsafe int GetNumberElementCount()
         {
-            int num = NativeMethods.invcriteria_getNumberElementCount(this.NativePtr);
+            int num = Module1.invcriteria_getNumberElementCount(this.NativePtr);
             GC.KeepAlive(this);
             return num;
         }
@@ -315,27 +315,27 @@ namespace DalbeZa
         /// </summary>
         public unsafe void SetNumberElement(int value, int index)
         {
-            NativeMethods.invcriteria_setNumberElement(this.NativePtr, value, index);
+            Module1.invcriteria_setNumberElement(this.NativePtr, value, index);
             GC.KeepAlive(this);
         }
 
         public unsafe int GetAccRefElementCount()
         {
-            int num = NativeMethods.invcriteria_getAccRefElementCount(this.NativePtr);
+            int num = Module1.invcriteria_getAccRefElementCount(this.NativePtr);
             GC.KeepAlive(this);
             return num;
         }
 
         public unsafe ushort GetDateElement(int index)
         {
-            ushort num = NativeMethods.invcriteria_getDateElement(this.NativePtr, index);
+            ushort num = Module1.invcriteria_getDateElement(this.NativePtr, index);
             GC.KeepAlive(this);
             return num;
         }
 
         public unsafe int GetDateElementCount()
         {
-            int num = NativeMethods.invcriteria_getDateElementCount(this.NativePtr);
+            int num = Module1.invcriteria_getDateElementCount(this.NativePtr);
             GC.KeepAlive(this);
             return num;
         }
@@ -345,20 +345,20 @@ namespace DalbeZa
         /// </summary>
         public unsafe void SetDateElement(ushort value, int index)
         {
-            NativeMethods.invcriteria_setDateElement(this.NativePtr, value, index);
+            Module1.invcriteria_setDateElement(this.NativePtr, value, index);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetAmountElement(int index)
         {
-            double num = NativeMethods.invcriteria_getAmountElement(this.NativePtr, index);
+            double num = Module1.invcriteria_getAmountElement(this.NativePtr, index);
             GC.KeepAlive(this);
             return num;
         }
 
         public unsafe int GetAmountElementCount()
         {
-            int num = NativeMethods.invcriteria_getAmountElementCount(this.NativePtr);
+            int num = Module1.invcriteria_getAmountElementCount(this.NativePtr);
             GC.KeepAlive(this);
             return num;
         }
@@ -368,38 +368,38 @@ namespace DalbeZa
         /// </summary>
         public unsafe void SetAmountElement(double value, int index)
         {
-            NativeMethods.invcriteria_setAmountElement(this.NativePtr, value, index);
+            Module1.invcriteria_setAmountElement(this.NativePtr, value, index);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetInvType()
         {
-            short iInvType = NativeMethods.invcriteria_getInvType(this.NativePtr);
+            short iInvType = Module1.invcriteria_getInvType(this.NativePtr);
             GC.KeepAlive(this);
             return iInvType;
         }
 
         public unsafe void SetInvType(short value)
         {
-            NativeMethods.invcriteria_setInvType(this.NativePtr, value);
+            Module1.invcriteria_setInvType(this.NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe void RemoveSpacePadding()
         {
-            NativeMethods.invcriteria_RemoveSpacePadding(this.NativePtr);
+            Module1.invcriteria_RemoveSpacePadding(this.NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            NativeMethods.invcriteria_AddSpacePadding(this.NativePtr);
+            Module1.invcriteria_AddSpacePadding(this.NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void Initialise()
         {
-            NativeMethods.invcriteria_Initialise(this.NativePtr);
+            Module1.invcriteria_Initialise(this.NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -436,7 +436,7 @@ namespace DalbeZa
             {
                 global::invcriteria* nativePtr = this.NativePtr;
                 this.NativePtr = null;
-                NativeMethods.delete((void*) nativePtr, 62u);
+                Module1.delete((void*) nativePtr, 62u);
             }
             GC.KeepAlive(this);
         }

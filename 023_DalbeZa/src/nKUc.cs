@@ -10,6 +10,11 @@ namespace DalbeZa
 {
     internal unsafe partial class PurchaseOrderItemNativeCollection : IEnumerable<global::DalbeZa.CBPurchaseOrderItem>
     {
+        public PurchaseOrderItemNativeCollection(global::NativePurchaseOrderItemCollection* native)
+        {
+            this.NativePtr = native;
+        }
+
         /// <summary>
         /// This raw pointer field is public. Disposal releases what it refers to, and nothing here
         /// clears it.
@@ -51,6 +56,30 @@ namespace DalbeZa
             global::System.GC.SuppressFinalize(this);
         }
 
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativePurchaseOrderItemCollection));
+            }
+        }
+
+        /// <summary>
+        /// Opens a native enumerator over the records and wraps it; disposing it frees it.
+        /// </summary>
+        public unsafe global::System.Collections.Generic.IEnumerator<global::DalbeZa.CBPurchaseOrderItem> GetEnumerator()
+        {
+            var __ret = new global::DalbeZa.PurchaseOrderItemNativeEnumerator((global::NativePurchaseOrderItemEnumerator*) global::Module1.PurchaseOrderItemNativeCollection_GetEnumerator(this.NativePtr));
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
         #endregion
     }
 
@@ -64,6 +93,23 @@ namespace DalbeZa
         /// pointer with the same layout.
         /// </summary>
         public unsafe PurchaseOrderItemNativeSequence(NativePurchaseOrderItemSequence* nativePtr) : base((global::NativePurchaseOrderItemCollection*)nativePtr) { }
+
+        public unsafe int GetCount()
+        {
+            int __ret = global::Module1.PurchaseOrderItemNativeSequence_GetCount(this.NativePtr);
+            global::System.GC.KeepAlive(this);
+            return __ret;
+        }
+
+        /// <summary>
+        /// Wraps the record at iIndex without taking ownership of it.
+        /// </summary>
+        public unsafe global::DalbeZa.CBPurchaseOrderItem Index(int iIndex)
+        {
+            var __native = (void*) global::Module1.PurchaseOrderItemNativeSequence_Index(this.NativePtr, iIndex);
+            global::System.GC.KeepAlive(this);
+            return __native == null ? null : global::DalbeZa.CBPurchaseOrderItem.__CreateInstance(new global::System.IntPtr(__native));
+        }
     }
 }
 
@@ -127,6 +173,11 @@ namespace DalbeZa
 {
     internal unsafe partial class PurchaseOrderItemNativeEnumerator : IEnumerator<global::DalbeZa.CBPurchaseOrderItem>
     {
+        public PurchaseOrderItemNativeEnumerator(global::NativePurchaseOrderItemEnumerator* native)
+        {
+            this.NativePtr = native;
+        }
+
         public global::NativePurchaseOrderItemEnumerator* NativePtr;
 
         #region IDisposable
@@ -154,7 +205,7 @@ namespace DalbeZa
 
         #region IEnumerator
 
-        public virtual global::DalbeZa.CBPurchaseOrderItem Current { get; }
+        public virtual global::DalbeZa.CBPurchaseOrderItem Current { get; private set; }
 
         /// <summary>
         /// The non-generic Current returns the same wrapper as the typed property.
@@ -162,6 +213,39 @@ namespace DalbeZa
         object IEnumerator.Current
         {
             get { return Current; }
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.PurchaseOrderItemNativeEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBPurchaseOrderItem.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.PurchaseOrderItemNativeEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativePurchaseOrderItemEnumerator));
+            }
         }
 
         #endregion
@@ -199,11 +283,44 @@ namespace DalbeZa
 
         #region IEnumerator
 
-        public virtual global::DalbeZa.CBPurchaseOrder Current { get; }
+        public virtual global::DalbeZa.CBPurchaseOrder Current { get; private set; }
 
         object IEnumerator.Current
         {
             get { return Current; }
+        }
+
+        /// <summary>
+        /// Steps the native enumerator to the next record and wraps it as Current; false, with
+        /// Current null, once it is past the last one.
+        /// </summary>
+        public bool MoveNext()
+        {
+            var __next = (void*) global::Module1.PurchaseOrderNativeEnumerator_MoveNext(this.NativePtr);
+            this.Current = __next == null ? null : global::DalbeZa.CBPurchaseOrder.__CreateInstance(new global::System.IntPtr(__next));
+            global::System.GC.KeepAlive(this);
+            return __next != null;
+        }
+
+        public void Reset()
+        {
+            global::Module1.PurchaseOrderNativeEnumerator_Reset(this.NativePtr);
+            this.Current = null;
+            global::System.GC.KeepAlive(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once. The pointer is cleared first, so a second call frees
+        /// nothing.
+        /// </summary>
+        private unsafe void ReleaseNative()
+        {
+            if (this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::NativePurchaseOrderEnumerator));
+            }
         }
 
         #endregion

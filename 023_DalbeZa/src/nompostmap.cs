@@ -83,7 +83,7 @@ namespace DalbeZa
                     NativePtr = null;
                     // 356 is the record size the offsets below add up to: one double, three
                     // 14-double arrays and three 4-byte counters, so 8 + 3 × 112 + 12.
-                    global::DalbeZa.Module1.delete(__ptr, 356);
+                    global::Module1.delete(__ptr, 356);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -275,7 +275,7 @@ namespace DalbeZa
         public double GetBalance()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetBalance(__ptr);
+            var __ret = global::Module1.GetBalance(__ptr);
             // Keeps this wrapper reachable until the native call has returned, so it cannot be
             // collected while native code still uses its pointer.
             global::System.GC.KeepAlive(this);
@@ -285,7 +285,7 @@ namespace DalbeZa
         public void SetBalance(double value)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.SetBalance(__ptr, value);
+            global::Module1.SetBalance(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -296,7 +296,7 @@ namespace DalbeZa
         public double GetPeriodElement(int index)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetPeriodElement(__ptr, index);
+            var __ret = global::Module1.GetPeriodElement(__ptr, index);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -307,7 +307,7 @@ namespace DalbeZa
         public int GetPeriodElementCount()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetPeriodElementCount(__ptr);
+            var __ret = global::Module1.GetPeriodElementCount(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -315,14 +315,14 @@ namespace DalbeZa
         public void SetPeriodElement(double value, int index)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.SetPeriodElement(__ptr, value, index);
+            global::Module1.SetPeriodElement(__ptr, value, index);
             global::System.GC.KeepAlive(this);
         }
         
         public double GetCreditElement(int index)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetCreditElement(__ptr, index);
+            var __ret = global::Module1.GetCreditElement(__ptr, index);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -330,7 +330,7 @@ namespace DalbeZa
         public int GetCreditElementCount()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetCreditElementCount(__ptr);
+            var __ret = global::Module1.GetCreditElementCount(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -338,14 +338,14 @@ namespace DalbeZa
         public void SetCreditElement(double value, int index)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.SetCreditElement(__ptr, value, index);
+            global::Module1.SetCreditElement(__ptr, value, index);
             global::System.GC.KeepAlive(this);
         }
         
         public double GetDebitElement(int index)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetDebitElement(__ptr, index);
+            var __ret = global::Module1.GetDebitElement(__ptr, index);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -353,7 +353,7 @@ namespace DalbeZa
         public int GetDebitElementCount()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetDebitElementCount(__ptr);
+            var __ret = global::Module1.GetDebitElementCount(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -361,14 +361,14 @@ namespace DalbeZa
         public void SetDebitElement(double value, int index)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.SetDebitElement(__ptr, value, index);
+            global::Module1.SetDebitElement(__ptr, value, index);
             global::System.GC.KeepAlive(this);
         }
         
         public uint GetNoOfSplits()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetNoOfSplits(__ptr);
+            var __ret = global::Module1.GetNoOfSplits(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -376,14 +376,14 @@ namespace DalbeZa
         public void SetNoOfSplits(uint value)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.SetNoOfSplits(__ptr, value);
+            global::Module1.SetNoOfSplits(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
         public uint GetFirst()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetFirst(__ptr);
+            var __ret = global::Module1.GetFirst(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -391,14 +391,14 @@ namespace DalbeZa
         public void SetFirst(uint value)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.SetFirst(__ptr, value);
+            global::Module1.SetFirst(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
         public uint GetLast()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetLast(__ptr);
+            var __ret = global::Module1.GetLast(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -406,28 +406,28 @@ namespace DalbeZa
         public void SetLast(uint value)
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.SetLast(__ptr, value);
+            global::Module1.SetLast(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
         public void RemoveSpacePadding()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.RemoveSpacePadding(__ptr);
+            global::Module1.RemoveSpacePadding(__ptr);
             global::System.GC.KeepAlive(this);
         }
         
         public void AddSpacePadding()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.AddSpacePadding(__ptr);
+            global::Module1.AddSpacePadding(__ptr);
             global::System.GC.KeepAlive(this);
         }
         
         public void Initialise()
         {
             var __ptr = (global::nompostmap*)NativePtr;
-            global::DalbeZa.Module1.Initialise(__ptr);
+            global::Module1.Initialise(__ptr);
             global::System.GC.KeepAlive(this);
         }
         

@@ -81,7 +81,7 @@ namespace DalbeZa
                     // Cleared first so a second Dispose sees null and frees nothing.
                     NativePtr = null;
                     // 269 is the record length. The last flag, cTotalBudget, sits at byte 268.
-                    global::DalbeZa.Module1.delete(__ptr, 269);
+                    global::Module1.delete(__ptr, 269);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -167,7 +167,7 @@ namespace DalbeZa
         public sbyte GetRefn()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetRefn(__ptr);
+            var __ret = global::Module1.GetRefn(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -175,14 +175,14 @@ namespace DalbeZa
         public void SetRefn(sbyte value)
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            global::DalbeZa.Module1.SetRefn(__ptr, value);
+            global::Module1.SetRefn(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
         public sbyte GetName()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetName(__ptr);
+            var __ret = global::Module1.GetName(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -190,7 +190,7 @@ namespace DalbeZa
         public void SetName(sbyte value)
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            global::DalbeZa.Module1.SetName(__ptr, value);
+            global::Module1.SetName(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -201,7 +201,7 @@ namespace DalbeZa
         public sbyte GetBalance()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetBalance(__ptr);
+            var __ret = global::Module1.GetBalance(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -209,7 +209,7 @@ namespace DalbeZa
         public void SetBalance(sbyte value)
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            global::DalbeZa.Module1.SetBalance(__ptr, value);
+            global::Module1.SetBalance(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -220,7 +220,7 @@ namespace DalbeZa
         public int GetPeriodElementCount()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetPeriodElementCount(__ptr);
+            var __ret = global::Module1.GetPeriodElementCount(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -228,7 +228,7 @@ namespace DalbeZa
         public sbyte GetTotalPeriod()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetTotalPeriod(__ptr);
+            var __ret = global::Module1.GetTotalPeriod(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -236,14 +236,14 @@ namespace DalbeZa
         public void SetTotalPeriod(sbyte value)
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            global::DalbeZa.Module1.SetTotalPeriod(__ptr, value);
+            global::Module1.SetTotalPeriod(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
         public int GetBudgetElementCount()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetBudgetElementCount(__ptr);
+            var __ret = global::Module1.GetBudgetElementCount(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -251,7 +251,7 @@ namespace DalbeZa
         public sbyte GetTotalBudget()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetTotalBudget(__ptr);
+            var __ret = global::Module1.GetTotalBudget(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -259,28 +259,28 @@ namespace DalbeZa
         public void SetTotalBudget(sbyte value)
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            global::DalbeZa.Module1.SetTotalBudget(__ptr, value);
+            global::Module1.SetTotalBudget(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
         public void RemoveSpacePadding()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            global::DalbeZa.Module1.RemoveSpacePadding(__ptr);
+            global::Module1.RemoveSpacePadding(__ptr);
             global::System.GC.KeepAlive(this);
         }
         
         public void AddSpacePadding()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            global::DalbeZa.Module1.AddSpacePadding(__ptr);
+            global::Module1.AddSpacePadding(__ptr);
             global::System.GC.KeepAlive(this);
         }
         
         public void Initialise()
         {
             var __ptr = (global::nomreportmap*)NativePtr;
-            global::DalbeZa.Module1.Initialise(__ptr);
+            global::Module1.Initialise(__ptr);
             global::System.GC.KeepAlive(this);
         }
         

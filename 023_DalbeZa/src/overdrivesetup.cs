@@ -76,7 +76,7 @@ public unsafe class overdrivesetup : ICppInstance, IDisposable
                 var __to_delete = NativePtr;
                 NativePtr = null;
                 // 14 is the record size: 4 (int) + 8 (double) + 1 + 1.
-                NativeMethods.delete((void*) __to_delete, 14u);
+                Module1.delete((void*) __to_delete, 14u);
             }
         }
         GC.KeepAlive(this);
@@ -139,71 +139,71 @@ public unsafe class overdrivesetup : ICppInstance, IDisposable
     {
         // This reads through the native helper rather than the field offset. KeepAlive keeps this
         // wrapper reachable until the call returns.
-        var __ret = NativeMethods.GetOverdriveEnabled(NativePtr);
+        var __ret = Module1.GetOverdriveEnabled(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetOverdriveEnabled(int value)
     {
-        NativeMethods.SetOverdriveEnabled(NativePtr, value);
+        Module1.SetOverdriveEnabled(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public double GetLastSyncTime()
     {
-        var __ret = NativeMethods.GetLastSyncTime(NativePtr);
+        var __ret = Module1.GetLastSyncTime(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetLastSyncTime(double value)
     {
-        NativeMethods.SetLastSyncTime(NativePtr, value);
+        Module1.SetLastSyncTime(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public sbyte GetSyncStatus()
     {
-        var __ret = NativeMethods.GetSyncStatus(NativePtr);
+        var __ret = Module1.GetSyncStatus(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetSyncStatus(sbyte value)
     {
-        NativeMethods.SetSyncStatus(NativePtr, value);
+        Module1.SetSyncStatus(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public sbyte GetLastOverdriveErrorCode()
     {
-        var __ret = NativeMethods.GetLastOverdriveErrorCode(NativePtr);
+        var __ret = Module1.GetLastOverdriveErrorCode(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetLastOverdriveErrorCode(sbyte value)
     {
-        NativeMethods.SetLastOverdriveErrorCode(NativePtr, value);
+        Module1.SetLastOverdriveErrorCode(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public void RemoveSpacePadding()
     {
-        NativeMethods.RemoveSpacePadding(NativePtr);
+        Module1.RemoveSpacePadding(NativePtr);
         GC.KeepAlive(this);
     }
 
     public void AddSpacePadding()
     {
-        NativeMethods.AddSpacePadding(NativePtr);
+        Module1.AddSpacePadding(NativePtr);
         GC.KeepAlive(this);
     }
 
     public void Initialise()
     {
-        NativeMethods.Initialise(NativePtr);
+        Module1.Initialise(NativePtr);
         GC.KeepAlive(this);
     }
 

@@ -74,7 +74,7 @@ public unsafe class period : ICppInstance, IDisposable
                 var __to_delete = NativePtr;
                 NativePtr = null;
                 // 24 = 3 × 8, the size of the three doubles.
-                NativeMethods.delete((void*) __to_delete, 24u);
+                Module1.delete((void*) __to_delete, 24u);
             }
         }
         GC.KeepAlive(this);
@@ -125,58 +125,58 @@ public unsafe class period : ICppInstance, IDisposable
     /// </summary>
     public double GetQuantity()
     {
-        var __ret = NativeMethods.GetQuantity(NativePtr);
+        var __ret = Module1.GetQuantity(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetQuantity(double value)
     {
-        NativeMethods.SetQuantity(NativePtr, value);
+        Module1.SetQuantity(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public double GetSales()
     {
-        var __ret = NativeMethods.GetSales(NativePtr);
+        var __ret = Module1.GetSales(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetSales(double value)
     {
-        NativeMethods.SetSales(NativePtr, value);
+        Module1.SetSales(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public double GetCost()
     {
-        var __ret = NativeMethods.GetCost(NativePtr);
+        var __ret = Module1.GetCost(NativePtr);
         GC.KeepAlive(this);
         return __ret;
     }
 
     public void SetCost(double value)
     {
-        NativeMethods.SetCost(NativePtr, value);
+        Module1.SetCost(NativePtr, value);
         GC.KeepAlive(this);
     }
 
     public void RemoveSpacePadding()
     {
-        NativeMethods.RemoveSpacePadding(NativePtr);
+        Module1.RemoveSpacePadding(NativePtr);
         GC.KeepAlive(this);
     }
 
     public void AddSpacePadding()
     {
-        NativeMethods.AddSpacePadding(NativePtr);
+        Module1.AddSpacePadding(NativePtr);
         GC.KeepAlive(this);
     }
 
     public void Initialise()
     {
-        NativeMethods.Initialise(NativePtr);
+        Module1.Initialise(NativePtr);
         GC.KeepAlive(this);
     }
 

@@ -13,7 +13,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe global::projectRecord* NativePtr { get; set; }
         /// <summary>
-        /// When true, _Destruct releases NativePtr through global::Module.delete. When false, the
+        /// When true, _Destruct releases NativePtr through global::Module1.delete. When false, the
         /// wrapper never frees anything.
         /// </summary>
         protected bool __ownsNativeInstance;
@@ -31,7 +31,7 @@ namespace DalbeZa
 
         /// <summary>
         /// Passing true hands the memory to this wrapper, so it must be memory that
-        /// global::Module.delete may release with a size of 1427 bytes.
+        /// global::Module1.delete may release with a size of 1427 bytes.
         /// </summary>
         public unsafe projectRecord(global::projectRecord* native, bool ownNativeInstance)
         {
@@ -87,7 +87,7 @@ namespace DalbeZa
                     NativePtr = (global::projectRecord*) 0;
                     // 1427 is the full record size: fields end at offset 1394 and the footer fills
                     // the remaining 33 bytes.
-                    global::Module.delete((void*) __nativeLocalVar, 1427);
+                    global::Module1.delete((void*) __nativeLocalVar, 1427);
                 }
             }
             // Keeps this wrapper reachable until the native work above has finished.

@@ -16,7 +16,7 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Passing true means Dispose will free the entry through global::Module.delete with a size
+        /// Passing true means Dispose will free the entry through global::Module1.delete with a size
         /// of 17.
         /// </summary>
         public unsafe projectRecordIndex(global::projectRecordIndex* native, bool ownNativeInstance)
@@ -60,7 +60,7 @@ namespace DalbeZa
                     var __nativeLocalVar = NativePtr;
                     // Zeroed before the delete, so a second Dispose cannot free the entry again.
                     NativePtr = (global::projectRecordIndex*) 0;
-                    global::Module.delete((void*) __nativeLocalVar, 17);
+                    global::Module1.delete((void*) __nativeLocalVar, 17);
                 }
             }
             global::System.GC.KeepAlive(this);

@@ -83,7 +83,7 @@ namespace DalbeZa
                     // Nulled before Delete, so a repeated release is skipped. Later field access
                     // dereferences null.
                     _nativePtr = null;
-                    __Internal.Delete(native, 95u);
+                    global::Module1.Delete(native, 95u);
                 }
             }
             GC.KeepAlive(this);
@@ -149,7 +149,7 @@ namespace DalbeZa
 
         public sbyte GetOnHold()
         {
-            var __ret = __Internal.GetOnHold(NativePtr);
+            var __ret = global::Module1.GetOnHold(NativePtr);
             // Keeps an owned record from being finalized while the native call uses it.
             GC.KeepAlive(this);
             return __ret;
@@ -157,25 +157,25 @@ namespace DalbeZa
 
         public void SetOnHold(sbyte value)
         {
-            __Internal.SetOnHold((global::tagACCSTATUS*) NativePtr, value);
+            global::Module1.SetOnHold((global::tagACCSTATUS*) NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((global::tagACCSTATUS*) NativePtr);
+            global::Module1.RemoveSpacePadding((global::tagACCSTATUS*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((global::tagACCSTATUS*) NativePtr);
+            global::Module1.AddSpacePadding((global::tagACCSTATUS*) NativePtr);
             GC.KeepAlive(this);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise((global::tagACCSTATUS*) NativePtr);
+            global::Module1.Initialise((global::tagACCSTATUS*) NativePtr);
             GC.KeepAlive(this);
         }
 

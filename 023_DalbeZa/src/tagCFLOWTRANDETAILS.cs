@@ -399,7 +399,7 @@ namespace DalbeZa
                     // NativePtr is cleared before delete_, so a second Dispose finds null and
                     // skips the delete instead of freeing the same record twice.
                     NativePtr = null;
-                    global::Module__Internal.delete_(__native, 248);
+                    global::Module1.delete_(__native, 248);
                 }
             }
             // Keeps the wrapper reachable until the native release above has finished.
@@ -410,7 +410,7 @@ namespace DalbeZa
         public unsafe double GetDebit()
         {
             // This goes through the native accessor instead of reading dfDebit directly.
-            var __ret = Module__Internal.GetDebit(NativePtr);
+            var __ret = Module1.GetDebit(NativePtr);
             // Keeps the wrapper reachable until the native call returns, so it cannot be collected
             // while its pointer is still in use.
             global::System.GC.KeepAlive(this);
@@ -420,14 +420,14 @@ namespace DalbeZa
         // Set the debit..
         public unsafe void SetDebit(double value)
         {
-            Module__Internal.SetDebit(NativePtr, value);
+            Module1.SetDebit(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the credit..
         public unsafe double GetCredit()
         {
-            var __ret = Module__Internal.GetCredit(NativePtr);
+            var __ret = Module1.GetCredit(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -435,14 +435,14 @@ namespace DalbeZa
         // Set the credit..
         public unsafe void SetCredit(double value)
         {
-            Module__Internal.SetCredit(NativePtr, value);
+            Module1.SetCredit(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the day balance..
         public unsafe double GetDayBalance()
         {
-            var __ret = Module__Internal.GetDayBalance(NativePtr);
+            var __ret = Module1.GetDayBalance(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -450,14 +450,14 @@ namespace DalbeZa
         // Set the day balance..
         public unsafe void SetDayBalance(double value)
         {
-            Module__Internal.SetDayBalance(NativePtr, value);
+            Module1.SetDayBalance(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the selected status..
         public unsafe short GetSelected()
         {
-            var __ret = Module__Internal.GetSelected(NativePtr);
+            var __ret = Module1.GetSelected(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -465,14 +465,14 @@ namespace DalbeZa
         // Set the selected status..
         public unsafe void SetSelected(short value)
         {
-            Module__Internal.SetSelected(NativePtr, value);
+            Module1.SetSelected(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the in filter status..
         public unsafe short GetInFilter()
         {
-            var __ret = Module__Internal.GetInFilter(NativePtr);
+            var __ret = Module1.GetInFilter(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -480,14 +480,14 @@ namespace DalbeZa
         // Set the in filter status..
         public unsafe void SetInFilter(short value)
         {
-            Module__Internal.SetInFilter(NativePtr, value);
+            Module1.SetInFilter(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the index number..
         public unsafe uint GetIndexNo()
         {
-            var __ret = Module__Internal.GetIndexNo(NativePtr);
+            var __ret = Module1.GetIndexNo(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -495,14 +495,14 @@ namespace DalbeZa
         // Set the index number..
         public unsafe void SetIndexNo(uint value)
         {
-            Module__Internal.SetIndexNo(NativePtr, value);
+            Module1.SetIndexNo(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
         // Get the unique number..
         public unsafe uint GetUnique()
         {
-            var __ret = Module__Internal.GetUnique(NativePtr);
+            var __ret = Module1.GetUnique(NativePtr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -510,7 +510,7 @@ namespace DalbeZa
         // Set the unique number..
         public unsafe void SetUnique(uint value)
         {
-            Module__Internal.SetUnique(NativePtr, value);
+            Module1.SetUnique(NativePtr, value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -519,14 +519,14 @@ namespace DalbeZa
         {
             // This works on the record in place. Arrays fetched earlier from the field properties
             // are copies and keep their old bytes.
-            Module__Internal.RemoveSpacePadding(NativePtr);
+            Module1.RemoveSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
         // Add any space padding to the end of character fields..
         public unsafe void AddSpacePadding()
         {
-            Module__Internal.AddSpacePadding(NativePtr);
+            Module1.AddSpacePadding(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         
@@ -535,7 +535,7 @@ namespace DalbeZa
         {
             // Arrays already read from the field properties do not reflect anything this native
             // call changes.
-            Module__Internal.Initialise(NativePtr);
+            Module1.Initialise(NativePtr);
             global::System.GC.KeepAlive(this);
         }
         

@@ -444,209 +444,209 @@ namespace DalbeZa
         /// </summary>
         public int GetOrderNo()
         {
-            var __ret = __Internal.GetOrderNo((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetOrderNo((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetOrderNo(int value)
         {
-            __Internal.SetOrderNo((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetOrderNo((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public int GetGoodsNo()
         {
-            var __ret = __Internal.GetGoodsNo((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetGoodsNo((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetGoodsNo(int value)
         {
-            __Internal.SetGoodsNo((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetGoodsNo((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public int GetItemNo()
         {
-            var __ret = __Internal.GetItemNo((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetItemNo((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetItemNo(int value)
         {
-            __Internal.SetItemNo((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetItemNo((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetPOPItemNo()
         {
-            var __ret = __Internal.GetPOPItemNo((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetPOPItemNo((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetPOPItemNo(short value)
         {
-            __Internal.SetPOPItemNo((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetPOPItemNo((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public ushort GetPosted()
         {
-            var __ret = __Internal.GetPosted((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetPosted((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetPosted(ushort value)
         {
-            __Internal.SetPosted((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetPosted((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public double GetQty()
         {
-            var __ret = __Internal.GetQty((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetQty((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetQty(double value)
         {
-            __Internal.SetQty((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetQty((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public double GetOrdered()
         {
-            var __ret = __Internal.GetOrdered((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetOrdered((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetOrdered(double value)
         {
-            __Internal.SetOrdered((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetOrdered((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public double GetToDeliver()
         {
-            var __ret = __Internal.GetToDeliver((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetToDeliver((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetToDeliver(double value)
         {
-            __Internal.SetToDeliver((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetToDeliver((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public double GetReceived()
         {
-            var __ret = __Internal.GetReceived((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetReceived((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetReceived(double value)
         {
-            __Internal.SetReceived((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetReceived((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public double GetBalance()
         {
-            var __ret = __Internal.GetBalance((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetBalance((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetBalance(double value)
         {
-            __Internal.SetBalance((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetBalance((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public uint Getext()
         {
-            var __ret = __Internal.Getext((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.Getext((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void Setext(uint value)
         {
-            __Internal.Setext((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.Setext((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public uint Getprev()
         {
-            var __ret = __Internal.Getprev((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.Getprev((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void Setprev(uint value)
         {
-            __Internal.Setprev((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.Setprev((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public int GetModify()
         {
-            var __ret = __Internal.GetModify((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetModify((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetModify(int value)
         {
-            __Internal.SetModify((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetModify((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public double GetDateTimeStamp()
         {
-            var __ret = __Internal.GetDateTimeStamp((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetDateTimeStamp((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetDateTimeStamp(double value)
         {
-            __Internal.SetDateTimeStamp((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetDateTimeStamp((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public uint GetProjectID()
         {
-            var __ret = __Internal.GetProjectID((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetProjectID((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetProjectID(uint value)
         {
-            __Internal.SetProjectID((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetProjectID((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public uint GetCostCodeID()
         {
-            var __ret = __Internal.GetCostCodeID((global::tagGOODSNOTESMAP*) NativePtr);
+            var __ret = global::Module1.GetCostCodeID((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetCostCodeID(uint value)
         {
-            __Internal.SetCostCodeID((global::tagGOODSNOTESMAP*) NativePtr, value);
+            global::Module1.SetCostCodeID((global::tagGOODSNOTESMAP*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
@@ -656,13 +656,13 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((global::tagGOODSNOTESMAP*) NativePtr);
+            global::Module1.RemoveSpacePadding((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((global::tagGOODSNOTESMAP*) NativePtr);
+            global::Module1.AddSpacePadding((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
@@ -672,7 +672,7 @@ namespace DalbeZa
         /// </summary>
         public void Initialise()
         {
-            __Internal.Initialise((global::tagGOODSNOTESMAP*) NativePtr);
+            global::Module1.Initialise((global::tagGOODSNOTESMAP*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
@@ -695,7 +695,7 @@ namespace DalbeZa
                 NativePtr = (global::tagGOODSNOTESMAP*) 0;
                 // The constant 239 is passed to the delete helper with the pointer; each record
                 // type here uses its own value.
-                NativeMethods.delete(__ptr, 239U);
+                Module1.delete(__ptr, 239U);
             }
 
             // Keeps the wrapper reachable until release is done, even when nothing was freed.

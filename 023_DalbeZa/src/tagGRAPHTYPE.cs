@@ -209,131 +209,131 @@ namespace DalbeZa
         /// </summary>
         public short GetInvoices()
         {
-            var __ret = __Internal.GetInvoices((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetInvoices((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetInvoices(short value)
         {
-            __Internal.SetInvoices((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetInvoices((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetCredits()
         {
-            var __ret = __Internal.GetCredits((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetCredits((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetCredits(short value)
         {
-            __Internal.SetCredits((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetCredits((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetBalances()
         {
-            var __ret = __Internal.GetBalances((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetBalances((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetBalances(short value)
         {
-            __Internal.SetBalances((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetBalances((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetActuals()
         {
-            var __ret = __Internal.GetActuals((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetActuals((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetActuals(short value)
         {
-            __Internal.SetActuals((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetActuals((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetBudgets()
         {
-            var __ret = __Internal.GetBudgets((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetBudgets((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetBudgets(short value)
         {
-            __Internal.SetBudgets((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetBudgets((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetPriorYear()
         {
-            var __ret = __Internal.GetPriorYear((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetPriorYear((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetPriorYear(short value)
         {
-            __Internal.SetPriorYear((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetPriorYear((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetCompare()
         {
-            var __ret = __Internal.GetCompare((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetCompare((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetCompare(short value)
         {
-            __Internal.SetCompare((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetCompare((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetCActuals()
         {
-            var __ret = __Internal.GetCActuals((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetCActuals((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetCActuals(short value)
         {
-            __Internal.SetCActuals((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetCActuals((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetCBudgets()
         {
-            var __ret = __Internal.GetCBudgets((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetCBudgets((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetCBudgets(short value)
         {
-            __Internal.SetCBudgets((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetCBudgets((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
         public short GetCPriorYear()
         {
-            var __ret = __Internal.GetCPriorYear((global::tagGRAPHTYPE*) NativePtr);
+            var __ret = global::Module1.GetCPriorYear((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
             return __ret;
         }
 
         public void SetCPriorYear(short value)
         {
-            __Internal.SetCPriorYear((global::tagGRAPHTYPE*) NativePtr, value);
+            global::Module1.SetCPriorYear((global::tagGRAPHTYPE*) NativePtr, value);
             GC.KeepAlive(this as object);
         }
 
@@ -342,19 +342,19 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((global::tagGRAPHTYPE*) NativePtr);
+            global::Module1.RemoveSpacePadding((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((global::tagGRAPHTYPE*) NativePtr);
+            global::Module1.AddSpacePadding((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise((global::tagGRAPHTYPE*) NativePtr);
+            global::Module1.Initialise((global::tagGRAPHTYPE*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
@@ -376,7 +376,7 @@ namespace DalbeZa
                 // the record twice.
                 NativePtr = (global::tagGRAPHTYPE*) 0;
                 // The constant 20 is passed to the delete helper with the pointer.
-                NativeMethods.delete(__ptr, 20U);
+                Module1.delete(__ptr, 20U);
             }
 
             GC.KeepAlive(this as object);

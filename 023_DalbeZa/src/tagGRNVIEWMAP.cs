@@ -232,19 +232,19 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding((global::tagGRNVIEWMAP*) NativePtr);
+            global::Module1.RemoveSpacePadding((global::tagGRNVIEWMAP*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding((global::tagGRNVIEWMAP*) NativePtr);
+            global::Module1.AddSpacePadding((global::tagGRNVIEWMAP*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
         public void Initialise()
         {
-            __Internal.Initialise((global::tagGRNVIEWMAP*) NativePtr);
+            global::Module1.Initialise((global::tagGRNVIEWMAP*) NativePtr);
             GC.KeepAlive(this as object);
         }
 
@@ -262,7 +262,7 @@ namespace DalbeZa
                 // the record twice.
                 NativePtr = (global::tagGRNVIEWMAP*) 0;
                 // The constant 132 is passed to the delete helper with the pointer.
-                NativeMethods.delete(__ptr, 132U);
+                Module1.delete(__ptr, 132U);
             }
 
             GC.KeepAlive(this as object);

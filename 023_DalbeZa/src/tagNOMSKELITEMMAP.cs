@@ -81,7 +81,7 @@ namespace DalbeZa
                     // Cleared before the delete so a repeated Dispose frees nothing.
                     NativePtr = null;
                     // 253 is where the last field, szExRef, ends: 222 + 31.
-                    global::DalbeZa.Module1.delete(__ptr, 253);
+                    global::Module1.delete(__ptr, 253);
                 }
             }
             global::System.GC.KeepAlive(this);
@@ -363,7 +363,7 @@ namespace DalbeZa
         public short GetDepartment()
         {
             var __ptr = (global::tagNOMSKELITEMMAP*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetDepartment(__ptr);
+            var __ret = global::Module1.GetDepartment(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -371,7 +371,7 @@ namespace DalbeZa
         public void SetDepartment(short value)
         {
             var __ptr = (global::tagNOMSKELITEMMAP*)NativePtr;
-            global::DalbeZa.Module1.SetDepartment(__ptr, value);
+            global::Module1.SetDepartment(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -381,7 +381,7 @@ namespace DalbeZa
         public double GetDebit()
         {
             var __ptr = (global::tagNOMSKELITEMMAP*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetDebit(__ptr);
+            var __ret = global::Module1.GetDebit(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -389,14 +389,14 @@ namespace DalbeZa
         public void SetDebit(double value)
         {
             var __ptr = (global::tagNOMSKELITEMMAP*)NativePtr;
-            global::DalbeZa.Module1.SetDebit(__ptr, value);
+            global::Module1.SetDebit(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
         public double GetCredit()
         {
             var __ptr = (global::tagNOMSKELITEMMAP*)NativePtr;
-            var __ret = global::DalbeZa.Module1.GetCredit(__ptr);
+            var __ret = global::Module1.GetCredit(__ptr);
             global::System.GC.KeepAlive(this);
             return __ret;
         }
@@ -404,7 +404,7 @@ namespace DalbeZa
         public void SetCredit(double value)
         {
             var __ptr = (global::tagNOMSKELITEMMAP*)NativePtr;
-            global::DalbeZa.Module1.SetCredit(__ptr, value);
+            global::Module1.SetCredit(__ptr, value);
             global::System.GC.KeepAlive(this);
         }
         
@@ -415,21 +415,21 @@ namespace DalbeZa
         public void RemoveSpacePadding()
         {
             var __ptr = (global::tagNOMSKELITEMMAP*)NativePtr;
-            global::DalbeZa.Module1.RemoveSpacePadding(__ptr);
+            global::Module1.RemoveSpacePadding(__ptr);
             global::System.GC.KeepAlive(this);
         }
         
         public void AddSpacePadding()
         {
             var __ptr = (global::tagNOMSKELITEMMAP*)NativePtr;
-            global::DalbeZa.Module1.AddSpacePadding(__ptr);
+            global::Module1.AddSpacePadding(__ptr);
             global::System.GC.KeepAlive(this);
         }
         
         public void Initialise()
         {
             var __ptr = (global::tagNOMSKELITEMMAP*)NativePtr;
-            global::DalbeZa.Module1.Initialise(__ptr);
+            global::Module1.Initialise(__ptr);
             global::System.GC.KeepAlive(this);
         }
         

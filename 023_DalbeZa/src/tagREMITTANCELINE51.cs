@@ -80,7 +80,7 @@ namespace DalbeZa
                     NativePtr = null;
                     // The size passed to Delete equals the span of the fields above. bUnused
                     // starts at 159 and is 2 bytes wide, so the record ends at 161.
-                    __Internal.Delete((void*) native, 161u);
+                    global::Module1.Delete((void*) native, 161u);
                 }
             }
             // Keeps the wrapper reachable until the free has finished.
@@ -476,7 +476,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe ushort GetDate()
         {
-            var __ret = __Internal.MSC1_GetDate(NativePtr);
+            var __ret = global::Module1.MSC1_GetDate(NativePtr);
             // GC.KeepAlive keeps this wrapper reachable until the native call returns. This stops
             // the finalizer from freeing an owned record while the call still uses the pointer.
             GC.KeepAlive(this);
@@ -485,46 +485,46 @@ namespace DalbeZa
 
         public unsafe void SetDate(ushort value)
         {
-            __Internal.MSC1_SetDate(NativePtr, value);
+            global::Module1.MSC1_SetDate(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe uint GetTranNo()
         {
-            var __ret = __Internal.MSC1_GetTranNo(NativePtr);
+            var __ret = global::Module1.MSC1_GetTranNo(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTranNo(uint value)
         {
-            __Internal.MSC1_SetTranNo(NativePtr, value);
+            global::Module1.MSC1_SetTranNo(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetTranDate()
         {
-            var __ret = __Internal.MSC1_GetTranDate(NativePtr);
+            var __ret = global::Module1.MSC1_GetTranDate(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTranDate(ushort value)
         {
-            __Internal.MSC1_SetTranDate(NativePtr, value);
+            global::Module1.MSC1_SetTranDate(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetAmount()
         {
-            var __ret = __Internal.MSC1_GetAmount(NativePtr);
+            var __ret = global::Module1.MSC1_GetAmount(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetAmount(double value)
         {
-            __Internal.MSC1_SetAmount(NativePtr, value);
+            global::Module1.MSC1_SetAmount(NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -534,92 +534,92 @@ namespace DalbeZa
         /// </summary>
         public unsafe double GetdPayment()
         {
-            var __ret = __Internal.MSC1_GetdPayment(NativePtr);
+            var __ret = global::Module1.MSC1_GetdPayment(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetdPayment(double value)
         {
-            __Internal.MSC1_SetdPayment(NativePtr, value);
+            global::Module1.MSC1_SetdPayment(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetNet()
         {
-            var __ret = __Internal.MSC1_GetNet(NativePtr);
+            var __ret = global::Module1.MSC1_GetNet(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetNet(double value)
         {
-            __Internal.MSC1_SetNet(NativePtr, value);
+            global::Module1.MSC1_SetNet(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetVat()
         {
-            var __ret = __Internal.MSC1_GetVat(NativePtr);
+            var __ret = global::Module1.MSC1_GetVat(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetVat(double value)
         {
-            __Internal.MSC1_SetVat(NativePtr, value);
+            global::Module1.MSC1_SetVat(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetPrinted()
         {
-            var __ret = __Internal.MSC1_GetPrinted(NativePtr);
+            var __ret = global::Module1.MSC1_GetPrinted(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetPrinted(short value)
         {
-            __Internal.MSC1_SetPrinted(NativePtr, value);
+            global::Module1.MSC1_SetPrinted(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetbPayment()
         {
-            var __ret = __Internal.MSC1_GetbPayment(NativePtr);
+            var __ret = global::Module1.MSC1_GetbPayment(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetbPayment(short value)
         {
-            __Internal.MSC1_SetbPayment(NativePtr, value);
+            global::Module1.MSC1_SetbPayment(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetLastLine()
         {
-            var __ret = __Internal.MSC1_GetLastLine(NativePtr);
+            var __ret = global::Module1.MSC1_GetLastLine(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetLastLine(short value)
         {
-            __Internal.MSC1_SetLastLine(NativePtr, value);
+            global::Module1.MSC1_SetLastLine(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetUnused()
         {
-            var __ret = __Internal.MSC1_GetUnused(NativePtr);
+            var __ret = global::Module1.MSC1_GetUnused(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetUnused(short value)
         {
-            __Internal.MSC1_SetUnused(NativePtr, value);
+            global::Module1.MSC1_SetUnused(NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -629,13 +629,13 @@ namespace DalbeZa
         /// </summary>
         public unsafe void RemoveSpacePadding()
         {
-            __Internal.MSC1_RemoveSpacePadding(NativePtr);
+            global::Module1.MSC1_RemoveSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            __Internal.MSC1_AddSpacePadding(NativePtr);
+            global::Module1.MSC1_AddSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -644,7 +644,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void Initialise()
         {
-            __Internal.MSC1_Initialise(NativePtr);
+            global::Module1.MSC1_Initialise(NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -736,7 +736,7 @@ namespace DalbeZa
                     NativePtr = null;
                     // 745 is the full record span. The footer starts at 712, right after the
                     // 1-byte cCurrency at 711, so it covers the last 33 bytes.
-                    __Internal.Delete((void*) native, 745u);
+                    global::Module1.Delete((void*) native, 745u);
                 }
             }
             GC.KeepAlive(this);
@@ -1327,7 +1327,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe ushort GetDate()
         {
-            var __ret = __Internal.MSC1_GetDate(NativePtr);
+            var __ret = global::Module1.MSC1_GetDate(NativePtr);
             // GC.KeepAlive keeps this wrapper reachable until the native call returns. This stops
             // the finalizer from freeing an owned record while the call still uses the pointer.
             GC.KeepAlive(this);
@@ -1336,111 +1336,111 @@ namespace DalbeZa
 
         public unsafe void SetDate(ushort value)
         {
-            __Internal.MSC1_SetDate(NativePtr, value);
+            global::Module1.MSC1_SetDate(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe int GetTranNo()
         {
-            var __ret = __Internal.MSC1_GetTranNo(NativePtr);
+            var __ret = global::Module1.MSC1_GetTranNo(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTranNo(int value)
         {
-            __Internal.MSC1_SetTranNo(NativePtr, value);
+            global::Module1.MSC1_SetTranNo(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe ushort GetTranDate()
         {
-            var __ret = __Internal.MSC1_GetTranDate(NativePtr);
+            var __ret = global::Module1.MSC1_GetTranDate(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTranDate(ushort value)
         {
-            __Internal.MSC1_SetTranDate(NativePtr, value);
+            global::Module1.MSC1_SetTranDate(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetAmount()
         {
-            var __ret = __Internal.MSC1_GetAmount(NativePtr);
+            var __ret = global::Module1.MSC1_GetAmount(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetAmount(double value)
         {
-            __Internal.MSC1_SetAmount(NativePtr, value);
+            global::Module1.MSC1_SetAmount(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetPayment()
         {
-            var __ret = __Internal.MSC1_GetPayment(NativePtr);
+            var __ret = global::Module1.MSC1_GetPayment(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetPayment(double value)
         {
-            __Internal.MSC1_SetPayment(NativePtr, value);
+            global::Module1.MSC1_SetPayment(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetNet()
         {
-            var __ret = __Internal.MSC1_GetNet(NativePtr);
+            var __ret = global::Module1.MSC1_GetNet(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetNet(double value)
         {
-            __Internal.MSC1_SetNet(NativePtr, value);
+            global::Module1.MSC1_SetNet(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetVat()
         {
-            var __ret = __Internal.MSC1_GetVat(NativePtr);
+            var __ret = global::Module1.MSC1_GetVat(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetVat(double value)
         {
-            __Internal.MSC1_SetVat(NativePtr, value);
+            global::Module1.MSC1_SetVat(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe double GetForeignRate()
         {
-            var __ret = __Internal.MSC1_GetForeignRate(NativePtr);
+            var __ret = global::Module1.MSC1_GetForeignRate(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetForeignRate(double value)
         {
-            __Internal.MSC1_SetForeignRate(NativePtr, value);
+            global::Module1.MSC1_SetForeignRate(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetPrinted()
         {
-            var __ret = __Internal.MSC1_GetPrinted(NativePtr);
+            var __ret = global::Module1.MSC1_GetPrinted(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetPrinted(short value)
         {
-            __Internal.MSC1_SetPrinted(NativePtr, value);
+            global::Module1.MSC1_SetPrinted(NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -1449,40 +1449,40 @@ namespace DalbeZa
         /// </summary>
         public unsafe short GetTransactionPayment()
         {
-            var __ret = __Internal.MSC1_GetTransactionPayment(NativePtr);
+            var __ret = global::Module1.MSC1_GetTransactionPayment(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetTransactionPayment(short value)
         {
-            __Internal.MSC1_SetTransactionPayment(NativePtr, value);
+            global::Module1.MSC1_SetTransactionPayment(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetLastLine()
         {
-            var __ret = __Internal.MSC1_GetLastLine(NativePtr);
+            var __ret = global::Module1.MSC1_GetLastLine(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetLastLine(short value)
         {
-            __Internal.MSC1_SetLastLine(NativePtr, value);
+            global::Module1.MSC1_SetLastLine(NativePtr, value);
             GC.KeepAlive(this);
         }
 
         public unsafe short GetConverted()
         {
-            var __ret = __Internal.MSC1_GetConverted(NativePtr);
+            var __ret = global::Module1.MSC1_GetConverted(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetConverted(short value)
         {
-            __Internal.MSC1_SetConverted(NativePtr, value);
+            global::Module1.MSC1_SetConverted(NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -1491,21 +1491,21 @@ namespace DalbeZa
         /// </summary>
         public unsafe int GetAddressElementCount()
         {
-            var __ret = __Internal.MSC1_GetAddressElementCount(NativePtr);
+            var __ret = global::Module1.MSC1_GetAddressElementCount(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe sbyte GetCurrency()
         {
-            var __ret = __Internal.MSC1_GetCurrency(NativePtr);
+            var __ret = global::Module1.MSC1_GetCurrency(NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
 
         public unsafe void SetCurrency(sbyte value)
         {
-            __Internal.MSC1_SetCurrency(NativePtr, value);
+            global::Module1.MSC1_SetCurrency(NativePtr, value);
             GC.KeepAlive(this);
         }
 
@@ -1515,13 +1515,13 @@ namespace DalbeZa
         /// </summary>
         public unsafe void RemoveSpacePadding()
         {
-            __Internal.MSC1_RemoveSpacePadding(NativePtr);
+            global::Module1.MSC1_RemoveSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
         public unsafe void AddSpacePadding()
         {
-            __Internal.MSC1_AddSpacePadding(NativePtr);
+            global::Module1.MSC1_AddSpacePadding(NativePtr);
             GC.KeepAlive(this);
         }
 
@@ -1530,7 +1530,7 @@ namespace DalbeZa
         /// </summary>
         public unsafe void Initialise()
         {
-            __Internal.MSC1_Initialise(NativePtr);
+            global::Module1.MSC1_Initialise(NativePtr);
             GC.KeepAlive(this);
         }
 

@@ -68,7 +68,7 @@ namespace DalbeZa
                 if (native != null)
                 {
                     NativePtr = null;
-                    __Internal.delete(new IntPtr(native), 233u);
+                    global::Module1.delete((void*) native, 233u);
                 }
             }
             // Keeps this wrapper reachable until the native call has returned, so the finalizer
@@ -283,7 +283,7 @@ namespace DalbeZa
 
         public ushort GetDate()
         {
-            var __ret = __Internal.GetDate(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetDate(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -291,14 +291,14 @@ namespace DalbeZa
 
         public void SetDate(ushort value)
         {
-            __Internal.SetDate(new IntPtr(NativePtr), value);
+            global::Module1.SetDate(new IntPtr(NativePtr), value);
             GC.KeepAlive(this);
         }
 
 
         public short GetCompleted()
         {
-            var __ret = __Internal.GetCompleted(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetCompleted(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -306,14 +306,14 @@ namespace DalbeZa
 
         public void SetCompleted(short value)
         {
-            __Internal.SetCompleted(new IntPtr(NativePtr), value);
+            global::Module1.SetCompleted(new IntPtr(NativePtr), value);
             GC.KeepAlive(this);
         }
 
 
         public short GetLedger()
         {
-            var __ret = __Internal.GetLedger(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetLedger(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -321,14 +321,14 @@ namespace DalbeZa
 
         public void SetLedger(short value)
         {
-            __Internal.SetLedger(new IntPtr(NativePtr), value);
+            global::Module1.SetLedger(new IntPtr(NativePtr), value);
             GC.KeepAlive(this);
         }
 
 
         public int GetTime()
         {
-            var __ret = __Internal.GetTime(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetTime(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -336,14 +336,14 @@ namespace DalbeZa
 
         public void SetTime(int value)
         {
-            __Internal.SetTime(new IntPtr(NativePtr), value);
+            global::Module1.SetTime(new IntPtr(NativePtr), value);
             GC.KeepAlive(this);
         }
 
 
         public uint GetOffset()
         {
-            var __ret = __Internal.GetOffset(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetOffset(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -351,7 +351,7 @@ namespace DalbeZa
 
         public void SetOffset(uint value)
         {
-            __Internal.SetOffset(new IntPtr(NativePtr), value);
+            global::Module1.SetOffset(new IntPtr(NativePtr), value);
             GC.KeepAlive(this);
         }
 
@@ -370,21 +370,21 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding(new IntPtr(NativePtr));
+            global::Module1.RemoveSpacePadding(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding(new IntPtr(NativePtr));
+            global::Module1.AddSpacePadding(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 
 
         public void Initialise()
         {
-            __Internal.Initialise(new IntPtr(NativePtr));
+            global::Module1.Initialise(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 

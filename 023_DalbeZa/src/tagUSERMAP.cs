@@ -820,19 +820,19 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            DalbeZa.Module1.aibt((global::tagUSERMAP*) NativePtr);
+            global::Module1.aibt((global::tagUSERMAP*) NativePtr);
             GC.KeepAlive(this);
         }
         
         public void AddSpacePadding()
         {
-            DalbeZa.Module1.aibs((global::tagUSERMAP*) NativePtr);
+            global::Module1.aibs((global::tagUSERMAP*) NativePtr);
             GC.KeepAlive(this);
         }
         
         public void Initialise()
         {
-            DalbeZa.Module1.aibr((global::tagUSERMAP*) NativePtr);
+            global::Module1.aibr((global::tagUSERMAP*) NativePtr);
             GC.KeepAlive(this);
         }
         
@@ -865,7 +865,7 @@ namespace DalbeZa
                     void* __to_delete__0 = (void*) NativePtr;
                     NativePtr = (global::tagUSERMAP*) 0;
                     // 4713 = 33 + 18 × 260, the log-on name plus the eighteen filters.
-                    DalbeZa.Module1.delete(__to_delete__0, (uint) 4713);
+                    global::Module1.delete(__to_delete__0, (uint) 4713);
                 }
             }
             GC.KeepAlive(this);

@@ -58,7 +58,7 @@ namespace DalbeZa
                     // Cleared before the delete call, so a repeated Dispose or the finalizer
                     // cannot free the entry twice.
                     NativePtr = null;
-                    __Internal.delete(new IntPtr(native), 45u);
+                    global::Module1.delete((void*) native, 45u);
                 }
             }
             GC.KeepAlive(this);
@@ -114,7 +114,7 @@ namespace DalbeZa
         /// </summary>
         public sbyte GetKeyElement(int index)
         {
-            var __ret = __Internal.GetKeyElement(new IntPtr(NativePtr), index);
+            var __ret = global::Module1.GetKeyElement(new IntPtr(NativePtr), index);
             GC.KeepAlive(this);
             return __ret;
         }
@@ -122,7 +122,7 @@ namespace DalbeZa
 
         public int GetKeyElementCount()
         {
-            var __ret = __Internal.GetKeyElementCount(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetKeyElementCount(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -130,14 +130,14 @@ namespace DalbeZa
 
         public void SetKeyElement(sbyte value, int index)
         {
-            __Internal.SetKeyElement(new IntPtr(NativePtr), value, index);
+            global::Module1.SetKeyElement(new IntPtr(NativePtr), value, index);
             GC.KeepAlive(this);
         }
 
 
         public uint GetRecNo()
         {
-            var __ret = __Internal.GetRecNo(new IntPtr(NativePtr));
+            var __ret = global::Module1.GetRecNo(new IntPtr(NativePtr));
             GC.KeepAlive(this);
             return __ret;
         }
@@ -145,7 +145,7 @@ namespace DalbeZa
 
         public void SetRecNo(uint value)
         {
-            __Internal.SetRecNo(new IntPtr(NativePtr), value);
+            global::Module1.SetRecNo(new IntPtr(NativePtr), value);
             GC.KeepAlive(this);
         }
 
@@ -160,21 +160,21 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            __Internal.RemoveSpacePadding(new IntPtr(NativePtr));
+            global::Module1.RemoveSpacePadding(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 
 
         public void AddSpacePadding()
         {
-            __Internal.AddSpacePadding(new IntPtr(NativePtr));
+            global::Module1.AddSpacePadding(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 
 
         public void Initialise()
         {
-            __Internal.Initialise(new IntPtr(NativePtr));
+            global::Module1.Initialise(new IntPtr(NativePtr));
             GC.KeepAlive(this);
         }
 

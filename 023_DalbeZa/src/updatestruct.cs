@@ -418,105 +418,105 @@ namespace DalbeZa
         /// </summary>
         public uint GetInvNum()
         {
-            uint __ret = DalbeZa.Module1.aifj((global::updatestruct*) NativePtr);
+            uint __ret = global::Module1.aifj((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetInvNum(uint value)
         {
-            DalbeZa.Module1.aifi((global::updatestruct*) NativePtr, value);
+            global::Module1.aifi((global::updatestruct*) NativePtr, value);
             GC.KeepAlive(this);
         }
         
         public uint GetAuditNumber()
         {
-            uint __ret = DalbeZa.Module1.aifh((global::updatestruct*) NativePtr);
+            uint __ret = global::Module1.aifh((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetAuditNumber(uint value)
         {
-            DalbeZa.Module1.aifg((global::updatestruct*) NativePtr, value);
+            global::Module1.aifg((global::updatestruct*) NativePtr, value);
             GC.KeepAlive(this);
         }
         
         public sbyte _GetType()
         {
-            sbyte __ret = DalbeZa.Module1.aiff((global::updatestruct*) NativePtr);
+            sbyte __ret = global::Module1.aiff((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetType(sbyte value)
         {
-            DalbeZa.Module1.aife((global::updatestruct*) NativePtr, value);
+            global::Module1.aife((global::updatestruct*) NativePtr, value);
             GC.KeepAlive(this);
         }
         
         public double GetQty()
         {
-            double __ret = DalbeZa.Module1.aiel((global::updatestruct*) NativePtr);
+            double __ret = global::Module1.aiel((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetQty(double value)
         {
-            DalbeZa.Module1.aiek((global::updatestruct*) NativePtr, value);
+            global::Module1.aiek((global::updatestruct*) NativePtr, value);
             GC.KeepAlive(this);
         }
         
         public double GetNet()
         {
-            double __ret = DalbeZa.Module1.aiej((global::updatestruct*) NativePtr);
+            double __ret = global::Module1.aiej((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetNet(double value)
         {
-            DalbeZa.Module1.aiei((global::updatestruct*) NativePtr, value);
+            global::Module1.aiei((global::updatestruct*) NativePtr, value);
             GC.KeepAlive(this);
         }
         
         public double GetVat()
         {
-            double __ret = DalbeZa.Module1.aieh((global::updatestruct*) NativePtr);
+            double __ret = global::Module1.aieh((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetVat(double value)
         {
-            DalbeZa.Module1.aieg((global::updatestruct*) NativePtr, value);
+            global::Module1.aieg((global::updatestruct*) NativePtr, value);
             GC.KeepAlive(this);
         }
         
         public double GetTotal()
         {
-            double __ret = DalbeZa.Module1.aief((global::updatestruct*) NativePtr);
+            double __ret = global::Module1.aief((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetTotal(double value)
         {
-            DalbeZa.Module1.aiee((global::updatestruct*) NativePtr, value);
+            global::Module1.aiee((global::updatestruct*) NativePtr, value);
             GC.KeepAlive(this);
         }
         
         public double GetCarriage()
         {
-            double __ret = DalbeZa.Module1.aied((global::updatestruct*) NativePtr);
+            double __ret = global::Module1.aied((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
             return __ret;
         }
         
         public void SetCarriage(double value)
         {
-            DalbeZa.Module1.aiec((global::updatestruct*) NativePtr, value);
+            global::Module1.aiec((global::updatestruct*) NativePtr, value);
             GC.KeepAlive(this);
         }
         
@@ -526,19 +526,19 @@ namespace DalbeZa
         /// </summary>
         public void RemoveSpacePadding()
         {
-            DalbeZa.Module1.aieb((global::updatestruct*) NativePtr);
+            global::Module1.aieb((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
         }
         
         public void AddSpacePadding()
         {
-            DalbeZa.Module1.aiea((global::updatestruct*) NativePtr);
+            global::Module1.aiea((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
         }
         
         public void Initialise()
         {
-            DalbeZa.Module1.aidz((global::updatestruct*) NativePtr);
+            global::Module1.aidz((global::updatestruct*) NativePtr);
             GC.KeepAlive(this);
         }
         
@@ -572,7 +572,7 @@ namespace DalbeZa
                     void* __to_delete__0 = (void*) NativePtr;
                     NativePtr = (global::updatestruct*) 0;
                     // 430 is the record size: 4 + 4 + 1 + 11 + 9 + 9 + 61 + 31 + 260 + 5 × 8.
-                    DalbeZa.Module1.delete(__to_delete__0, (uint) 430);
+                    global::Module1.delete(__to_delete__0, (uint) 430);
                 }
             }
             // Keeps the wrapper reachable until the delete has finished.

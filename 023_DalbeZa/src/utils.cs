@@ -29,7 +29,7 @@ namespace DalbeZa
         /// </summary>
         public static unsafe void DateNumberToComponents(UInt16 _0, datemap _1)
         {
-            datemap* _datemap_ptr = _1.NativePtr;
+            global::datemap* _datemap_ptr = _1.NativePtr;
             Module1.DateNumberToComponents(_0, _datemap_ptr);
         }
 

@@ -59,7 +59,7 @@ namespace DalbeZa.CloudClientLib
             {
                 // The native object is read as a std::string from its start, so the e-mail must
                 // stay at offset 0 of the native layout.
-                var __ret = Module1.ReadStdStringManaged((global::StdString*)NativePtr);
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*)NativePtr);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -91,6 +91,20 @@ namespace DalbeZa.CloudClientLib
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNativeObject()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CloudClientLib.SolviVanDetails));
+            }
         }
     }
 }

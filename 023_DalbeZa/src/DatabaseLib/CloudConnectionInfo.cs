@@ -11,6 +11,16 @@ namespace DalbeZa.DatabaseLib
     /// <summary>Native Class: CloudConnectionInfo </summary>
     public  partial class CloudConnectionInfo : DalbeZa.DatabaseLib.CloudConnectionSigningKeys
     {
+        public unsafe CloudConnectionInfo(global::DatabaseLib.CloudConnectionInfo* native, bool ownNativeInstance)
+            : base((global::DatabaseLib.CloudConnectionSigningKeys*) native, ownNativeInstance)
+        {
+        }
+
+        public unsafe CloudConnectionInfo(global::DatabaseLib.CloudConnectionInfo* native)
+            : base((global::DatabaseLib.CloudConnectionSigningKeys*) native)
+        {
+        }
+
         
         /// <summary>Gets an instance of CloudConnectionInfo from a native resource.</summary>
         /// <param name="native">A <see cref="global::DatabaseLib.CloudConnectionInfo*"/> to a native CloudConnectionInfo.</param>
@@ -79,7 +89,7 @@ namespace DalbeZa.DatabaseLib
                 // Each string field sits at a fixed byte offset, and the fields are 24 bytes
                 // apart: 48, 72, 96 and so on up to 264. A change in the native layout would make
                 // every one of these reads wrong.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 48)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 48)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -91,7 +101,7 @@ namespace DalbeZa.DatabaseLib
             get
             {
                 // The offset is 72, which is 48 + 24: this field follows userEmail directly.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 72)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 72)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -104,7 +114,7 @@ namespace DalbeZa.DatabaseLib
             {
                 // The offset is 96, which is 72 + 24. The value is converted into a fresh managed
                 // string on every read.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 96)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 96)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -116,7 +126,7 @@ namespace DalbeZa.DatabaseLib
             get
             {
                 // The offset is 120, which is 96 + 24.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 120)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 120)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -128,7 +138,7 @@ namespace DalbeZa.DatabaseLib
             get
             {
                 // The offset is 144, which is 120 + 24.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 144)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 144)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -140,7 +150,7 @@ namespace DalbeZa.DatabaseLib
             get
             {
                 // The offset is 168, which is 144 + 24.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 168)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 168)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -152,7 +162,7 @@ namespace DalbeZa.DatabaseLib
             get
             {
                 // The offset is 192, which is 168 + 24.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 192)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 192)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -164,7 +174,7 @@ namespace DalbeZa.DatabaseLib
             get
             {
                 // The offset is 216, which is 192 + 24.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 216)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 216)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -176,7 +186,7 @@ namespace DalbeZa.DatabaseLib
             get
             {
                 // The offset is 240, which is 216 + 24.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 240)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 240)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -189,7 +199,7 @@ namespace DalbeZa.DatabaseLib
             {
                 // The offset is 264, which is 240 + 24. This is the last field, and it ends at
                 // byte 288, the size used in DestroyNative.
-                string __ret = Module1.ReadStdStringManaged(((global::StdString*)(((byte*)(this.NativePtr)) + 264)));
+                string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 264)));
                 System.GC.KeepAlive(this);
                 return __ret;
             }

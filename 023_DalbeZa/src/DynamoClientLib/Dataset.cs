@@ -63,7 +63,7 @@ namespace DalbeZa.DynamoClientLib
                 get
                 {
                     // root is the std::string at offset 0 of the native Child.
-                    var __ret = Module1.ReadStdStringManaged((global::StdString*) NativePtr);
+                    var __ret = Module1.ReadStdStringManaged((global::std.StdString*) NativePtr);
                     GC.KeepAlive(this);
                     return __ret;
                 }
@@ -82,6 +82,20 @@ namespace DalbeZa.DynamoClientLib
             {
                 Dispose(disposing: true);
                 GC.SuppressFinalize(this);
+            }
+
+            /// <summary>
+            /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+            /// first, so a second call frees nothing.
+            /// </summary>
+            private unsafe void __DisposeNative()
+            {
+                if (this.__ownsNativeInstance && this.NativePtr != null)
+                {
+                    var __native = this.NativePtr;
+                    this.NativePtr = null;
+                    global::Module1.delete((void*) __native, (uint) sizeof(global::DynamoClientLib.Dataset.Child));
+                }
             }
         }
 
@@ -182,7 +196,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) NativePtr);
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) NativePtr);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -192,7 +206,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) ((byte*) NativePtr + 24));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) ((byte*) NativePtr + 24));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -202,7 +216,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) ((byte*) NativePtr + 48));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) ((byte*) NativePtr + 48));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -212,7 +226,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) ((byte*) NativePtr + 72));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) ((byte*) NativePtr + 72));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -222,7 +236,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) ((byte*) NativePtr + 96));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) ((byte*) NativePtr + 96));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -232,7 +246,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) ((byte*) NativePtr + 132));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) ((byte*) NativePtr + 132));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -242,7 +256,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) ((byte*) NativePtr + 156));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) ((byte*) NativePtr + 156));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -267,7 +281,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) ((byte*) NativePtr + 212));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) ((byte*) NativePtr + 212));
                 GC.KeepAlive(this);
                 return __ret;
             }

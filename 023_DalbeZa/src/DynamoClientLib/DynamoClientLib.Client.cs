@@ -121,7 +121,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((StdString*) NativePtr);
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) NativePtr);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -131,7 +131,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((StdString*) (__Instance + 24));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) (__Instance + 24));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -156,7 +156,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((StdString*) (__Instance + 52));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) (__Instance + 52));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -166,7 +166,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((StdString*) (__Instance + 76));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) (__Instance + 76));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -176,7 +176,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((StdString*) (__Instance + 100));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) (__Instance + 100));
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -186,7 +186,7 @@ namespace DalbeZa.DynamoClientLib
         {
             get
             {
-                var __ret = Module1.ReadStdStringManaged((StdString*) (__Instance + 132));
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) (__Instance + 132));
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -64,7 +64,7 @@ namespace DalbeZa.DynamoClientLib
             {
                 // appType is the std::string at offset 0 of the native object. The pointer is not
                 // checked for null first.
-                var __ret = Module1.ReadStdStringManaged((global::StdString*) NativePtr);
+                var __ret = Module1.ReadStdStringManaged((global::std.StdString*) NativePtr);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -83,6 +83,20 @@ namespace DalbeZa.DynamoClientLib
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __DisposeNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::DynamoClientLib.EnabledApp));
+            }
         }
     }
 }

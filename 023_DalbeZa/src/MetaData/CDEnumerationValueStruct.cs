@@ -83,7 +83,7 @@ namespace DalbeZa.MetaData
         {
             get
             {
-                var __ret = Module1.idi((sbyte**) &NativePtr->szInternalName);
+                var __ret = Module1.ReadCString((sbyte**) &NativePtr->szInternalName);
                 // Keeps the wrapper reachable until the native string has been read.
                 GC.KeepAlive(this);
                 return __ret;
@@ -94,7 +94,7 @@ namespace DalbeZa.MetaData
         {
             get
             {
-                var __ret = Module1.idi((sbyte**) &NativePtr->szExternalName);
+                var __ret = Module1.ReadCString((sbyte**) &NativePtr->szExternalName);
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -2,6 +2,17 @@ namespace DalbeZa.MetaData
 {
     public unsafe partial class CDFieldMetaData : ICppInstance, global::System.IDisposable
     {
+        public CDFieldMetaData(global::MetaData.CDFieldMetaData* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDFieldMetaData(global::MetaData.CDFieldMetaData* native)
+        {
+            this.NativePtr = (global::MetaData.CDFieldMetaData*) native;
+        }
+
         private global::MetaData.CDFieldMetaData* _native;
 
         protected bool __ownsNativeInstance;
@@ -206,6 +217,20 @@ namespace DalbeZa.MetaData
         {
             Dispose(true);
             global::System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::CDFieldMetaData));
+            }
         }
     }
 }

@@ -7,6 +7,17 @@ namespace DalbeZa.MetaData
 
     public partial class CDMetaData : ICppInstance, IDisposable
     {
+        public unsafe CDMetaData(global::MetaData.CDMetaData* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public unsafe CDMetaData(global::MetaData.CDMetaData* native)
+            : this(native, false)
+        {
+        }
+
         [MarshalAs(UnmanagedType.U1)]
         protected bool __ownsNativeInstance;
 
@@ -72,6 +83,20 @@ namespace DalbeZa.MetaData
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void __DestroyNativeObject()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::MetaData.CDMetaData));
+            }
         }
     }
 }

@@ -1,7 +1,18 @@
 namespace DalbeZa.MetaData
 {
-  public unsafe partial class CDPersistentObjectMetaData : global::CppSharp.Runtime.ICppInstance, global::System.IDisposable
+  public unsafe partial class CDPersistentObjectMetaData : global::ICppInstance, global::System.IDisposable
   {
+    public CDPersistentObjectMetaData(global::MetaData.CDPersistentObjectMetaData* native, bool ownNativeInstance)
+    {
+        this.NativePtr = native;
+        this.__ownsNativeInstance = ownNativeInstance;
+    }
+
+    public CDPersistentObjectMetaData(global::MetaData.CDPersistentObjectMetaData* native)
+        : this(native, false)
+    {
+    }
+
     private global::MetaData.CDPersistentObjectMetaData* __nativePtr;
     protected bool __ownsNativeInstance;
     public global::MetaData.CDPersistentObjectMetaData* NativePtr
@@ -46,7 +57,7 @@ namespace DalbeZa.MetaData
     
     public uint GetNumber()
     {
-      var __ret = MetaData_Module1.CDPersistentObjectMetaData_GetNumber(__nativePtr);
+      var __ret = Module1.CDPersistentObjectMetaData_GetNumber(__nativePtr);
       // KeepAlive holds the wrapper reachable until the native call returns, so finalization
       // cannot run cleanup while __nativePtr is still in use.
       global::System.GC.KeepAlive(this);
@@ -54,7 +65,7 @@ namespace DalbeZa.MetaData
     }
     public uint GetBlankRecordsAtStart()
     {
-      var __ret = MetaData_Module1.CDPersistentObjectMetaData_GetBlankRecordsAtStart(__nativePtr);
+      var __ret = Module1.CDPersistentObjectMetaData_GetBlankRecordsAtStart(__nativePtr);
       global::System.GC.KeepAlive(this);
       return __ret;
     }
@@ -65,35 +76,35 @@ namespace DalbeZa.MetaData
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool IsImportable()
     {
-      var __ret = MetaData_Module1.CDPersistentObjectMetaData_IsImportable(__nativePtr);
+      var __ret = Module1.CDPersistentObjectMetaData_IsImportable(__nativePtr);
       global::System.GC.KeepAlive(this);
       return __ret;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool HasPrimaryKeyIndex()
     {
-      var __ret = MetaData_Module1.CDPersistentObjectMetaData_HasPrimaryKeyIndex(__nativePtr);
+      var __ret = Module1.CDPersistentObjectMetaData_HasPrimaryKeyIndex(__nativePtr);
       global::System.GC.KeepAlive(this);
       return __ret;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool HasInitialBlankDataRecord()
     {
-      var __ret = MetaData_Module1.CDPersistentObjectMetaData_HasInitialBlankDataRecord(__nativePtr);
+      var __ret = Module1.CDPersistentObjectMetaData_HasInitialBlankDataRecord(__nativePtr);
       global::System.GC.KeepAlive(this);
       return __ret;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool HasSpecialFreeListIndex()
     {
-      var __ret = MetaData_Module1.CDPersistentObjectMetaData_HasSpecialFreeListIndex(__nativePtr);
+      var __ret = Module1.CDPersistentObjectMetaData_HasSpecialFreeListIndex(__nativePtr);
       global::System.GC.KeepAlive(this);
       return __ret;
     }
     [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
     public bool GetStandardObjectCreation()
     {
-      var __ret = MetaData_Module1.CDPersistentObjectMetaData_GetStandardObjectCreation(__nativePtr);
+      var __ret = Module1.CDPersistentObjectMetaData_GetStandardObjectCreation(__nativePtr);
       global::System.GC.KeepAlive(this);
       return __ret;
     }
@@ -119,6 +130,20 @@ namespace DalbeZa.MetaData
       // Cleanup has already run, so the finalizer is suppressed to keep it from running a second
       // time.
       global::System.GC.SuppressFinalize(this);
+    }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void __CleanupUnmanaged()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::MetaData.CDPersistentObjectMetaData));
+        }
     }
   }
 }

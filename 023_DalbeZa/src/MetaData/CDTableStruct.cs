@@ -110,7 +110,7 @@ namespace DalbeZa.MetaData
                     // The field is cleared before the delete, so a second Dispose or the finalizer
                     // finds null and does not free the block again.
                     this.nativeInstance = ((global::MetaData.CDTableStruct*)(0));
-                    Module.delete((void*)__ptr, 61);
+                    Module1.delete((void*)__ptr, 61);
                 }
             }
             // Keeps this object reachable until release finishes, so the finalizer cannot run in
@@ -124,7 +124,7 @@ namespace DalbeZa.MetaData
             {
                 // The name pointer sits at offset 0. KeepAlive follows the read so an owning
                 // wrapper cannot be finalized while the string is still being read.
-                string __ret = Module.ReadCString((sbyte**)this.nativeInstance);
+                string __ret = Module1.ReadCString((sbyte**)this.nativeInstance);
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -197,7 +197,7 @@ namespace DalbeZa.MetaData
             get
             {
                 // The SDO name is read through the pointer stored at offset 16.
-                string __ret = Module.ReadCString((sbyte**)((byte*)this.nativeInstance + 16));
+                string __ret = Module1.ReadCString((sbyte**)((byte*)this.nativeInstance + 16));
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -211,7 +211,7 @@ namespace DalbeZa.MetaData
             get
             {
                 // The ODBC name is read through the pointer stored at offset 20.
-                string __ret = Module.ReadCString((sbyte**)((byte*)this.nativeInstance + 20));
+                string __ret = Module1.ReadCString((sbyte**)((byte*)this.nativeInstance + 20));
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -272,7 +272,7 @@ namespace DalbeZa.MetaData
         {
             get
             {
-                string __ret = Module.ReadCString((sbyte**)((byte*)this.nativeInstance + 36));
+                string __ret = Module1.ReadCString((sbyte**)((byte*)this.nativeInstance + 36));
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }
@@ -349,7 +349,7 @@ namespace DalbeZa.MetaData
         {
             get
             {
-                string __ret = Module.ReadCString((sbyte**)((byte*)this.nativeInstance + 52));
+                string __ret = Module1.ReadCString((sbyte**)((byte*)this.nativeInstance + 52));
                 global::System.GC.KeepAlive(this);
                 return __ret;
             }

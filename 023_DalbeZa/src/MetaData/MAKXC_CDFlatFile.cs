@@ -6,6 +6,17 @@ namespace DalbeZa.MetaData
 {
     public unsafe partial class CDFlatFile : ICppInstance, IDisposable
     {
+        public CDFlatFile(global::MetaData.CDFlatFile* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDFlatFile(global::MetaData.CDFlatFile* native)
+            : this(native, false)
+        {
+        }
+
         /// <summary>
         /// Every call below passes NativePtr straight to native code, so it must point at a live
         /// native CDFlatFile for as long as the call runs.
@@ -110,6 +121,20 @@ namespace DalbeZa.MetaData
             // Suppressing finalization after the native side is released keeps the finalizer from
             // repeating the work.
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::MetaData.CDFlatFile));
+            }
         }
 
     }
@@ -328,6 +353,17 @@ namespace DalbeZa.MetaData
 
     public unsafe partial class CDIndex : ICppInstance, IDisposable
     {
+        public CDIndex(global::MetaData.CDIndex* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDIndex(global::MetaData.CDIndex* native)
+            : this(native, false)
+        {
+        }
+
         public global::MetaData.CDIndex* NativePtr { get; set; }
     
         public virtual IntPtr __Instance
@@ -445,6 +481,20 @@ namespace DalbeZa.MetaData
             GC.SuppressFinalize(this);
         }
 
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::MetaData.CDIndex));
+            }
+        }
+
     }
 
     /// <summary>
@@ -523,7 +573,7 @@ namespace DalbeZa.MetaData
             {
                 // Offset 0 is the name pointer, read through its own native accessor. There is no
                 // setter.
-                var __ret = Module1.cd_meta_data_index_struct_fields_szName((sbyte**) NativePtr);
+                var __ret = Module1.ReadCString((sbyte**) NativePtr);
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -855,6 +905,17 @@ namespace DalbeZa.MetaData
 
     public unsafe partial class CDIndexField : ICppInstance, IDisposable
     {
+        public CDIndexField(global::MetaData.CDIndexField* native, bool ownNativeInstance)
+        {
+            this.NativePtr = native;
+            this.__ownsNativeInstance = ownNativeInstance;
+        }
+
+        public CDIndexField(global::MetaData.CDIndexField* native)
+            : this(native, false)
+        {
+        }
+
         public global::MetaData.CDIndexField* NativePtr { get; set; }
     
         public virtual IntPtr __Instance
@@ -916,6 +977,20 @@ namespace DalbeZa.MetaData
         {
             Dispose(disposing: true);
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so a second call frees nothing.
+        /// </summary>
+        private unsafe void DestroyNative()
+        {
+            if (this.__ownsNativeInstance && this.NativePtr != null)
+            {
+                var __native = this.NativePtr;
+                this.NativePtr = null;
+                global::Module1.delete((void*) __native, (uint) sizeof(global::MetaData.CDIndexField));
+            }
         }
 
     }

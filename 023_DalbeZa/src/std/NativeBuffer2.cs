@@ -11,7 +11,7 @@ namespace std
         [global::System.Runtime.CompilerServices.SpecialName]
         public static unsafe void Destroy(global::std.NativeBuffer2* instance)
         {
-            NativeMethods.ioo(instance);
+            Module1.ioo(instance);
         }
 
         [global::System.Runtime.CompilerServices.SpecialName]
@@ -20,7 +20,7 @@ namespace std
             // A null destination is ignored silently, while Destroy performs no such check.
             if (instance == null)
                 return;
-            NativeMethods.avri(instance, _parameter0);
+            Module1.avri(instance, _parameter0);
         }
     }
 }

@@ -182,4 +182,18 @@ public unsafe partial class CBNetworkSetup : CDObject
     {
         ScanMode = 0, CopyMode = 1
     }
+
+    /// <summary>
+    /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+    /// first, so a second call frees nothing.
+    /// </summary>
+    private unsafe void Dispose_Finalizer()
+    {
+        if (this.__ownsNativeInstance && this.NativePtr != null)
+        {
+            var __native = this.NativePtr;
+            this.NativePtr = null;
+            global::Module1.delete((void*) __native, (uint) sizeof(global::CDObject));
+        }
+    }
 }
