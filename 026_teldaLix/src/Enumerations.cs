@@ -44,6 +44,7 @@ namespace teldaLix
         // v2012R2
         RunWithComments,                          //< Check data completed with at least one comment
         RunNoErrorsWarningsOrcomments,            //< Check data completed with no errors warnings or comments
+        Failure,                                  //< Backup failed
     }
 
     public enum ClientType
@@ -63,6 +64,8 @@ namespace teldaLix
         UnitTests,                    //< sg50AdminUnitTests, sg50AdminTestGUI
         SageAccountsOfficeAdapter,    //< OfficeAdapterGui.exe
         BackgroundBO,                 //< BackgroundBusinessObjects.exe
+        DataExchangeSync,             //< data exchange app adapters
+        ctRaiseEvent,                 //< client that raises events
         Unknown = -1,
     }
 
@@ -94,6 +97,10 @@ namespace teldaLix
         OneDriveBackupStatus,
         BackupSource,
         EmailAddress,
+        BackupStatus,
+        SourcePath,
+        tagBackups_Status = BackupStatus,
+        tagBackups_ExportPath = BackupPath,
     }
 
     public enum DataServiceDiagResult

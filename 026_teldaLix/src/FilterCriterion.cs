@@ -17,6 +17,9 @@ namespace teldaLix
         GreaterThan,
         LessThan,
         GreaterOrEqualThan,
-        LessOrEqualTo
+        LessOrEqualTo,
+        Contains,
+        StartsWith,
+        NotEqualTo = NotEqual
     }
 }

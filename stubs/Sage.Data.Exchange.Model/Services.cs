@@ -58,7 +58,9 @@ namespace Sage.Data.Exchange.Model
     {
         None = 0,
         Pull = 1,
-        Push = 2
+        Push = 2,
+        // The older framework's name, which 010 uses.
+        DataSyncPush = Push
     }
 
     /// <summary>

@@ -28,6 +28,7 @@
  * request to store one is refused. Credentials other than AuthScheme_None are refused.
  * Results are the numbers of teldaLix.ServiceCallResult.
  */
+#define _GNU_SOURCE /* strcasestr */
 #include <dirent.h>
 #include <errno.h>
 #include <pwd.h>
@@ -58,9 +59,9 @@ enum { S_STOPPED = 1, S_RUNNING = 4 };
 enum { C_ID, C_COMPANY_NAME, C_DATE_AND_TIME, C_BACKUP_PATH, C_SIZE, C_ERRORS, C_WARNINGS, C_COMMENTS,
        C_USER, C_PC_NAME, C_LOGIN_TIME, C_BACKUP_ENABLED, C_PATH, C_COMPANY_ID, C_DATA_MODE,
        C_SNAPSHOT_ID, C_CONNECTION_TYPE, C_DATA_VERSION, C_SPLIT_COUNT, C_ONE_DRIVE_BACKUP_STATUS,
-       C_BACKUP_SOURCE, C_EMAIL_ADDRESS };
+       C_BACKUP_SOURCE, C_EMAIL_ADDRESS, C_BACKUP_STATUS, C_SOURCE_PATH };
 /* teldaLix.FilterOperator */
-enum { F_EQUAL, F_NOT_EQUAL, F_GREATER, F_LESS, F_GREATER_OR_EQUAL, F_LESS_OR_EQUAL };
+enum { F_EQUAL, F_NOT_EQUAL, F_GREATER, F_LESS, F_GREATER_OR_EQUAL, F_LESS_OR_EQUAL, F_CONTAINS, F_STARTS_WITH };
 
 #define TEXT 256
 #define PATH 1024
@@ -347,8 +348,8 @@ static int cell(int table, void *row, int column, char *text, size_t n, double *
     case C_COMPANY_ID: return NUM(c ? c->id : 0);
     case C_SNAPSHOT_ID: return NUM(0);
     case C_DATA_VERSION: return STR("");
-    case C_ONE_DRIVE_BACKUP_STATUS: return STR(one_drive_status_text(0));
-    case C_BACKUP_SOURCE: return STR(c ? c->path : "");
+    case C_ONE_DRIVE_BACKUP_STATUS: case C_BACKUP_STATUS: return STR(one_drive_status_text(0));
+    case C_BACKUP_SOURCE: case C_SOURCE_PATH: return STR(c ? c->path : "");
     }
   } else if (table == T_COMPANY) {
     company *c = row;
@@ -398,7 +399,7 @@ static int criteria_valid(int table)
   static const uint32_t columns[] = {
     [T_BACKUP] = BIT(C_ID) | BIT(C_COMPANY_NAME) | BIT(C_DATE_AND_TIME) | BIT(C_BACKUP_PATH) | BIT(C_SIZE)
       | BIT(C_COMPANY_ID) | BIT(C_SNAPSHOT_ID) | BIT(C_DATA_VERSION) | BIT(C_ONE_DRIVE_BACKUP_STATUS)
-      | BIT(C_BACKUP_SOURCE),
+      | BIT(C_BACKUP_SOURCE) | BIT(C_BACKUP_STATUS) | BIT(C_SOURCE_PATH),
     [T_CHECK_DATA] = BIT(C_ID) | BIT(C_COMPANY_NAME) | BIT(C_DATE_AND_TIME) | BIT(C_ERRORS) | BIT(C_WARNINGS)
       | BIT(C_COMMENTS) | BIT(C_COMPANY_ID) | BIT(C_SNAPSHOT_ID) | BIT(C_DATA_VERSION) | BIT(C_SPLIT_COUNT),
     [T_USER] = BIT(C_ID) | BIT(C_USER) | BIT(C_PC_NAME) | BIT(C_LOGIN_TIME) | BIT(C_COMPANY_NAME)
@@ -408,7 +409,7 @@ static int criteria_valid(int table)
     [T_EMAIL] = BIT(C_ID) | BIT(C_EMAIL_ADDRESS),
   };
   for (int i = 0; i < nFilters; i++)
-    if (filters[i].op > F_LESS_OR_EQUAL || filters[i].column > 31 || !(columns[table] & BIT(filters[i].column)))
+    if (filters[i].op > F_STARTS_WITH || filters[i].column > 31 || !(columns[table] & BIT(filters[i].column)))
       return 0;
   for (int i = 0; i < nSorts; i++)
     if (sorts[i].column > 31 || !(columns[table] & BIT(sorts[i].column))) return 0;
@@ -427,6 +428,8 @@ static int matches(int table, void *row)
     case F_LESS: if (c >= 0) return 0; break;
     case F_GREATER_OR_EQUAL: if (c < 0) return 0; break;
     case F_LESS_OR_EQUAL: if (c > 0) return 0; break;
+    case F_CONTAINS: if (!strcasestr(text, filters[i].value)) return 0; break;
+    case F_STARTS_WITH: if (strncasecmp(text, filters[i].value, strlen(filters[i].value))) return 0; break;
     }
   }
   return 1;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Sage.Accounts.Office.Adapter.CodedQueries.Sanitizers;
 using Sage.Data.Exchange;
 using Sage.Data.Exchange.Model;
-using Sage.Accounts.Office.Adapter.CodedQueries.Helpers;
 
 namespace Sage.Accounts.Office.Adapter.CodedQueries
 {

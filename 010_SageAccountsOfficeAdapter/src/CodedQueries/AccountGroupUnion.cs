@@ -2,7 +2,6 @@ using Sage.Data.Exchange;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Sage.Accounts.Office.Adapter.CodedQueries.Helpers;
 using Sage.Data.Exchange.Model;
 using UnionSource = Sage.Data.Exchange.UnionDataQuery.UnionSource;
 

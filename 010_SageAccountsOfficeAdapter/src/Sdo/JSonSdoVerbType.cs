@@ -1,3 +1,4 @@
+using Sage.Accounts.SdoInterfaces;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

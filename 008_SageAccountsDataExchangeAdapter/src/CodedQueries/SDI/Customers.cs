@@ -9,6 +9,8 @@ using System.Linq;
 
 namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries.SDI
 {
+    using Customer = Sage.Accounts.Data.Exchange.Adapter.SDISchemas.Generated.Customer;
+
     /// <summary>
     /// Exposes sales ledger accounts as SDI customer accounts, with overdue and paid totals worked
     /// out from the cached audit headers.

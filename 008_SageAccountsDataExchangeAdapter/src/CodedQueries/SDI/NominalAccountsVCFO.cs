@@ -1,6 +1,5 @@
 using Sage.Accounts.Data.Exchange.Adapter.CodedQueries.Helpers;
 using Sage.ODBC.Net;
-using Sage.Accounts.Data.Exchange.Adapter.ResponseBuilders.ODBC;
 using Sage.Data.Exchange;
 
 namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries.SDI

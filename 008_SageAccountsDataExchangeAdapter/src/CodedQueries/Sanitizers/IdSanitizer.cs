@@ -16,6 +16,14 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries.Sanitizers
 
         public IdSanitizer(IEnumerable<string> idPropertyNames) : base(idPropertyNames) { }
 
+        /// <summary>
+        /// The sanitized id, as the text it always is.
+        /// </summary>
+        public new string SanitizeProperty(object propertyValue)
+        {
+            return (string)OnSanitizeProperty(propertyValue);
+        }
+
         protected override object OnSanitizeProperty(object propertyValue)
         {
             // A null value throws here. Non-ASCII characters become '?' before encoding, so

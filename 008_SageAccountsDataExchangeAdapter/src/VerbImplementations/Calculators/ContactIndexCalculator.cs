@@ -43,7 +43,7 @@ namespace Sage.Accounts.Data.Exchange.Adapter.VerbImplementations.Calculators
             const int maxReferenceLength = 8;
             var trimmedReference = accountReference.Substring(0, Math.Min(maxReferenceLength, accountReference.Length)).PadRight(maxReferenceLength);
 
-            return string.Format("{0}-{1}{2:0000})", linkType, trimmedReference, index);
+            return string.Format("{0}-{1}{2:0000}", linkType, trimmedReference, index);
         }
     }
 }

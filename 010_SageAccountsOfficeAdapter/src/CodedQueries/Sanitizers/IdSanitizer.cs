@@ -38,6 +38,14 @@ namespace Sage.Accounts.Office.Adapter.CodedQueries.Sanitizers
         }
 
         /// <summary>
+        /// The sanitized id, as the text it always is.
+        /// </summary>
+        public new string SanitizeProperty(object propertyValue)
+        {
+            return (string)OnSanitizeProperty(propertyValue);
+        }
+
+        /// <summary>
         /// Sanitizes the property that contains an id by base64 encoding it.
         /// </summary>
         /// <param name="propertyValue">The id to sanitize</param>

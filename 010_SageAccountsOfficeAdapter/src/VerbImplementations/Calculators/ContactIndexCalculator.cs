@@ -36,7 +36,7 @@ namespace Sage.Accounts.Office.Adapter.VerbImplementations.Calculators
             // The reference is cut or space-padded to exactly eight characters and the index is
             // zero-padded to four. Example: "ABC" becomes "ABC     ".
             string adaptedAccountId = accountReference.Substring(0, Math.Min(8, accountReference.Length)).PadRight(8);
-            return string.Format("{0}-{1}{2:0000})", linkType, adaptedAccountId, index);
+            return string.Format("{0}-{1}{2:0000}", linkType, adaptedAccountId, index);
         }
     }
 }

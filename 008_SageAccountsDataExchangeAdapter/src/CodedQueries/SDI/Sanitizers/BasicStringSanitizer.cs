@@ -16,7 +16,7 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries.SDI.Sanitizers
         /// Only public instance string properties with non-null values change. Unknown names and
         /// non-string properties are ignored.
         /// </summary>
-        public static void SanitizeProperties(object obj, IEnumerable<string> propertyNames)
+        public static void SanitizeProperties<T>(T obj, IEnumerable<string> propertyNames)
         {
             IEnumerable<PropertyInfo> properties = obj.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
 

@@ -1,0 +1,10 @@
+namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries
+{
+  public interface IRowMatcher
+  {
+    /// <summary>
+    /// Returns true to keep the row; values lines up with the schema passed in the same call.
+    /// </summary>
+    bool ShouldAddRow(Sage.Data.Exchange.Model.ObjectSchema schema, object[] values);
+  }
+}

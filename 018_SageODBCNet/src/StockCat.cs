@@ -1,0 +1,27 @@
+using System;
+
+namespace Sage.ODBC.Net
+{
+    /// <summary>
+    /// Immutable snapshot of one stock_cat row, in the style of company: get-only properties in
+    /// alphabetical order, set only by the constructor that takes them in the same order.
+    /// </summary>
+    public class stock_cat
+    {
+        public string NAME { get; }
+        public short NUMBER { get; }
+        public DateTime RECORD_MODIFY_DATE { get; }
+
+        public stock_cat()
+        {
+
+        }
+
+        public stock_cat(string NAME, short NUMBER, DateTime RECORD_MODIFY_DATE)
+        {
+            this.NAME = NAME;
+            this.NUMBER = NUMBER;
+            this.RECORD_MODIFY_DATE = RECORD_MODIFY_DATE;
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using Newtonsoft.Json.Linq;
+using Sage.Accounts.Data.Exchange.Adapter.Tests;
+using Sage.Accounts.Office.Adapter.Sdo;
+using Sage.Accounts.SdoInterfaces;
+using Sage.Data.Exchange.Engine.Verb;
+using Sage.Data.Exchange.Model;
+using Sage.Data.Exchange.Runtime;
+using System;
+using System.IO;
+using System.Linq;
+using Xunit;
+
+namespace Sage.Accounts.Office.Adapter.Tests
+{
+    public class OfficeAdapterTests : IDisposable, Sage.Data.Exchange.Model.IServiceProvider
+    {
+        private readonly TestCompany _company = new TestCompany();
+        private readonly AppAdapter _adapter = new AppAdapter();
+        private readonly IDataSyncAppService _dataSync;
+        private readonly IObjectStore _objectStore;
+        private readonly SDOEngine _engine = new SDOEngine();
+        private readonly SdoCompany _books;
+
+        public OfficeAdapterTests()
+        {
+            _company.Execute("INSERT INTO company (COMPANYID, NAME) VALUES (?, ?)", "C1", "Acme Trading");
+            _objectStore = new FileObjectStore(Path.Combine(_company.Folder, "store"));
+            _adapter.Initialise(this);
+            _adapter.SaveConfig(new Config { DataSources = new[] { new DataSource { Identifier = "1", DSN = _company.Dsn, Path = _company.Folder } } });
+            _dataSync = _adapter.GetService<IDataSyncAppService>();
+
+            SdoConnectionManager.SetEngine(SdoHelper.Version, _engine);
+            _books = _engine.GetCompany(Path.Combine(_company.Folder, "ACCDATA"));
+        }
+
+        public TService GetService<TService>() where TService : class
+        {
+            return _objectStore as TService;
+        }
+
+        public void Dispose()
+        {
+            SdoConnectionManager.Instance.KillConnections(true);
+            SdoConnectionManager.Instance.StopThread();
+            _company.Dispose();
+        }
+
+        private IVerbResult Apply(string verb, object payload, string name = "customer")
+        {
+            var verbType = _dataSync.GetVerbWriter().GetVerbTypes().Cast<VerbType>().Single(v => v.Name == name && v.GetVerb() == verb);
+            var envelopes = new JArray(new JObject { ["uuid"] = Guid.NewGuid(), ["verb"] = verb, ["payload"] = JObject.FromObject(payload) });
+            return VerbProcessor.Apply(_dataSync, null, _dataSync.GetDatasets().Single(), verbType, "accounts.customer", envelopes.ToString()).Single();
+        }
+
+        [Fact]
+        public void Datasets_AreNamedAfterTheCompany()
+        {
+            Assert.Equal("Acme Trading", _dataSync.GetDatasets().Single().Name);
+        }
+
+        [Fact]
+        public void Customer_IsPostedAndThenPatched()
+        {
+            var posted = Apply("POST", new { id = Guid.NewGuid().ToString(), code = "NEW001", name = "New Customer Ltd", creditLimit = 500.0, creditPosition = "Warning" });
+            Assert.Equal(VerbState.Success, posted.ToVerbResponse().State);
+
+            var patched = Apply("PATCH", new { id = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("NEW001")), name = "Renamed Ltd" });
+            Assert.Equal(VerbState.Success, patched.ToVerbResponse().State);
+
+            var record = _books.Table("SalesRecord").Single();
+            Assert.Equal("NEW001", record["ACCOUNT_REF"]);
+            Assert.Equal("Renamed Ltd", record["NAME"]);
+            Assert.Equal(2, record["CREDIT_POSITION"]);
+        }
+
+        [Fact]
+        public void Contact_IsAddedToTheCustomerPostedBeforeIt()
+        {
+            Apply("POST", new { id = "verb-1", code = "new001", name = "New Customer Ltd" });
+
+            var posted = Apply("POST", new { id = "verb-2", linkType = "customer", linkId = "verb-1", contactName = "Jo Bloggs", email = "jo@new.test" }, "contact");
+
+            Assert.Equal(VerbState.Success, posted.ToVerbResponse().State);
+            var address = _books.Table("CustomerAddress").Single();
+            Assert.Equal("NEW001", address["ACCOUNT_REF"]);
+            Assert.Equal("Jo Bloggs", address["CONTACT_NAME"]);
+        }
+
+        [Fact]
+        public void Patch_OfAnUnknownCustomer_IsReportedAsFailed()
+        {
+            var patched = Apply("PATCH", new { id = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("NOPE01")), name = "Nobody" });
+
+            Assert.Equal(VerbState.Failed, patched.ToVerbResponse().State);
+            Assert.Empty(_books.Table("SalesRecord"));
+        }
+    }
+}
