@@ -74,16 +74,22 @@ namespace Sage.Accounts.Office.Adapter.Tests
         }
 
         [Fact]
-        public void Contact_IsAddedToTheCustomerPostedBeforeIt()
+        public void Contact_IsAddedToTheCustomerPostedBeforeIt_AndPatchedByItsId()
         {
             Apply("POST", new { id = "verb-1", code = "new001", name = "New Customer Ltd" });
 
             var posted = Apply("POST", new { id = "verb-2", linkType = "customer", linkId = "verb-1", contactName = "Jo Bloggs", email = "jo@new.test" }, "contact");
 
-            Assert.Equal(VerbState.Success, posted.ToVerbResponse().State);
+            var response = posted.ToVerbResponse();
+            Assert.Equal(VerbState.Success, response.State);
             var address = _books.Table("CustomerAddress").Single();
             Assert.Equal("NEW001", address["ACCOUNT_REF"]);
             Assert.Equal("Jo Bloggs", address["CONTACT_NAME"]);
+
+            // The id the post hands back names the contact for a later patch.
+            var patched = Apply("PATCH", new { id = (string)response.CreatedObjectId, linkType = "customer", linkId = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("NEW001")), contactName = "Jo Smith" }, "contact");
+            Assert.Equal(VerbState.Success, patched.ToVerbResponse().State);
+            Assert.Equal("Jo Smith", _books.Table("CustomerAddress").Single()["CONTACT_NAME"]);
         }
 
         [Fact]
