@@ -3,7 +3,6 @@ using Sage.CloudID.OAuthClient;
 using Sage.CloudID.OAuthClient.Storage;
 using Sage.CloudID.OAuthClient.Storage.Internal;
 using Sage.ConnectedBridge.Integration.Properties;
-using QuaviTia.Accounts50.BusinessObjects.Managed.Wrappers;
 using System;
 using System.IO;
 using System.Linq;
@@ -13,6 +12,8 @@ using System.Threading.Tasks;
 
 namespace Sage.ConnectedBridge.Integration
 {
+    using DalbeZa;
+
     /// <summary>
     /// Concrete implementation of the Authentication Lib.
     /// </summary>

@@ -2,11 +2,12 @@ using AuthLib;
 using Sage.CloudID.OAuthClient;
 using Sage.CloudID.OAuthClient.Storage;
 using Sage.CloudID.OAuthClient.Storage.Internal;
-using QuaviTia.Accounts50.BusinessObjects.Managed.Wrappers;
 using System;
 
 namespace Sage.ConnectedBridge.Integration
 {
+    using DalbeZa;
+
     /// <summary>
     /// Stores refresh tokens both in the accounts data and in the wrapped storage, while reads come
     /// only from the wrapped storage.

@@ -218,6 +218,23 @@ namespace DalbeZa
             GC.KeepAlive(this);
         }
 
+        /// <summary>
+        /// The organisation id as the engine reads it from szOrgID.
+        /// </summary>
+        public unsafe string GetOrgID()
+        {
+            var __ret = Module1.AuthServiceSetup_GetOrgID(NativePtr);
+            GC.KeepAlive(this);
+            return Module1.ReadCString(&__ret);
+        }
+
+        public unsafe string GetCompanyID()
+        {
+            var __ret = Module1.AuthServiceSetup_GetCompanyID(NativePtr);
+            GC.KeepAlive(this);
+            return Module1.ReadCString(&__ret);
+        }
+
         public unsafe void RemoveSpacePadding()
         {
             Module1.araf(NativePtr);

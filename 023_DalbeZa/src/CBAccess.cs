@@ -247,6 +247,63 @@ namespace DalbeZa
             return __ret;
         }
         
+        /// <summary>
+        /// The manager's access record, owned by the returned wrapper.
+        /// </summary>
+        public static unsafe CBAccess GetAccessForManager(CDContext context)
+        {
+            var __ret = global::CBAccess.GetAccessForManager(NativeContext(context));
+            return __ret == null ? null : new CBAccess(__ret, true);
+        }
+        
+        /// <summary>
+        /// The access record of the user with the given log-on name, or null when there is none.
+        /// </summary>
+        public static unsafe CBAccess FindAccesForUser(CDContext context, string logOnName)
+        {
+            IntPtr __arg1 = Marshal.StringToHGlobalAnsi(logOnName);
+            try
+            {
+                var __ret = global::CBAccess.FindAccesForUser(NativeContext(context), (sbyte*)__arg1);
+                return __ret == null ? null : new CBAccess(__ret, true);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(__arg1);
+            }
+        }
+        
+        /// <summary>
+        /// The access record of the user with the given log-on name; a new record (IsNew) when there
+        /// is none yet.
+        /// </summary>
+        public static unsafe CBAccess CreateAccessForUser(CDContext context, string logOnName)
+        {
+            IntPtr __arg1 = Marshal.StringToHGlobalAnsi(logOnName);
+            try
+            {
+                var __ret = global::CBAccess.CreateAccessForUser(NativeContext(context), (sbyte*)__arg1);
+                return __ret == null ? null : new CBAccess(__ret, true);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(__arg1);
+            }
+        }
+        
+        /// <summary>
+        /// The native context behind the wrapper: its pointer addresses the data-context part, 4
+        /// bytes into the native context (as in GetNumberOfUsersWithRemoteAccess).
+        /// </summary>
+        private static unsafe global::CDContext* NativeContext(CDContext context)
+        {
+            if (ReferenceEquals(context, null)) {
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
+            }
+            global::DDataContext* __native = context.NativePtr;
+            return __native != null ? (global::CDContext*)((byte*)__native - 4) : null;
+        }
+        
         [return: MarshalAs(UnmanagedType.U1)]
         public static unsafe bool AccessRightChecksumValidate(accessmap pUserAcess, setupmap companySetup)
         {

@@ -750,6 +750,67 @@ namespace DalbeZa
             return result;
         }
 
+        /// <summary>
+        /// Records the dataset as the company's drive dataset; GetDriveDataset reads it back.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool SetDriveDataset(global::DalbeZa.DynamoClientLib.Dataset dataset)
+        {
+            if (dataset is null)
+            {
+                throw new global::System.ArgumentNullException("dataset", "Cannot be null because it is a C++ reference (&).");
+            }
+
+            global::DynamoClientLib.Dataset* datasetPtr = dataset.NativePtr;
+            bool result = global::Module1.CBBusContext_SetDriveDataset(this.NativeBusContext, datasetPtr);
+            GC.KeepAlive(this);
+            return result;
+        }
+
+        /// <summary>
+        /// The company's data folder, as the engine holds it.
+        /// </summary>
+        public string GetAccDataPath()
+        {
+            sbyte* result = global::Module1.CBBusContext_GetAccDataPath(this.NativeBusContext);
+            GC.KeepAlive(this);
+            return global::Module1.ReadCString(&result);
+        }
+
+        /// <summary>
+        /// The context's own setup record; the wrapper does not own it, so disposing it frees nothing.
+        /// </summary>
+        public CBSetup GetSetup()
+        {
+            global::CBSetup* result = global::Module1.CBBusContext_GetSetup(this.NativeBusContext);
+            GC.KeepAlive(this);
+            return result == null ? null : new CBSetup(result, false);
+        }
+
+        public string GetUserAccessLogOnName()
+        {
+            sbyte* result = global::Module1.CBBusContext_GetUserAccessLogOnName(this.NativeBusContext);
+            GC.KeepAlive(this);
+            return global::Module1.ReadCString(&result);
+        }
+
+        public void GetSerialAndAccountNumber(ref string serialNumber, ref string accountNumber)
+        {
+            sbyte* serial = null;
+            sbyte* account = null;
+            global::Module1.CBBusContext_GetSerialAndAccountNumber(this.NativeBusContext, &serial, &account);
+            GC.KeepAlive(this);
+            serialNumber = global::Module1.ReadCString(&serial);
+            accountNumber = global::Module1.ReadCString(&account);
+        }
+
+        public string GetLicenceProductName()
+        {
+            sbyte* result = global::Module1.CBBusContext_GetLicenceProductName(this.NativeBusContext);
+            GC.KeepAlive(this);
+            return global::Module1.ReadCString(&result);
+        }
+
         [return: MarshalAs(UnmanagedType.U1)]
         public bool HasCloudConnectedAndAuthCredentials()
         {

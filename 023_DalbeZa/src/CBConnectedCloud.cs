@@ -32,6 +32,44 @@ namespace DalbeZa
         {
         }
         
+        /// <summary>
+        /// The cloud link of the company the context has open. The wrapper owns the new native
+        /// object; the memory goes back to the engine if the native constructor fails.
+        /// </summary>
+        public unsafe CBConnectedCloud(DalbeZa.CDContext context)
+            : 
+                this(Construct(context), true)
+        {
+        }
+        
+        private static unsafe global::CBConnectedCloud* Construct(DalbeZa.CDContext context)
+        {
+            if ((object.ReferenceEquals(context, null) == true))
+            {
+                throw new System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
+            }
+            // The wrapper's pointer addresses the data-context part, 4 bytes into the native context.
+            global::CDContext* __arg0 = context.NativePtr == null ? null : (global::CDContext*)(((byte*)(context.NativePtr)) - 4);
+            global::CBConnectedCloud* __memory = ((global::CBConnectedCloud*)(Module1.@new(((uint)(sizeof(global::CBConnectedCloud))))));
+            if ((__memory == null))
+            {
+                return null;
+            }
+            global::CBConnectedCloud* __native = null;
+            try
+            {
+                __native = Module1.CBConnectedCloud_Construct(__memory, __arg0);
+            }
+            finally
+            {
+                if ((__native == null))
+                {
+                    Module1.@delete(((void*)(__memory)), ((uint)(sizeof(global::CBConnectedCloud))));
+                }
+            }
+            return __native;
+        }
+        
         /// <summary>Gets an instance of CBConnectedCloud from a native resource.</summary>
         /// <param name="native">A <see cref="global::CBConnectedCloud*"/> to a native CBConnectedCloud.</param>
         /// <param name="__ownsNativeInstance">
@@ -98,6 +136,26 @@ namespace DalbeZa
             bool __ret = Module1.pjw(((global::CBConnectedCloud*)(this.NativePtr)));
             System.GC.KeepAlive(this);
             return __ret;
+        }
+        
+        /// <summary>Calls native global::StoreRefreshToken(...): keeps the sign-in's refresh token in the company data.</summary>
+        /// <remarks>Each value comes with a flag that tells whether it is set, so the engine can tell a
+        /// missing value from an empty one.</remarks>
+        public unsafe void StoreRefreshToken([MarshalAs(UnmanagedType.U1)] bool hasToken, string token, [MarshalAs(UnmanagedType.U1)] bool hasClientID, string clientID, [MarshalAs(UnmanagedType.U1)] bool hasScope, string scope, [MarshalAs(UnmanagedType.U1)] bool hasAudience, string audience, [MarshalAs(UnmanagedType.U1)] bool hasStoragePartition, string storagePartition)
+        {
+            System.IntPtr[] __args = new System.IntPtr[] { Marshal.StringToHGlobalAnsi(token), Marshal.StringToHGlobalAnsi(clientID), Marshal.StringToHGlobalAnsi(scope), Marshal.StringToHGlobalAnsi(audience), Marshal.StringToHGlobalAnsi(storagePartition) };
+            try
+            {
+                Module1.CBConnectedCloud_StoreRefreshToken(((global::CBConnectedCloud*)(this.NativePtr)), hasToken, (sbyte*)__args[0], hasClientID, (sbyte*)__args[1], hasScope, (sbyte*)__args[2], hasAudience, (sbyte*)__args[3], hasStoragePartition, (sbyte*)__args[4]);
+            }
+            finally
+            {
+                foreach (System.IntPtr __arg in __args)
+                {
+                    Marshal.FreeHGlobal(__arg);
+                }
+            }
+            System.GC.KeepAlive(this);
         }
         
         /// <summary>Calls native get_IsConnectedCloudEnabled.</summary>

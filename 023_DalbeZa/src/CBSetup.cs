@@ -40,6 +40,43 @@ namespace DalbeZa
             return new global::DalbeZa.CBSetup((global::CBSetup*) native.ToPointer());
         }
         
+        /// <summary>
+        /// Reads setup record recordNumber of the company the context has open. The wrapper owns
+        /// the new native object; the memory goes back to the engine if the native constructor fails.
+        /// </summary>
+        public unsafe CBSetup(global::DalbeZa.CDContext context, uint recordNumber) :
+                this(Construct(context, recordNumber), true)
+        {
+        }
+
+        private static global::CBSetup* Construct(global::DalbeZa.CDContext context, uint recordNumber)
+        {
+            if (global::System.Object.ReferenceEquals(context, null))
+            {
+                throw new global::System.ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
+            }
+            // The wrapper's pointer addresses the data-context part, 4 bytes into the native context.
+            var __arg0 = context.NativePtr == null ? null : (global::CDContext*)((byte*)context.NativePtr - 4);
+            var __memory = (global::CBSetup*) global::Module1.@new((uint) sizeof(global::CBSetup));
+            if (__memory == null)
+            {
+                return null;
+            }
+            global::CBSetup* __native = null;
+            try
+            {
+                __native = global::Module1.CLI_CBSetup_Construct(__memory, __arg0, recordNumber);
+            }
+            finally
+            {
+                if (__native == null)
+                {
+                    global::Module1.delete((void*) __memory, (uint) sizeof(global::CBSetup));
+                }
+            }
+            return __native;
+        }
+
         private void __Dispose1Manual() {__Dispose1();}
         
         [return: MarshalAs(UnmanagedType.U1)]
@@ -293,6 +330,65 @@ namespace DalbeZa
             __ret = global::Module1.CLI_CBSetup_Save((global::CBSetup*)NativePtr, priorityLevel, __arg1);
             global::System.GC.KeepAlive(this);
             return __ret;
+        }
+        
+        /// <summary>
+        /// The text getters below return the engine's text for the record, or null where it has none.
+        /// </summary>
+        public string GetEMail()
+        {
+            sbyte* __ret = global::Module1.CLI_CBSetup_GetEMail((global::CBSetup*)NativePtr);
+            global::System.GC.KeepAlive(this);
+            return global::Module1.ReadCString(&__ret);
+        }
+        
+        public string GetUniqueRegIDNoCurlyBraces()
+        {
+            sbyte* __ret = global::Module1.CLI_CBSetup_GetUniqueRegIDNoCurlyBraces((global::CBSetup*)NativePtr);
+            global::System.GC.KeepAlive(this);
+            return global::Module1.ReadCString(&__ret);
+        }
+        
+        public string GetBankingCloudOrganisationId()
+        {
+            sbyte* __ret = global::Module1.CLI_CBSetup_GetBankingCloudOrganisationId((global::CBSetup*)NativePtr);
+            global::System.GC.KeepAlive(this);
+            return global::Module1.ReadCString(&__ret);
+        }
+        
+        public string GetBankingCloudCompanyId()
+        {
+            sbyte* __ret = global::Module1.CLI_CBSetup_GetBankingCloudCompanyId((global::CBSetup*)NativePtr);
+            global::System.GC.KeepAlive(this);
+            return global::Module1.ReadCString(&__ret);
+        }
+        
+        public string GetTelephone()
+        {
+            sbyte* __ret = global::Module1.CLI_CBSetup_GetTelephone((global::CBSetup*)NativePtr);
+            global::System.GC.KeepAlive(this);
+            return global::Module1.ReadCString(&__ret);
+        }
+        
+        public string GetDUNSNumber()
+        {
+            sbyte* __ret = global::Module1.CLI_CBSetup_GetDUNSNumber((global::CBSetup*)NativePtr);
+            global::System.GC.KeepAlive(this);
+            return global::Module1.ReadCString(&__ret);
+        }
+        
+        public string GetTaxId()
+        {
+            sbyte* __ret = global::Module1.CLI_CBSetup_GetTaxId((global::CBSetup*)NativePtr);
+            global::System.GC.KeepAlive(this);
+            return global::Module1.ReadCString(&__ret);
+        }
+        
+        public string GetCompanyCountryCode()
+        {
+            sbyte* __ret = global::Module1.CLI_CBSetup_GetCompanyCountryCode((global::CBSetup*)NativePtr);
+            global::System.GC.KeepAlive(this);
+            return global::Module1.ReadCString(&__ret);
         }
         
         [global::System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

@@ -17,6 +17,35 @@ namespace DalbeZa
         {
         }
 
+        /// <summary>
+        /// A new resource manager for the context, owned by this wrapper; the memory goes back to the
+        /// engine if the native constructor fails.
+        /// </summary>
+        public CDDataResourceManager(CDContext context)
+        {
+            if (ReferenceEquals(context, null))
+            {
+                throw new ArgumentNullException("context", "Cannot be null because it is a C++ reference (&).");
+            }
+            // The wrapper's pointer addresses the data-context part, 4 bytes into the native context.
+            var __arg0 = context.NativePtr == null ? null : (global::CDContext*)((byte*)context.NativePtr - 4);
+            var __memory = (global::CDDataResourceManager*) Module1.@new((uint) sizeof(global::CDDataResourceManager));
+            global::CDDataResourceManager* __native = null;
+            try
+            {
+                __native = __memory == null ? null : Module1.CDDataResourceManager_Construct(__memory, __arg0);
+            }
+            finally
+            {
+                if (__native == null && __memory != null)
+                {
+                    Module1.delete((void*) __memory, (uint) sizeof(global::CDDataResourceManager));
+                }
+            }
+            this.NativePtr = __native;
+            this.__ownsNativeInstance = true;
+        }
+
         public global::CDDataResourceManager* NativePtr { get; set; }
         
         public virtual nint __Instance
@@ -40,6 +69,16 @@ namespace DalbeZa
         private void __Dispose()
         {
             __FreeNative();
+        }
+        
+        /// <summary>
+        /// Takes on the files of resources; ObtainResources then opens them.
+        /// </summary>
+        public void Add(CDDataResources resources)
+        {
+            Module1.CDDataResourceManager_Add((global::CDDataResourceManager*) NativePtr, resources.NativePtr);
+            GC.KeepAlive(this);
+            GC.KeepAlive(resources);
         }
         
         public void AddAllFilesExclusive()

@@ -16,6 +16,29 @@ namespace DalbeZa
         {
         }
 
+        /// <summary>
+        /// A new, empty set of data resources that this wrapper owns; the memory goes back to the
+        /// engine if the native constructor fails.
+        /// </summary>
+        public CDDataResources()
+        {
+            var __memory = (global::CDDataResources*) global::Module1.@new((uint) sizeof(global::CDDataResources));
+            global::CDDataResources* __native = null;
+            try
+            {
+                __native = __memory == null ? null : global::Module1.CDDataResources_Construct(__memory);
+            }
+            finally
+            {
+                if (__native == null && __memory != null)
+                {
+                    global::Module1.delete((void*) __memory, (uint) sizeof(global::CDDataResources));
+                }
+            }
+            this.NativePtr = __native;
+            this.__ownsNativeInstance = true;
+        }
+
         //
         //  Native instance:
         //
@@ -95,6 +118,16 @@ namespace DalbeZa
             // expects.
             global::CDPersistentObject* __arg0 = (global::CDPersistentObject*)theObject.NativePtr;
             global::Module1.AddClass(NativePtr, __arg0, (global::classAccessMode)accessMode);
+            global::System.GC.KeepAlive(this);
+        }
+        /// <summary>
+        /// Adds the files of the class that metaData describes, opened in accessMode.
+        /// </summary>
+        public unsafe void AddFromClassMetaData(global::DalbeZa.MetaData.CDPersistentObjectMetaData metaData, classAccessMode accessMode)
+        {
+            // Reading NativePtr on a null metaData throws before any native call is made.
+            global::MetaData.CDPersistentObjectMetaData* __arg0 = metaData.NativePtr;
+            global::Module1.AddFromClassMetaData(NativePtr, __arg0, (global::classAccessMode)accessMode);
             global::System.GC.KeepAlive(this);
         }
         [HandleProcessCorruptedStateExceptions]

@@ -177,6 +177,109 @@ namespace DalbeZa
 			GC.KeepAlive(this);
 		}
 
+		/// <summary>
+		/// The class description of the access record, which CDDataResources uses to open its files.
+		/// </summary>
+		public static unsafe global::DalbeZa.MetaData.CDPersistentObjectMetaData GetStaticMetaData()
+		{
+			global::MetaData.CDPersistentObjectMetaData* __ptr = Module1.CDPersistentAccess_GetStaticMetaData();
+			return __ptr == null ? null : new global::DalbeZa.MetaData.CDPersistentObjectMetaData(__ptr);
+		}
+
+		public unsafe string GetEmail()
+		{
+			sbyte* __ret = Module1.CDPersistentAccess_GetEmail((global::CDPersistentAccess*)NativePtr);
+			GC.KeepAlive(this);
+			return Module1.ReadCString(&__ret);
+		}
+
+		/// <summary>
+		/// The text is handed to the engine in the ANSI code page, as the record holds it.
+		/// </summary>
+		public unsafe void SetEmail(string value)
+		{
+			IntPtr __arg0 = Marshal.StringToHGlobalAnsi(value);
+			try
+			{
+				Module1.CDPersistentAccess_SetEmail((global::CDPersistentAccess*)NativePtr, (sbyte*)__arg0);
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(__arg0);
+			}
+			GC.KeepAlive(this);
+		}
+
+		public unsafe string GetFirstName()
+		{
+			sbyte* __ret = Module1.CDPersistentAccess_GetFirstName((global::CDPersistentAccess*)NativePtr);
+			GC.KeepAlive(this);
+			return Module1.ReadCString(&__ret);
+		}
+
+		public unsafe void SetFirstName(string value)
+		{
+			IntPtr __arg0 = Marshal.StringToHGlobalAnsi(value);
+			try
+			{
+				Module1.CDPersistentAccess_SetFirstName((global::CDPersistentAccess*)NativePtr, (sbyte*)__arg0);
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(__arg0);
+			}
+			GC.KeepAlive(this);
+		}
+
+		public unsafe string GetLastName()
+		{
+			sbyte* __ret = Module1.CDPersistentAccess_GetLastName((global::CDPersistentAccess*)NativePtr);
+			GC.KeepAlive(this);
+			return Module1.ReadCString(&__ret);
+		}
+
+		public unsafe void SetLastName(string value)
+		{
+			IntPtr __arg0 = Marshal.StringToHGlobalAnsi(value);
+			try
+			{
+				Module1.CDPersistentAccess_SetLastName((global::CDPersistentAccess*)NativePtr, (sbyte*)__arg0);
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(__arg0);
+			}
+			GC.KeepAlive(this);
+		}
+
+		public unsafe string GetConnectedCloudUserID()
+		{
+			sbyte* __ret = Module1.CDPersistentAccess_GetConnectedCloudUserID((global::CDPersistentAccess*)NativePtr);
+			GC.KeepAlive(this);
+			return Module1.ReadCString(&__ret);
+		}
+
+		public unsafe void SetConnectedCloudUserID(string value)
+		{
+			IntPtr __arg0 = Marshal.StringToHGlobalAnsi(value);
+			try
+			{
+				Module1.CDPersistentAccess_SetConnectedCloudUserID((global::CDPersistentAccess*)NativePtr, (sbyte*)__arg0);
+			}
+			finally
+			{
+				Marshal.FreeHGlobal(__arg0);
+			}
+			GC.KeepAlive(this);
+		}
+
+		public unsafe string GetLordeRexUserID()
+		{
+			sbyte* __ret = Module1.CDPersistentAccess_GetLordeRexUserID((global::CDPersistentAccess*)NativePtr);
+			GC.KeepAlive(this);
+			return Module1.ReadCString(&__ret);
+		}
+
 		#region Dispose
 		/// <summary>
 		/// Corrupted-state exceptions raised while freeing native memory can be caught here so the

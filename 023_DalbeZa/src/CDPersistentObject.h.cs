@@ -65,6 +65,15 @@ public unsafe partial class CDPersistentObject : global::DalbeZa.CDObject
         return __ret;
     }
     
+    /// <summary>Writes the record back to the company data; false when the engine refuses it.</summary>
+    [return: global::System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public bool Save()
+    {
+        bool __ret = global::Module1.CDPersistentObject_Save(((global::CDPersistentObject*)(NativePtr)));
+        global::System.GC.KeepAlive(this);
+        return __ret;
+    }
+    
     public void CopyFields(global::DalbeZa.CDPersistentObject pPO)
     {
         // pPO is dereferenced without a null check, so a null argument throws

@@ -154,6 +154,16 @@ namespace DalbeZa
             return result;
         }
 
+        /// <summary>
+        /// The business id as the engine reads it from szBusinessId.
+        /// </summary>
+        public string GetBusinessId()
+        {
+            sbyte* result = Module1.ConnectedCloudSettings_GetBusinessId(NativePtr);
+            GC.KeepAlive(this);
+            return Module1.ReadCString(&result);
+        }
+
         public void SetRegistrationCount(int value)
         {
             Module1.ConnectedCloudSettings_SetRegistrationCount(NativePtr, value);

@@ -262,6 +262,45 @@ namespace DalbeZa.DatabaseLib {
             return new CloudConnectionSigningKeys(((global::DatabaseLib.CloudConnectionSigningKeys*)native));
         }
         
+        /// <summary>Gets or sets the value of member '::DatabaseLib::CloudConnectionSigningKeys::bankCloudSigningKey'.</summary>
+        public string bankCloudSigningKey {
+            get {
+                string __ret = global::Module1.ReadStdStringManaged((global::std.StdString*) this.NativePtr);
+                global::System.GC.KeepAlive(this);
+                return __ret;
+            }
+            set {
+                this.WriteStdString(0, value);
+            }
+        }
+        
+        /// <summary>Gets or sets the value of member '::DatabaseLib::CloudConnectionSigningKeys::authSigningKey'.</summary>
+        public string authSigningKey {
+            get {
+                string __ret = global::Module1.ReadStdStringManaged((global::std.StdString*) ((byte*) this.NativePtr + 24));
+                global::System.GC.KeepAlive(this);
+                return __ret;
+            }
+            set {
+                this.WriteStdString(24, value);
+            }
+        }
+        
+        /// <summary>
+        /// Assigns text to the std::string at offset in the record through the engine's string
+        /// assignment, which grows or frees its buffer; null assigns an empty string.
+        /// </summary>
+        protected void WriteStdString(int offset, string value) {
+            IntPtr __text = Marshal.StringToHGlobalAnsi(value ?? string.Empty);
+            try {
+                global::Module1.AssignCStringToStdString((global::std.StdString*) ((byte*) this.NativePtr + offset), (sbyte*) __text);
+            }
+            finally {
+                Marshal.FreeHGlobal(__text);
+            }
+            global::System.GC.KeepAlive(this);
+        }
+        
         private void __Dispose() {
             this.___Destroy();
         }

@@ -98,6 +98,26 @@ namespace DalbeZa
             return result;
         }
 
+        /// <summary>
+        /// The company name as the engine reads it from szName.
+        /// </summary>
+        public string GetName()
+        {
+            sbyte* result = Module1.companysetup_GetName(NativePtr);
+            GC.KeepAlive(this);
+            return Module1.ReadCString(&result);
+        }
+
+        /// <summary>
+        /// One line of the company address; index runs below GetAddressElementCount().
+        /// </summary>
+        public string GetAddressElement(int index)
+        {
+            sbyte* result = Module1.companysetup_GetAddressElement(NativePtr, index);
+            GC.KeepAlive(this);
+            return Module1.ReadCString(&result);
+        }
+
         public void RemoveSpacePadding()
         {
             Module1.companysetup_RemoveSpacePadding(NativePtr);

@@ -5,6 +5,7 @@ using System.Net.Sockets;
 using System.Threading.Tasks;
 using AuthLib;
 using ConnectedBridgeServer;
+using Sage.Accounts.Utils.InternetConnection;
 using Sage.CloudID.OAuthClient.Exceptions;
 using Sage.ConnectedBridge.Integration;
 using Sage.ConnectedBridge.Integration.Api;
@@ -118,6 +119,31 @@ namespace Sage.ConnectedBridge.Integration.Tests
         }
 
         [Fact]
+        public void UserChangesAreRefusedWithoutAnInternetConnectionBeforeAnyCall()
+        {
+            // A call to the service would come back Unauthorized: this sign-in is always cancelled.
+            var users = Users(online: false);
+
+            var added = users.AddUser(null, true);
+            var unlinked = users.UnlinkUser(Guid.NewGuid());
+            var patched = users.PatchUser(null);
+
+            Assert.False(added.IsSuccessful || unlinked.IsSuccessful || patched.IsSuccessful);
+            Assert.Equal(HttpStatusCode.RequestTimeout, added.ResponseStatusCode);
+            Assert.Equal(HttpStatusCode.RequestTimeout, unlinked.ResponseStatusCode);
+            Assert.Equal(HttpStatusCode.RequestTimeout, patched.ResponseStatusCode);
+        }
+
+        [Fact]
+        public void UnlinkingAUserThatWasNeverLinkedSendsNothing()
+        {
+            var unlinked = Users(online: true).UnlinkUser(Guid.Empty);
+
+            Assert.False(unlinked.IsSuccessful);
+            Assert.Equal(HttpStatusCode.NotFound, unlinked.ResponseStatusCode);
+        }
+
+        [Fact]
         public void UserTypesParseFromTheirShortNamesOnly()
         {
             Assert.Equal(UserType.Accountant, UserTypeExtensions.ParseFromShortString(UserType.Accountant.ToShortString()));
@@ -136,6 +162,28 @@ namespace Sage.ConnectedBridge.Integration.Tests
                 null,
                 null,
                 new V1ProvisionAccountBusiness(name: "Acme Ltd", businessProductInstance: new V1ProvisionAccountBusinessProductInstance("p", "p")));
+        }
+
+        private static ExternalUserManagement Users(bool online)
+        {
+            var cancelled = new TokenProvider(new string[] { null });
+            return new ExternalUserManagement(new ConnectedBridgeClient(cancelled, new ApiFactory(string.Empty)),
+                new DalbeZa.BusContextFactory(), new InternetConnection(online), cancelled);
+        }
+
+        /// <summary>
+        /// The host's internet check, answering as it is told.
+        /// </summary>
+        private class InternetConnection : IInternetConnection
+        {
+            private readonly bool _online;
+
+            public InternetConnection(bool online)
+            {
+                _online = online;
+            }
+
+            public bool CheckForInternetConnection() => _online;
         }
 
         /// <summary>

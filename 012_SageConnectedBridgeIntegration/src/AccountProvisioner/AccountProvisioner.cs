@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using Sage.ConnectedBridge.Integration.Service;
-using DalbeZa;
-using DalbeZa.DatabaseLib;
 using Sage.ConnectedBridge.Model;
 using System.Globalization;
 using Sage.ConnectedBridge.Integration.Api;
@@ -10,6 +8,9 @@ using Sage.ConnectedBridge.Integration.Properties;
 
 namespace Sage.ConnectedBridge.Integration.AccountProvisioner
 {
+    using DalbeZa;
+    using DalbeZa.DatabaseLib;
+
     /// <summary>
     /// Creates a signup account for the company and records the returned cloud connection details
     /// and manager record in the local database.
@@ -194,7 +195,7 @@ namespace Sage.ConnectedBridge.Integration.AccountProvisioner
             using (var dataResources = new CDDataResources())
             {
                 // Add the cbAccess class to our list of objects to handle.
-                dataResources.AddFromClassMetaData(CBAccess.GetStaticMetaData(), classAccessMode.CBAccessMode);
+                dataResources.AddFromClassMetaData(CBAccess.GetStaticMetaData(), classAccessMode.BOUpdate);
 
                 using (var dataResourceManager = new CDDataResourceManager(busContext))
                 {

@@ -1,7 +1,6 @@
 using Sage.ConnectedBridge.Client;
 using Sage.ConnectedBridge.Integration.Properties;
 using Sage.ConnectedBridge.Model;
-using DalbeZa;
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -9,6 +8,8 @@ using Sage.Accounts.Utils.InternetConnection;
 
 namespace Sage.ConnectedBridge.Integration.Service
 {
+    using DalbeZa;
+
     /// <summary>
     /// Links desktop users to the cloud business account. Every remote call first checks for an
     /// internet connection and reports its absence as RequestTimeout instead of throwing.
@@ -184,7 +185,7 @@ namespace Sage.ConnectedBridge.Integration.Service
             using (var res = new CDDataResources())
             {
                 // Opens the access table for writing, which the Save at the end depends on.
-                res.AddFromClassMetaData(CDPersistentAccess.GetStaticMetaData(), classAccessMode.cdcmWriteable);
+                res.AddFromClassMetaData(CDPersistentAccess.GetStaticMetaData(), classAccessMode.BOUpdate);
                 using (new CDDataResourceManager(busContext))
                 {
                     var user = CBAccess.CreateAccessForUser(busContext, username);
@@ -282,14 +283,14 @@ namespace Sage.ConnectedBridge.Integration.Service
 
             switch (user.GetUserType())
             {
-                case nseUserType.eUserType.utAdministrator:
+                case DalbeZa.nseUserType.eUserType.Admin:
                     roleList.Add("User Management");
                     roleList.Add("Remote User");
                     break;
-                case nseUserType.eUserType.utNormal:
+                case DalbeZa.nseUserType.eUserType.Standard:
                     roleList.Add("Remote User");
                     break;
-                case nseUserType.eUserType.utAccountant:
+                case DalbeZa.nseUserType.eUserType.Accountant:
                     if (user.GetCanManageOtherUsers() != 0)
                     {
                         roleList.Add("User Management");

@@ -1,8 +1,9 @@
 using System;
-using DalbeZa;
 
 namespace Sage.ConnectedBridge.Integration.Service
 {
+    using DalbeZa;
+
     public static class GUIDHelper
     {
         /// <summary>

@@ -1,10 +1,11 @@
 using System;
 using AuthLib;
 using Sage.ConnectedBridge.Model;
-using DalbeZa;
 
 namespace Sage.ConnectedBridge.Integration.Service
 {
+    using DalbeZa;
+
     /// <summary>
     /// Handles cloud-side changes to local CBAccess users, such as adding users, unlinking them,
     /// changing emails and patching details.

@@ -1,10 +1,11 @@
 using System;
 using System.Net;
 using Sage.ConnectedBridge.Model;
-using DalbeZa;
 
 namespace Sage.ConnectedBridge.Integration.Service
 {
+    using DalbeZa;
+
     /// <summary>
     /// No-op implementation that reports success for every operation without contacting the
     /// service. Provisioned IDs are Guid.Empty.

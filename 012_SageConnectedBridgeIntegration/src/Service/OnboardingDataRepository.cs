@@ -4,10 +4,11 @@ using System.Diagnostics;
 using System.Globalization;
 using System.Reflection;
 using Sage.ConnectedBridge.Model;
-using DalbeZa;
 
 namespace Sage.ConnectedBridge.Integration.Service
 {
+    using DalbeZa;
+
     /// <summary>
     /// Builds the account provisioning request from the company setup record, the licence details
     /// and the drive dataset.
@@ -174,7 +175,7 @@ namespace Sage.ConnectedBridge.Integration.Service
 
             // The dataset is read only when cloud status is set. Otherwise the drive uses an
             // all-zero ID.
-            if (busContext.GetCloudStatus() != CloudStatus.eCloudStatus.csNone)
+            if (busContext.GetCloudStatus() != DalbeZa.CloudStatus.eCloudStatus.Disabled)
             {
                 retVal = busContext.GetDriveDataset(datasetId);
             }

@@ -21,6 +21,37 @@ namespace DalbeZa.DatabaseLib
         {
         }
 
+        /// <summary>
+        /// A new, empty connection record (288 bytes, the size DestroyNative frees) that this
+        /// wrapper owns.
+        /// </summary>
+        public unsafe CloudConnectionInfo()
+            : base((global::DatabaseLib.CloudConnectionSigningKeys*) Construct(), true)
+        {
+        }
+
+        private static unsafe global::DatabaseLib.CloudConnectionInfo* Construct()
+        {
+            var __memory = (global::DatabaseLib.CloudConnectionInfo*) Module1.@new(288u);
+            if (__memory == null)
+            {
+                return null;
+            }
+            global::DatabaseLib.CloudConnectionInfo* __native = null;
+            try
+            {
+                __native = Module1.CloudConnectionInfo_Construct(__memory);
+            }
+            finally
+            {
+                if (__native == null)
+                {
+                    Module1.@delete((void*) __memory, 288u);
+                }
+            }
+            return __native;
+        }
+
         
         /// <summary>Gets an instance of CloudConnectionInfo from a native resource.</summary>
         /// <param name="native">A <see cref="global::DatabaseLib.CloudConnectionInfo*"/> to a native CloudConnectionInfo.</param>
@@ -93,6 +124,10 @@ namespace DalbeZa.DatabaseLib
                 System.GC.KeepAlive(this);
                 return __ret;
             }
+            set
+            {
+                this.WriteStdString(48, value);
+            }
         }
         
         /// <summary>Gets the value of member '::DatabaseLib::CloudConnectionInfo::userId'.</summary>
@@ -104,6 +139,10 @@ namespace DalbeZa.DatabaseLib
                 string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 72)));
                 System.GC.KeepAlive(this);
                 return __ret;
+            }
+            set
+            {
+                this.WriteStdString(72, value);
             }
         }
         
@@ -118,6 +157,10 @@ namespace DalbeZa.DatabaseLib
                 System.GC.KeepAlive(this);
                 return __ret;
             }
+            set
+            {
+                this.WriteStdString(96, value);
+            }
         }
         
         /// <summary>Gets the value of member '::DatabaseLib::CloudConnectionInfo::businessId'.</summary>
@@ -129,6 +172,10 @@ namespace DalbeZa.DatabaseLib
                 string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 120)));
                 System.GC.KeepAlive(this);
                 return __ret;
+            }
+            set
+            {
+                this.WriteStdString(120, value);
             }
         }
         
@@ -142,6 +189,10 @@ namespace DalbeZa.DatabaseLib
                 System.GC.KeepAlive(this);
                 return __ret;
             }
+            set
+            {
+                this.WriteStdString(144, value);
+            }
         }
         
         /// <summary>Gets the value of member '::DatabaseLib::CloudConnectionInfo::bankCloudCompanyId'.</summary>
@@ -153,6 +204,10 @@ namespace DalbeZa.DatabaseLib
                 string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 168)));
                 System.GC.KeepAlive(this);
                 return __ret;
+            }
+            set
+            {
+                this.WriteStdString(168, value);
             }
         }
         
@@ -166,6 +221,10 @@ namespace DalbeZa.DatabaseLib
                 System.GC.KeepAlive(this);
                 return __ret;
             }
+            set
+            {
+                this.WriteStdString(192, value);
+            }
         }
         
         /// <summary>Gets the value of member '::DatabaseLib::CloudConnectionInfo::authOrgId'.</summary>
@@ -177,6 +236,10 @@ namespace DalbeZa.DatabaseLib
                 string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 216)));
                 System.GC.KeepAlive(this);
                 return __ret;
+            }
+            set
+            {
+                this.WriteStdString(216, value);
             }
         }
         
@@ -190,6 +253,10 @@ namespace DalbeZa.DatabaseLib
                 System.GC.KeepAlive(this);
                 return __ret;
             }
+            set
+            {
+                this.WriteStdString(240, value);
+            }
         }
         
         /// <summary>Gets the value of member '::DatabaseLib::CloudConnectionInfo::driveDatasetId'.</summary>
@@ -202,6 +269,10 @@ namespace DalbeZa.DatabaseLib
                 string __ret = Module1.ReadStdStringManaged(((global::std.StdString*)(((byte*)(this.NativePtr)) + 264)));
                 System.GC.KeepAlive(this);
                 return __ret;
+            }
+            set
+            {
+                this.WriteStdString(264, value);
             }
         }
         

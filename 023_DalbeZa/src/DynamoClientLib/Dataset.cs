@@ -200,6 +200,21 @@ namespace DalbeZa.DynamoClientLib
                 GC.KeepAlive(this);
                 return __ret;
             }
+
+            set
+            {
+                // Assigned through the engine's string assignment, which grows or frees its buffer.
+                var __text = Marshal.StringToHGlobalAnsi(value ?? string.Empty);
+                try
+                {
+                    Module1.AssignCStringToStdString((global::std.StdString*) NativePtr, (sbyte*) __text);
+                }
+                finally
+                {
+                    Marshal.FreeHGlobal(__text);
+                }
+                GC.KeepAlive(this);
+            }
         }
 
         public global::System.String application
@@ -229,6 +244,21 @@ namespace DalbeZa.DynamoClientLib
                 var __ret = Module1.ReadStdStringManaged((global::std.StdString*) ((byte*) NativePtr + 72));
                 GC.KeepAlive(this);
                 return __ret;
+            }
+
+            set
+            {
+                // Assigned through the engine's string assignment, which grows or frees its buffer.
+                var __text = Marshal.StringToHGlobalAnsi(value ?? string.Empty);
+                try
+                {
+                    Module1.AssignCStringToStdString((global::std.StdString*) ((byte*) NativePtr + 72), (sbyte*) __text);
+                }
+                finally
+                {
+                    Marshal.FreeHGlobal(__text);
+                }
+                GC.KeepAlive(this);
             }
         }
 
