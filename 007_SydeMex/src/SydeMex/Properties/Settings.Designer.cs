@@ -16,5 +16,27 @@ namespace SydeMex.Properties
                 return defaultInstance;
             }
         }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("AppAdapters")]
+        public string AppAdaptersFolder
+        {
+            get
+            {
+                return ((string)(this["AppAdaptersFolder"]));
+            }
+        }
+
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("ConnectivityAdapters")]
+        public string ConnectivityAdaptersFolder
+        {
+            get
+            {
+                return ((string)(this["ConnectivityAdaptersFolder"]));
+            }
+        }
     }
 }

@@ -1,0 +1,174 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Net.Sockets;
+using System.Text;
+using Newtonsoft.Json.Linq;
+using Sage.Accounts.Data.Exchange.Adapter;
+using Sage.Accounts.Data.Exchange.Adapter.Tests;
+using Sage.Accounts.Data.Exchange.Launcher;
+using Sage.Data.Exchange.Engine;
+using Sage.Data.Exchange.Sdi;
+using Sdi.StandIn;
+using Xunit;
+
+namespace Sage.Accounts.Data.Exchange.Launcher.Tests
+{
+    /// <summary>
+    /// The launchers as the accounts program calls them: each call starts SydeMex, which loads the
+    /// adapters from beside it and works against an SDI stand-in, with the engine's store in a
+    /// folder of its own.
+    /// </summary>
+    public class LauncherTests : IDisposable
+    {
+        private const string Dataset = "CO1";
+
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "launcher-tests-" + Guid.NewGuid().ToString("N"));
+        private readonly HttpClient _http = new HttpClient();
+        private readonly SdiStandInServer _server;
+
+        public LauncherTests()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            _server = new SdiStandInServer(port);
+            _server.Start();
+
+            EngineLauncher.DataFolder = _folder;
+            new AppAdapterLauncher().Initialise();
+            EngineLauncher.SetConnectivityAdapterConfig(SdiConnectivityAdapter.AdapterId, new SdiConfig { ServiceRoot = _server.Root });
+        }
+
+        public void Dispose()
+        {
+            _server.Dispose();
+            _http.Dispose();
+            Directory.Delete(_folder, true);
+        }
+
+        private static Config SdiCompany(string dsn = "Missing Company", string path = null)
+        {
+            return new Config
+            {
+                SdiDataSources = new[]
+                {
+                    new SdiDataSource
+                    {
+                        Identifier = Dataset,
+                        GlobalIdentifier = "7d1d3f8e-0c55-4f0c-a3a4-2f4e3c1e9b10",
+                        Name = "Test Company",
+                        Dsn = dsn,
+                        Path = path ?? Path.GetTempPath(),
+                        DataSyncConnectivityAdapter = SdiConnectivityAdapter.AdapterId,
+                        LicenceProduct = "Accounts",
+                        LicenceProvider = "Test",
+                        OwnerEmailAddress = "owner@example.com"
+                    }
+                }
+            };
+        }
+
+        private JToken Control(string method, string route, string body = null)
+        {
+            var request = new HttpRequestMessage(new HttpMethod(method), $"{_server.Root}/stand-in/{route}");
+            if (body != null)
+                request.Content = new StringContent(body, Encoding.UTF8, "application/json");
+            var text = _http.SendAsync(request).Result.Content.ReadAsStringAsync().Result;
+            return string.IsNullOrEmpty(text) ? null : JToken.Parse(text);
+        }
+
+        [Fact]
+        public void AdapterConfigIsKeptPerAdapter()
+        {
+            var launcher = new AppAdapterLauncher();
+            launcher.SetAppAdapterConfig(SdiCompany());
+
+            var config = launcher.GetAppAdapterConfig();
+
+            Assert.Equal(Dataset, config.SdiDataSources.Single().Identifier);
+            Assert.NotNull(config.LastModified);
+            Assert.Empty(new AppAdapterLauncher(27).GetAppAdapterConfig().DataSources);
+        }
+
+        [Fact]
+        public void ConfigChangedSinceItWasReadIsRefused()
+        {
+            var launcher = new AppAdapterLauncher();
+            launcher.SetAppAdapterConfig(SdiCompany());
+            var first = launcher.GetAppAdapterConfig();
+            var second = launcher.GetAppAdapterConfig();
+            launcher.SetAppAdapterConfig(first);
+
+            Assert.Throws<EngineException>(() => launcher.SetAppAdapterConfig(second));
+        }
+
+        [Fact]
+        public void AnAdapterThatIsNotInstalledIsRefused()
+        {
+            var error = Assert.Throws<EngineException>(() => new LegacyAppAdapterLauncher(28).GetAppAdapterConfig());
+
+            Assert.Equal("AdapterNotFound", error.ApplicationCode);
+        }
+
+        [Fact]
+        public void ConsentIsGivenListedAndRevokedThroughThePasscode()
+        {
+            var launcher = new SdiAdapterLauncher();
+            launcher.SetAppAdapterConfig(SdiCompany());
+            Control("POST", "passcodes", new JObject
+            {
+                ["passcode"] = "P-1",
+                ["developer"] = new JObject { ["name"] = "Dev", ["company"] = "Dev Ltd" },
+                ["application"] = new JObject { ["name"] = "Budget App", ["domain"] = "vcfo" }
+            }.ToString());
+
+            var consent = launcher.SubmitPasscode(Dataset, "P-1");
+            var integration = launcher.ApproveConsent(Dataset, "P-1");
+
+            Assert.Equal("Budget App", consent.Application.Name);
+            Assert.Equal("vcfo", consent.Application.Domain);
+            Assert.Equal(integration.IntegrationId, launcher.GetIntegrations(Dataset).Single().IntegrationId);
+
+            launcher.RevokeConsent(Dataset, "P-1");
+
+            Assert.Empty(launcher.GetIntegrations(Dataset));
+        }
+
+        [Fact]
+        public void ASyncTakesTheCompanysDataToTheServiceAndIsRecorded()
+        {
+            using (var company = new TestCompany())
+            {
+                company.Execute("INSERT INTO department (NAME, NUMBER, REFERENCE) VALUES (?, ?, ?)", "Sales", 1, "D1");
+                var launcher = new SdiAdapterLauncher();
+                launcher.SetAppAdapterConfig(SdiCompany(company.Dsn, company.Folder));
+
+                launcher.RunSync(Dataset, "virtualcfo");
+
+                var uploads = Control("GET", "uploads");
+                Assert.All(uploads, u => Assert.Equal("virtualcfo", (string)u["domain"]));
+                var departments = JArray.Parse((string)uploads.Single(u => (string)u["scope"] == "departments")["content"]);
+                Assert.Equal("Sales", (string)departments.Single()["name"]);
+                Assert.True(launcher.GetJobStatusState(Dataset, AdapterJobType.DataSync).LastRunSucceeded);
+            }
+        }
+
+        [Fact]
+        public void ASyncThatFailsIsRecordedInTheJobState()
+        {
+            var launcher = new SdiAdapterLauncher();
+            launcher.SetAppAdapterConfig(SdiCompany());
+
+            Assert.Throws<EngineException>(() => launcher.RunSync(Dataset, "virtualcfo"));
+
+            var state = launcher.GetJobStatusState(Dataset, AdapterJobType.DataSync);
+            Assert.False(state.LastRunSucceeded);
+            Assert.False(string.IsNullOrEmpty(state.LastError));
+            Assert.Null(launcher.GetJobStatusState(Dataset, AdapterJobType.Backup));
+        }
+    }
+}
