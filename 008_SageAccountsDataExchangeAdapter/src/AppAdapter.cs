@@ -109,7 +109,7 @@ namespace Sage.Accounts.Data.Exchange.Adapter
 
         protected override string OnGetId()
         {
-            return $"Sage.Accounts.Data.Exchange.Adapter.AppAdapter.V{26}";
+            return $"Sage.Accounts.Data.Exchange.Adapter.AppAdapter.V{28}";
         }
 
         protected override string OnGetName()

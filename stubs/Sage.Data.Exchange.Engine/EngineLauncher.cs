@@ -197,6 +197,12 @@ namespace Sage.Data.Exchange.Engine
             if (System.Type.GetType("Mono.Runtime") != null)
             {
                 info = new ProcessStartInfo("mono", Quote(EnginePath) + " " + arguments);
+                // The engine works in a shadow-copying domain, where Mono looks for the native
+                // libraries its assemblies map beside the shadow copies: point it at the engine's
+                // own folder as well.
+                string engineFolder = Path.GetDirectoryName(Path.GetFullPath(EnginePath));
+                string libraryPath = Environment.GetEnvironmentVariable("LD_LIBRARY_PATH");
+                info.EnvironmentVariables["LD_LIBRARY_PATH"] = string.IsNullOrEmpty(libraryPath) ? engineFolder : engineFolder + ":" + libraryPath;
             }
             info.UseShellExecute = false;
             info.CreateNoWindow = true;

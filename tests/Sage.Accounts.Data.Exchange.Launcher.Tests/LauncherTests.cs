@@ -10,6 +10,8 @@ using Sage.Accounts.Data.Exchange.Adapter;
 using Sage.Accounts.Data.Exchange.Adapter.Tests;
 using Sage.Accounts.Data.Exchange.Launcher;
 using Sage.Data.Exchange.Engine;
+using Sage.Data.Exchange.GraphExcelAPI;
+using Sage.Data.Exchange.Model;
 using Sage.Data.Exchange.Sdi;
 using Sdi.StandIn;
 using Xunit;
@@ -169,6 +171,40 @@ namespace Sage.Accounts.Data.Exchange.Launcher.Tests
             Assert.False(state.LastRunSucceeded);
             Assert.False(string.IsNullOrEmpty(state.LastError));
             Assert.Null(launcher.GetJobStatusState(Dataset, AdapterJobType.Backup));
+        }
+
+        [Fact]
+        public void TheOfficeLauncherTakesDataBackupsAndFilesToTheGraphExcelAdapter()
+        {
+            using (var company = new TestCompany())
+            {
+                company.Execute("INSERT INTO sales_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "C1", "Acme");
+                var invoice = Path.Combine(company.Folder, "INV1.pdf");
+                File.WriteAllText(invoice, "invoice");
+                var launcher = new OfficeAdapterLauncher();
+                launcher.SetAppAdapterConfig(new Config
+                {
+                    OfficeDataSources = new[]
+                    {
+                        new OfficeDataSource { Identifier = Dataset, Name = "Test Company", Dsn = company.Dsn, Path = company.Folder, DataSyncConnectivityAdapter = GraphExcelConnectivityAdapter.AdapterId, UseBackup = true, BackupConnectivityAdapter = GraphExcelConnectivityAdapter.AdapterId }
+                    }
+                });
+
+                var refused = Assert.Throws<EngineException>(() => launcher.RunSync(Dataset));
+                Assert.Equal("AdapterNotConfigured", refused.ApplicationCode);
+
+                launcher.SetConnectivityAdapterConfig(new Sage.Core.Microsoft.Graph.Entities.Config { TenantName = "contoso", TokenCache = "cache" });
+                launcher.AddFilesToQueue(Dataset, new[] { new FileUploadItem("F1", Dataset, invoice, "Invoices", "INV1.pdf", null, FileUploadConflictMode.Replace) });
+                launcher.RunSync(Dataset);
+                launcher.RunBackup(Dataset);
+
+                var drive = Path.Combine(_folder, GraphExcelConnectivityAdapter.AdapterId, "Drive", Dataset);
+                var rows = Directory.GetFiles(drive, "*.json", SearchOption.AllDirectories).SelectMany(f => JObject.Parse(File.ReadAllText(f)).PropertyValues().SelectMany(table => table));
+                Assert.Contains(rows, row => (string)row["name"] == "Acme");
+                Assert.Equal("invoice", File.ReadAllText(Path.Combine(drive, "Invoices", "INV1.pdf")));
+                Assert.Empty(EngineStore.GetQueuedFiles("Sage.Accounts.Data.Exchange.Adapter.AppAdapter.V28", Dataset));
+                Assert.Single(launcher.ListBackup(Dataset));
+            }
         }
     }
 }

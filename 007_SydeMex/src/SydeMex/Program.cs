@@ -38,7 +38,11 @@ namespace SydeMex
                 return runner.ShadowAndRun(args);
             }
 
-            return Run(args);
+            // An adapter may leave foreground threads running (the SDO connection cleanup), so
+            // the process ends here rather than when they do.
+            int exitCode = Run(args);
+            Environment.Exit(exitCode);
+            return exitCode;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

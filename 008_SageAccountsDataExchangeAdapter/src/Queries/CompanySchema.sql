@@ -579,3 +579,25 @@ CREATE TABLE stock_cat (
 CREATE TABLE vat_return_receipt (
     RECEIPT_TIMESTAMP TEXT DEFAULT ''
 );
+
+-- Tables that no Sage.ODBC.Net class reads: the raw queries of accountStatus, period and
+-- communication read them.
+CREATE TABLE account_status (
+    ID INTEGER PRIMARY KEY,
+    DESCRIPTION TEXT
+);
+
+CREATE TABLE period (
+    PERIOD_ID INTEGER PRIMARY KEY,
+    DESCRIPTION TEXT
+);
+
+CREATE TABLE contact_history (
+    RECORD_ID INTEGER PRIMARY KEY,
+    SAL_PUR TEXT,
+    ACCOUNT_REF TEXT,
+    CONTACT_NAME TEXT,
+    SUBJECT TEXT,
+    DATE TEXT,
+    RECORD_MODIFY_DATE TEXT
+);
