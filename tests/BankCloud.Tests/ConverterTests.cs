@@ -9,24 +9,13 @@ namespace BankCloud.Tests
     /// </summary>
     public unsafe class ConverterTests
     {
-        private static void PutString(byte[] buffer, int offset, string text)
-        {
-            Encoding.ASCII.GetBytes(text, 0, text.Length, buffer, offset);
-            buffer[offset + text.Length] = 0;
-            fixed (byte* p = buffer)
-            {
-                *(int*)(p + offset + 16) = text.Length;
-                *(int*)(p + offset + 20) = 15;
-            }
-        }
-
         [Fact]
         public void ToManagedString_ReadsInlineTextAndEmptyLength()
         {
             byte[] buffer = new byte[48];
-            PutString(buffer, 0, "GBP");
+            NativeStringLayout.PutString(buffer, 0, "GBP");
             // A zero length gives an empty string even when text bytes are there.
-            PutString(buffer, 24, "stale");
+            NativeStringLayout.PutString(buffer, 24, "stale");
             buffer[24 + 16] = 0;
             fixed (byte* p = buffer)
             {
@@ -40,13 +29,13 @@ namespace BankCloud.Tests
         {
             byte[] buffer = new byte[460];
             for (int i = 0; i < 11; i++)
-                PutString(buffer, i * 24, "s" + i);
-            PutString(buffer, 268, "managed");
-            PutString(buffer, 292, "company");
-            PutString(buffer, 316, "form");
-            PutString(buffer, 340, "direct");
-            PutString(buffer, 412, "provider");
-            PutString(buffer, 436, "2024-01-31");
+                NativeStringLayout.PutString(buffer, i * 24, "s" + i);
+            NativeStringLayout.PutString(buffer, 268, "managed");
+            NativeStringLayout.PutString(buffer, 292, "company");
+            NativeStringLayout.PutString(buffer, 316, "form");
+            NativeStringLayout.PutString(buffer, 340, "direct");
+            NativeStringLayout.PutString(buffer, 412, "provider");
+            NativeStringLayout.PutString(buffer, 436, "2024-01-31");
             fixed (byte* p = buffer)
             {
                 *(int*)(p + 264) = 42;

@@ -16,22 +16,11 @@ namespace DataExchangeLib.Tests
     /// </summary>
     public unsafe class ConverterTests
     {
-        private static void PutString(byte[] buffer, int offset, string text)
-        {
-            Encoding.ASCII.GetBytes(text, 0, text.Length, buffer, offset);
-            buffer[offset + text.Length] = 0;
-            fixed (byte* p = buffer)
-            {
-                *(int*)(p + offset + 16) = text.Length;
-                *(int*)(p + offset + 20) = 15;
-            }
-        }
-
         [Fact]
         public void ToManagedString_ReadsInlineAndHeapText()
         {
             byte[] buffer = new byte[48];
-            PutString(buffer, 0, "short");
+            NativeStringLayout.PutString(buffer, 0, "short");
             IntPtr heap = Marshal.StringToHGlobalAnsi("a text longer than fifteen characters");
             try
             {
@@ -56,8 +45,8 @@ namespace DataExchangeLib.Tests
             byte[] buffer = new byte[172];
             string[] texts = { "dataset", "c:\\src.pdf", "Invoices", "inv1.pdf", "id-7" };
             for (int i = 0; i < texts.Length; i++)
-                PutString(buffer, i * 24, texts[i]);
-            PutString(buffer, 120, "{}");
+                NativeStringLayout.PutString(buffer, i * 24, texts[i]);
+            NativeStringLayout.PutString(buffer, 120, "{}");
             fixed (byte* p = buffer)
             {
                 *(int*)(p + 168) = (int)FileUploadConflictMode.Rename;
@@ -72,10 +61,10 @@ namespace DataExchangeLib.Tests
         public void ToManaged_IntegrationDetails_ReadsDetailsAndConsentDate()
         {
             byte[] buffer = new byte[312];
-            PutString(buffer, 0, "int-1");
-            PutString(buffer, 24, "App");
-            PutString(buffer, 132, "Dev");
-            PutString(buffer, 288, "123456");
+            NativeStringLayout.PutString(buffer, 0, "int-1");
+            NativeStringLayout.PutString(buffer, 24, "App");
+            NativeStringLayout.PutString(buffer, 132, "Dev");
+            NativeStringLayout.PutString(buffer, 288, "123456");
             IntPtr date = Marshal.StringToHGlobalAnsi("31/01/2024 13:45:00");
             try
             {

@@ -10,23 +10,12 @@ namespace SageInvoiceIntegrationClientWrapper.Tests
     /// </summary>
     public unsafe class ConverterTests
     {
-        private static void PutString(byte[] buffer, int offset, string text)
-        {
-            Encoding.ASCII.GetBytes(text, 0, text.Length, buffer, offset);
-            buffer[offset + text.Length] = 0;
-            fixed (byte* p = buffer)
-            {
-                *(int*)(p + offset + 16) = text.Length;
-                *(int*)(p + offset + 20) = 15;
-            }
-        }
-
         [Fact]
         public void NarrowString_ReadsInlineText_AndEmptyIsEmptyOrNullByOverload()
         {
             byte[] buffer = new byte[48];
-            PutString(buffer, 0, "invoice");
-            PutString(buffer, 24, string.Empty);
+            NativeStringLayout.PutString(buffer, 0, "invoice");
+            NativeStringLayout.PutString(buffer, 24, string.Empty);
             fixed (byte* p = buffer)
             {
                 Assert.Equal("invoice", global::Module1.bnb((std.cz*)p));
