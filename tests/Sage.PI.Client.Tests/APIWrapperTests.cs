@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
+using Newtonsoft.Json.Linq;
 using PaymentsApi.StandIn;
 using Sage.PI.Client;
 using Sage.PI.Client.Exceptions;
@@ -16,6 +17,7 @@ using Sage.PI.Client.Models.Instruction;
 using Sage.PI.Client.Models.Integration;
 using Sage.PI.Client.Models.Mandate;
 using Sage.PI.Client.Models.Payment;
+using Sage.PI.Client.Models.Settlement;
 using Xunit;
 
 namespace Sage.PI.Client.Tests
@@ -226,14 +228,34 @@ namespace Sage.PI.Client.Tests
         }
 
         [Fact]
-        public async Task Settlements_are_queried_and_an_unknown_one_is_not_found()
+        public async Task Settlement_is_read_with_its_payments()
         {
             var (api, _, _) = await SignedIn();
+            var mandate = await api.PostMandate(Mandate("CUST-1"));
+            var paid = new List<string>();
+            foreach (var pence in new[] { 1050, 950 })
+            {
+                paid.Add((await api.PostPayment(new PaymentRequest(mandate.mandateId, new PaymentAmountRequest(pence, "GBP"), null, "Fees", false, "INV-" + pence, null))).paymentId);
+            }
+            string settlementId;
+            using (var client = new WebClient())
+            {
+                client.Headers[HttpRequestHeader.ContentType] = "application/json";
+                var body = new JObject { ["paymentIds"] = new JArray(paid), ["feesInSmallestCurrencyUnit"] = 30 };
+                settlementId = (string)JObject.Parse(client.UploadString(_url + "stand-in/settlements", body.ToString()))["settlementId"];
+            }
 
-            var settlements = await api.QuerySettlementsOnOrAfterCreatedDate(DateTime.Now.AddDays(-30));
+            var listed = await api.QuerySettlementsOnOrAfterCreatedDate(DateTime.Now.AddMinutes(-1));
+            var settlement = await api.GetSettlement(settlementId);
+            var payments = (await api.QueryPaymentsBySettlementId(settlementId)).payments;
 
-            Assert.Empty(settlements.settlements);
-            Assert.Equal(20, settlements.pageSize);
+            Assert.Equal(settlementId, listed.settlements.Single().settlementId);
+            Assert.Equal(1970, settlement.amountInSmallestCurrencyUnit);
+            Assert.Equal(30, settlement.feesInSmallestCurrencyUnit);
+            Assert.Equal(SettlementStatus.paid, settlement.settlementStatus);
+            Assert.Equal(paid, payments.Select(p => p.paymentId).OrderBy(p => p));
+            Assert.All(payments, p => Assert.Equal(PaymentStatus.settled, p.paymentStatus));
+            Assert.All(payments, p => Assert.Equal(settlement.bankStatementReference, p.bankStatementReference));
             var missing = await Assert.ThrowsAsync<PIServiceException>(() => api.GetSettlement("ST-none"));
             Assert.Equal(PIErrorCode.ResourceNotFound, missing.Errors.Single().code);
         }

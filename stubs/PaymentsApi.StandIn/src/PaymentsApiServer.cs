@@ -3,9 +3,10 @@
 // payments and reusable links in memory. Signed requests are checked against the account's
 // signing key, errors are answered as {"errors":[...]} with their status, and a key that has
 // signed rotateKeyAfter requests is announced for rotation by the X-rotate-key header until the
-// client fetches its successor from GET api/accounts/keys. The bank side (settling payments,
-// creating settlements, customers approving mandates) is not stood in for, so settlements stay
-// empty and payments keep the status they are given here.
+// client fetches its successor from GET api/accounts/keys. The bank side (customers approving
+// mandates, payments being collected) is not stood in for: payments keep the status they are given
+// here until POST stand-in/settlements, the stand-in's own route, settles the payments it is given
+// (their ids as "paymentIds", with "feesInSmallestCurrencyUnit") in one paid settlement.
 namespace PaymentsApi.StandIn
 {
     using System;
@@ -195,6 +196,8 @@ namespace PaymentsApi.StandIn
             if (Is(c, "GET", "api/accounts", out id)) return FindAccounts(c);
             if (Is(c, "POST", "api/accounts/keys/instructions", out id)) return ResetKey(c);
             if (Is(c, "POST", "api/accounts/instructions", out id)) return ManualKeyReset(c);
+
+            if (Is(c, "POST", "stand-in/settlements", out id)) return Settle(Body(c));
 
             var companyScoped = c.Path.StartsWith("api/integrations/") || c.Path.StartsWith("api/direct-debit/") || c.Path.StartsWith("api/customers/");
             Authenticate(c, companyScoped);
@@ -699,6 +702,51 @@ namespace PaymentsApi.StandIn
                 throw Invalid("instructionType");
             }
             return Done(payment, instruction);
+        }
+
+        /// <summary>
+        /// Pays the given payments of one company out in one settlement, net of the fees; they
+        /// become settled and carry its id and bank statement reference.
+        /// </summary>
+        private JToken Settle(JObject body)
+        {
+            var ids = (body["paymentIds"] as JArray ?? throw Missing("paymentIds")).Select(i => (string)i).ToList();
+            var payments = ids.Select(i => Found(_payments.FirstOrDefault(p => (string)p.Json["paymentId"] == i), "paymentIds")).ToList();
+            if (payments.Count == 0 || payments.Any(p => p.CompanyId != payments[0].CompanyId))
+            {
+                throw Invalid("paymentIds");
+            }
+            foreach (var payment in payments)
+            {
+                var status = (string)payment.Json["paymentStatus"];
+                Applicable(payment.Json["settlementId"] == null && status != "cancelled" && status != "failed" && status != "customerApprovalDenied");
+            }
+            var currency = (string)payments[0].Json["paymentAmountResponse"]["currency"];
+            if (payments.Any(p => (string)p.Json["paymentAmountResponse"]["currency"] != currency))
+            {
+                throw Invalid("paymentIds");
+            }
+
+            var now = DateTime.UtcNow;
+            var fees = (int?)body["feesInSmallestCurrencyUnit"] ?? 0;
+            var settlement = new Item { CompanyId = payments[0].CompanyId, Json = new JObject { ["settlementId"] = NewId("ST") } };
+            settlement.Json["amountInSmallestCurrencyUnit"] = payments.Sum(p => (int)p.Json["paymentAmountResponse"]["requestedAmountInSmallestCurrencyUnit"]) - fees;
+            settlement.Json["feesInSmallestCurrencyUnit"] = fees;
+            settlement.Json["currency"] = currency;
+            settlement.Json["bankStatementReference"] = "SETTLE-" + settlement.Json["settlementId"];
+            settlement.Json["settlementDate"] = now.Date;
+            settlement.Json["createdDate"] = now;
+            settlement.Json["settlementStatus"] = "paid";
+            settlement.Json["origin"] = "NorsaTo";
+            _settlements.Add(settlement);
+            foreach (var payment in payments)
+            {
+                payment.Json["paymentStatus"] = "settled";
+                payment.Json["updatedDate"] = now;
+                payment.Json["settlementId"] = settlement.Json["settlementId"];
+                payment.Json["bankStatementReference"] = settlement.Json["bankStatementReference"];
+            }
+            return settlement.Json;
         }
 
         private static string InstructionType(Call c)
