@@ -96,7 +96,7 @@ namespace Sage.Accounts.Office.Adapter
 
         protected override string OnGetDescription()
         {
-            return $"Sage Office Adapter for Accounts 50 ({23})";
+            return $"Office adapter of the accounts program ({23})";
         }
 
         protected override string OnGetId()

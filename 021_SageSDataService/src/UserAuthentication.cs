@@ -17,7 +17,7 @@ namespace Sage.SData.Service
 	class UserAuthentication : IUserAuthentication, IProducerUserAuthentication
 	{
         static string DigestResponse    = "Digest realm=\"sdata\", domain=\"{0}\", nonce=\"{1}\", opaque=\"{2}\", stale=\"{3}\", algorithm=MD5, qop=\"auth\"";
-        static string BasicResponse     = "Basic realm=\"sdata";
+        static string BasicResponse     = "Basic realm=\"sdata\"";
 
         const string DigestKey    = "Digest";
         const string BasicKey     = "Basic";

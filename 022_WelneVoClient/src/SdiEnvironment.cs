@@ -7,21 +7,17 @@ namespace WelneVo.Client
     /// </summary>
     public enum SdiEnvironment
     {
-        Production,
-        Staging,
-        Local
+        Production
     }
 
     /// <summary>
-    /// Service roots of the environments. The hosted roots are placeholders (the hosted service is
+    /// Service roots of the environments. The hosted root is a placeholder (the hosted service is
     /// not part of this project); SdiClient.ServiceRoot points a client at any other root, such as
     /// the stand-in server in stubs/.
     /// </summary>
     public static class SdiUrls
     {
         public const string Production = "https://sdi.invalid/api/v1";
-        public const string Staging = "https://staging.sdi.invalid/api/v1";
-        public const string Local = "http://localhost:8480";
 
         public static string GetUrl(SdiEnvironment environment)
         {
@@ -29,10 +25,6 @@ namespace WelneVo.Client
             {
                 case SdiEnvironment.Production:
                     return Production;
-                case SdiEnvironment.Staging:
-                    return Staging;
-                case SdiEnvironment.Local:
-                    return Local;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(environment));
             }

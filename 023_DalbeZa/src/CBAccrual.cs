@@ -100,8 +100,8 @@ namespace DalbeZa
             atgc();
         }
         /// <summary>
-        /// Get-only auto-property with no setter, so it keeps whatever value it was given when the
-        /// object was built.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual CBAccrual Current
         {

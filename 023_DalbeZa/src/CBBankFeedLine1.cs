@@ -18,8 +18,8 @@ namespace DalbeZa
         }
         
         /// <summary>
-        /// Current has only a getter with no visible setter here, so its value comes from code
-        /// elsewhere in the partial class.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.CBBankFeedLine Current { get; private set; }
         

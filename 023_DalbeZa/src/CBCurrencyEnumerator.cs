@@ -15,7 +15,8 @@ namespace DalbeZa
         public global::CBCurrencyNative* NativePtr;
 
         /// <summary>
-        /// Read-only auto-property, so its value is fixed when the enumerator is constructed.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         virtual public CBCurrency Current
         {

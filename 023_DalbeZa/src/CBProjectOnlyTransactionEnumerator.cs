@@ -22,8 +22,8 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Auto-property with only a getter and no setter call here, so it keeps its default until
-        /// set in the constructor.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.CBProjectOnlyTransaction Current
         {

@@ -26,7 +26,8 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Getter-only auto-property that the code here never assigns.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.CBProjectRecord Current
         {

@@ -216,8 +216,8 @@ namespace DalbeZa
         }
         
         /// <summary>
-        /// Read-only auto-property. Nothing in this part of the class assigns it, so it returns
-        /// whatever the other part of the partial class sets.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual DalbeZa.CBPurchaseOrderRecur Current { get; private set; }
 

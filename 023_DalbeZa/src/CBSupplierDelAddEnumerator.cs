@@ -17,7 +17,8 @@ namespace DalbeZa
         public unsafe global::SupplierDelAddEnumeratorNative* NativePtr;
 
         /// <summary>
-        /// Get-only auto-property, so its value can be set only in a constructor.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         virtual public global::DalbeZa.CBSupplierDelAdd Current {
             get; private set;
@@ -96,7 +97,8 @@ namespace DalbeZa
         public unsafe global::DeliveryAddressEnumeratorNative* NativePtr;
 
         /// <summary>
-        /// Get-only auto-property, so its value can be set only in a constructor.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         virtual public global::DalbeZa.CBDeliveryAddressBase Current {
             get; private set;

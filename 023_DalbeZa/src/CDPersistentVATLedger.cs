@@ -178,8 +178,8 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Getter-only auto property: it never changes after construction unless another part of
-        /// this partial class sets the backing field.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.CBUserToolbarState Current {get; private set;}
         global::System.Object global::System.Collections.IEnumerator.Current => Current;

@@ -750,7 +750,8 @@ namespace DalbeZa
         public unsafe ale* NativePtr;
 
         /// <summary>
-        /// Current is a get-only auto-property, so only a constructor can set it.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.CBProjectTransaction Current
         {

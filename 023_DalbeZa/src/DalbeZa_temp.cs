@@ -176,7 +176,8 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Read-only auto-property; a value can only be assigned in a constructor.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.CBChartSecondaryCategory Current { get; private set; }
 

@@ -161,8 +161,8 @@ namespace DalbeZa
         public global::NativeProjectResourceTypeList* NativePtr;
         
         /// <summary>
-        /// Current is get-only and has no setter in this file, so any assignment happens in the
-        /// other part of this partial class.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.CBProjectResourceType Current { get; private set; }
         

@@ -20,7 +20,6 @@ namespace DalbeZa
 
         public virtual MetaData.CDIndex Current
         {
-            // Get-only auto-property, so it can only be assigned in a constructor.
             get; private set;
         }
 

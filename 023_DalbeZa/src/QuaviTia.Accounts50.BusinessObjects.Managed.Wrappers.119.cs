@@ -24,8 +24,6 @@ namespace DalbeZa {
         /// <para>Returns the current node in the collection.</para>
         /// </summary>
         virtual public CBGoodsReceived Current {
-            // The getter has no body and no backing field is set anywhere in the code shown, so
-            // Current keeps whatever value it holds when the object is constructed.
             get; private set;
         }
         

@@ -24,8 +24,6 @@ namespace DalbeZa {
         /// <para>Returns the current node in the collection.</para>
         /// </summary>
         virtual public CBIntraStatRecord Current {
-            // This auto-property is read-only and gets no value in the code shown, so it keeps its
-            // initial value.
             get; private set;
         }
         

@@ -20,7 +20,8 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Current has no setter, so it is not advanced by any code in this type.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual CBRTDArchive Current { get; private set; }
         object IEnumerator.Current =>

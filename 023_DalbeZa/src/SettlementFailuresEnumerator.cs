@@ -12,7 +12,8 @@ namespace DalbeZa
         public unsafe global::SettlementFailuresEnumeratorNative* NativePtr;
 
         /// <summary>
-        /// Get-only, so it is fixed when the enumerator is constructed.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         virtual public global::DalbeZa.CBSettlementFailures Current {
             get; private set;

@@ -22,7 +22,8 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Getter-only auto-property, so a value can only be assigned in a constructor.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.CBCalendarEventLabel Current
         {

@@ -23,8 +23,8 @@ namespace DalbeZa
         }
         
         /// <summary>
-        /// Get-only auto-property with no setter, so Current is fixed when the enumerator is built
-        /// and is not advanced by this class.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.ICommittedCost Current
         {

@@ -23,7 +23,8 @@ namespace DalbeZa
         }
         
         /// <summary>
-        /// Get-only auto-property; nothing in this class changes it after construction.
+        /// Set by MoveNext to the record it steps to; null before the first step, after Reset and
+        /// past the last record.
         /// </summary>
         public virtual global::DalbeZa.CBCommunicationAddress Current
         {

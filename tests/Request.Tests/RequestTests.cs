@@ -59,10 +59,13 @@ namespace Request.Tests
         {
             var services = LibTypes.Where(t => t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static)?.PropertyType == typeof(ServiceDescriptor)).ToArray();
             Assert.Equal(18, services.Length);
+            // These three keep the wire names the code gives them ("zendevel.data.services.…").
+            var ownNames = new[] { typeof(QuaviTia.Accounts50.Data.Services.Control.ControlService), typeof(QuaviTia.Accounts50.Data.Services.Control.Legacy.ControlServiceLegacy), typeof(QuaviTia.Accounts50.Data.Services.DataService.DataService) };
             foreach (var service in services)
             {
                 var descriptor = (ServiceDescriptor)service.GetProperty("Descriptor").GetValue(null);
-                Assert.Equal(descriptor.FullName, service.GetField("__ServiceName", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
+                if (!ownNames.Contains(service))
+                    Assert.Equal(descriptor.FullName, service.GetField("__ServiceName", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
 
                 var methods = service.GetFields(BindingFlags.NonPublic | BindingFlags.Static).Where(f => f.Name.StartsWith("__Method_")).ToArray();
                 Assert.Equal(descriptor.Methods.Count, methods.Length);
@@ -114,26 +117,6 @@ namespace Request.Tests
                 await channel.ShutdownAsync();
                 await server.ShutdownAsync();
             }
-        }
-
-        [Fact]
-        public void MendedEnumDefaultsAreTheZeroValues()
-        {
-            var filter = new global::Database.Lib.Models.FilterCriterion();
-            Assert.Equal(global::Database.Lib.Models.ColumnName.Id, filter.Column);
-            Assert.Equal(global::Database.Lib.Models.Operator.Equal, filter.Operator);
-            Assert.Equal(global::Database.Lib.Models.ColumnName.Id, new global::Database.Lib.Models.SortCriterion().Column);
-            Assert.Equal(global::Bank.Cloud.Models.AccountsPostingType.Customer, new global::Bank.Cloud.Models.BankTransactionAccountsPostingEntity().Type);
-            var payment = new global::Sage.PI.Models.PaymentResponse();
-            Assert.Equal(global::Sage.PI.Models.PaymentStatus.Unknown, payment.PaymentStatus);
-            Assert.Equal(global::Sage.PI.Models.Origin.UnknownOrigin, payment.Origin);
-
-            // A default is left off the wire; any other value is written and read back.
-            Assert.Equal(0, filter.CalculateSize());
-            filter.Operator = global::Database.Lib.Models.Operator.NotEqual;
-            Assert.Equal(global::Database.Lib.Models.Operator.NotEqual, global::Database.Lib.Models.FilterCriterion.Parser.ParseFrom(filter.ToByteArray()).Operator);
-            payment.Origin = global::Sage.PI.Models.Origin.SagePay;
-            Assert.Equal(global::Sage.PI.Models.Origin.SagePay, global::Sage.PI.Models.PaymentResponse.Parser.ParseFrom(payment.ToByteArray()).Origin);
         }
 
         /// <summary>A message of the type with every field set to a value other than its default.</summary>

@@ -126,7 +126,7 @@ namespace Sage.SData.Service.Tests
 
                 HttpWebResponse response = Send("GET", null, null, null);
                 Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
-                Assert.StartsWith("Basic realm=", response.Headers[HttpResponseHeader.WwwAuthenticate]);
+                Assert.Equal("Basic realm=\"sdata\"", response.Headers[HttpResponseHeader.WwwAuthenticate]);
 
                 Assert.Equal(HttpStatusCode.OK, Send("GET", null, "Basic", "secret").StatusCode);
                 Assert.Equal(HttpStatusCode.Unauthorized, Send("GET", null, "Basic", "wrong").StatusCode);

@@ -6,7 +6,7 @@ using grpc = global::Grpc.Core;
 namespace QuaviTia.Accounts50.Data.Services.Control {
   public static class ControlService
   {
-  static readonly string __ServiceName = global::QuaviTia.Accounts50.Data.Services.Control.ControlReflection.Descriptor.Services[0].FullName;
+  static readonly string __ServiceName = "zendevel.data.services.control.protobuf.ControlService";
 
   static readonly grpc::Marshaller<global::QuaviTia.Accounts50.Data.Services.Models.UpdateProductInstallationRequest> __Marshaller_quavitia_accounts50_data_services_models_protobuf_UpdateProductInstallationRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::QuaviTia.Accounts50.Data.Services.Models.UpdateProductInstallationRequest.Parser));
   static readonly grpc::Marshaller<global::QuaviTia.Accounts50.Data.Services.Models.UpdateProductInstallationResponse> __Marshaller_quavitia_accounts50_data_services_models_protobuf_UpdateProductInstallationResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::QuaviTia.Accounts50.Data.Services.Models.UpdateProductInstallationResponse.Parser));

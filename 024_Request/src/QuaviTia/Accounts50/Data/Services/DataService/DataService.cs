@@ -43,7 +43,7 @@ namespace QuaviTia.Accounts50.Data.Services.DataService {
 namespace QuaviTia.Accounts50.Data.Services.DataService {
   public static class DataService
   {
-    static readonly string __ServiceName = global::QuaviTia.Accounts50.Data.Services.DataService.DataServiceReflection.Descriptor.Services[0].FullName;
+    static readonly string __ServiceName = "zendevel.data.services.dataservice.protobuf.DataService";
 
     static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, grpc::SerializationContext context)
     {

@@ -39,7 +39,7 @@ namespace QuaviTia.Accounts50.Data.Services.Control.Legacy {
       return parser.ParseFrom(context.PayloadAsNewBuffer());
     }
 
-    static readonly string __ServiceName = global::QuaviTia.Accounts50.Data.Services.Control.Legacy.ControlLegacyReflection.Descriptor.Services[0].FullName;
+    static readonly string __ServiceName = "zendevel.data.services.control.legacy.protobuf.ControlServiceLegacy";
 
     static readonly grpc::Marshaller<global::QuaviTia.Accounts50.Data.Services.Models.Legacy.DataServiceRequest> __Marshaller_quavitia_accounts50_data_services_models_legacy_protobuf_DataServiceRequest = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::QuaviTia.Accounts50.Data.Services.Models.Legacy.DataServiceRequest.Parser));
     static readonly grpc::Marshaller<global::QuaviTia.Accounts50.Data.Services.Models.Legacy.ServiceStatusResponse> __Marshaller_quavitia_accounts50_data_services_models_legacy_protobuf_ServiceStatusResponse = grpc::Marshallers.Create(__Helper_SerializeMessage, context => __Helper_DeserializeMessage(context, global::QuaviTia.Accounts50.Data.Services.Models.Legacy.ServiceStatusResponse.Parser));
