@@ -1,89 +1,89 @@
-// Example host of the connected-bridge client jobs of 012: signs up a company for the signed-in user,
-// renames its business, adds a user, changes the user's roles (with the 403 retry rule) and unlinks
-// the user again, printing each result. The host's part is the sign-in, done here through AuthLib
-// (the stand-in in stubs/) as the user app.config names; the service is the one at the
-// ConnectedBridgeApiEndpoint setting.
+// Example host of 012's jobs, run as the accounts program runs them: provisions the cloud account of
+// the open company for the signed-in user (AccountProvisioner.ProvisionAccount), then adds a user
+// to it, changes the user's roles and unlinks the user (ExternalUserManagement), keeping each
+// user's cloud id in the company's access record as the program does; it prints each result. The
+// company is the one in the folder the appSetting DalbeZa.AccDataPath names, served by the accounts
+// engine stand-in; app.config names the bridge and the signed-in user, Sage.Dynamo.Service.config the
+// drive management centre (see the README).
 using System;
-using System.Collections.Generic;
-using System.IO;
-using AuthLib;
+using System.Net.NetworkInformation;
+using Sage.Accounts.Utils.InternetConnection;
 using Sage.ConnectedBridge.Integration;
+using Sage.ConnectedBridge.Integration.AccountProvisioner;
 using Sage.ConnectedBridge.Integration.Api;
-using Sage.ConnectedBridge.Integration.Properties;
 using Sage.ConnectedBridge.Integration.Service;
-using Sage.ConnectedBridge.Model;
-
 namespace ConnectedBridgeExample
 {
+    using DalbeZa;
+
     internal static class Program
     {
         private static int Main(string[] args)
         {
-            var companyName = args.Length > 0 ? args[0] : "Example Ltd";
-            var signIn = new ExampleSignIn();
-            signIn.ClearToken();
-            var client = new ConnectedBridgeClient(signIn, new ApiFactory(string.Empty));
-            var owner = signIn.GetAuthoriseInfo().Profile.email;
+            var provisioner = new AccountProvisioner();
+            var refused = provisioner.ProvisionAccount(new string('x', 60) + "@example.com");
+            Console.WriteLine("Provision for a 61-character e-mail: refused {0}, {1}", refused.DataValidationError, refused.DataValidationMessage);
 
-            var signup = client.SignupAsync(new ProvisionAccountV2RequestModel(
-                new V1ProvisionAccountServiceFabric(),
-                new V1ProvisionAccountDrive(Guid.Empty, new List<string> { "/" }),
-                new V1ProvisionAccountUser(owner, "Example", "Owner", null, "en-GB"),
-                new V1ProvisionAccountAccount("EXAMPLE", "Example"),
-                null,
-                null,
-                new V1ProvisionAccountBusiness(name: companyName, businessProductInstance: new V1ProvisionAccountBusinessProductInstance("example", "example")))).GetAwaiter().GetResult();
-            Report("Sign-up of " + owner, signup);
-            if (!signup.IsSuccessful)
+            var provisioned = provisioner.ProvisionAccount();
+            Console.WriteLine("Provision for the signed-in user {0}: service {1}, company data saved {2} {3}",
+                provisioned.ConnectedCloudUserEmail, provisioned.ServiceResult?.ResponseStatusCode, provisioned.IsDataOperationSuccessful, provisioned.ErrorMessage);
+            if (!provisioned.IsDataOperationSuccessful)
             {
                 return 1;
             }
 
-            var businessId = signup.ResponseData.BusinessId;
-            Report("Rename business", client.UpdateBusinessAsync(businessId.ToString(), new UpdateBusinessRequestModel(companyName + " (renamed)")).GetAwaiter().GetResult());
-            var added = client.AddUserAsync(new ProvisionUserRequestModel("clerk@example.com", "Example", "Clerk", null, "en-GB", null, null,
-                new List<string> { "Remote User" }, businessId, new V1ProvisionAccountBusinessProductInstance("example", "example"))).GetAwaiter().GetResult();
-            Report("Add user clerk@example.com", added);
-            var userId = added.ResponseData.UserId.ToString();
-            Report("Make the user an accountant", RetryHelper.ExecuteCBRequestWith403Retry(signIn,
-                () => client.UpdateBusinessUserAsync(businessId.ToString(), userId, new UpdateBusinessUserRequestModel(new List<string> { "Accountant" })).GetAwaiter().GetResult()));
-            Report("Unlink the user", client.UnlinkBusinessUserAsync(businessId.ToString(), userId).GetAwaiter().GetResult());
-            Report("Unlink the user again", client.UnlinkBusinessUserAsync(businessId.ToString(), userId).GetAwaiter().GetResult());
+            var contexts = new BusContextFactory();
+            var authProvider = new ConnectedBridgeAuthenticationProvider(contexts);
+            var users = new ExternalUserManagement(new ConnectedBridgeClient(authProvider, new ApiFactory(string.Empty)), contexts, new InternetConnection(), authProvider);
+            var logOnName = args.Length > 0 ? args[0] : "CLERK";
+            using (var context = contexts.CreateBusContext())
+            using (var user = CBAccess.CreateAccessForUser(context, logOnName))
+            {
+                user.SetEmail(logOnName.ToLowerInvariant() + "@example.com");
+                user.SetFirstName("Example");
+                user.SetLastName(logOnName);
+                user.SetUserType(DalbeZa.nseUserType.eUserType.Standard);
+                user.Save();
+
+                var added = users.AddUser(user);
+                Console.WriteLine("Add user {0}: {1} {2}", logOnName, (int)added.ResponseStatusCode, added.IsSuccessful ? "cloud id " + added.ResponseData.UserId : Describe(added));
+                if (added.IsSuccessful)
+                {
+                    user.SetConnectedCloudUserID(added.ResponseData.UserId.ToString());
+                    user.Save();
+                }
+
+                user.SetUserType(DalbeZa.nseUserType.eUserType.Admin);
+                user.Save();
+                var patched = users.PatchUser(user);
+                Console.WriteLine("Make {0} an administrator: {1} {2}", logOnName, (int)patched.ResponseStatusCode, Describe(patched));
+
+                var unlinked = users.UnlinkUser(GUIDHelper.GetPopulatedUserID(user));
+                Console.WriteLine("Unlink {0}: {1} {2}", logOnName, (int)unlinked.ResponseStatusCode, Describe(unlinked));
+                if (unlinked.IsSuccessful)
+                {
+                    user.SetConnectedCloudUserID(string.Empty);
+                    user.Save();
+                }
+
+                var again = users.UnlinkUser(GUIDHelper.GetPopulatedUserID(user));
+                Console.WriteLine("Unlink {0} again: {1} {2} {3}", logOnName, (int)again.ResponseStatusCode, again.ResponseStatusCode, Describe(again));
+            }
+
             return 0;
         }
 
-        private static void Report<T>(string job, ServiceResult<T> result)
+        private static string Describe<T>(ServiceResult<T> result)
         {
-            var outcome = result.IsSuccessful
-                ? "ok " + Newtonsoft.Json.JsonConvert.SerializeObject(result.ResponseData)
-                : "failed: " + string.Join("; ", Array.ConvertAll(result.ErrorResponse?.Details ?? new ErrorItem[0], d => d.ErrorMessage));
-            Console.WriteLine("{0}: {1} {2}", job, (int)result.ResponseStatusCode, outcome);
+            return result.IsSuccessful ? "ok" : "failed " + result.ErrorResponse?.Code + " " + string.Join("; ", Array.ConvertAll(result.ErrorResponse?.Details ?? new ErrorItem[0], d => d.ErrorMessage));
         }
 
         /// <summary>
-        /// The sign-in a host hands to the client: the settings of 012 name what it signs in for.
+        /// The host's internet check: a network interface is up.
         /// </summary>
-        private class ExampleSignIn : BaseAuthenticationProvider, IConnectedBridgeAuthenticationProvider
+        private class InternetConnection : IInternetConnection
         {
-            protected override string Scope => Settings.Default.ConnectedBridgeScope;
-
-            protected override string Audience => Settings.Default.ConnectedBridgeAudience;
-
-            protected override string ClientID => Settings.Default.ConnectedBridgeClientId;
-
-            protected override string Domain => Settings.Default.ConnectedBridgeDomain;
-
-            protected override string StoragePartition => "example";
-
-            protected override string SolviVanStorage => Path.Combine(Path.GetTempPath(), "ConnectedBridgeExample");
-
-            public bool UseTokenForDrive { get; set; }
-
-            public string GetAuthorisationToken() => Authorise();
-
-            public AuthenticationStatus GetAuthorisationStatus() => AuthenticationStatus.AlreadyAuthenticated;
-
-            public void ClearToken() => Clear();
+            public bool CheckForInternetConnection() => NetworkInterface.GetIsNetworkAvailable();
         }
     }
 }

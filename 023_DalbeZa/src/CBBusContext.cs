@@ -924,13 +924,15 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// Frees the native object once, and only when this wrapper owns it.
+        /// Frees the native object once, and only when this wrapper owns it. The pointer is cleared
+        /// first, so CDContext's release that follows frees nothing.
         /// </summary>
         private unsafe void arlr()
         {
             if (this.__ownsNativeInstance && this.NativeBusContext != null)
             {
                 var __native = this.NativeBusContext;
+                this.NativePtr = null;
                 global::Module1.delete((void*) __native, (uint) sizeof(global::CBBusContext));
             }
         }

@@ -5,13 +5,17 @@ namespace DalbeZa
 {
     public unsafe partial class CDContext : DDataContext
     {
+        /// <summary>
+        /// The wrapper's pointer addresses the data-context part, 4 bytes into the native context,
+        /// as every reader expects when it steps back 4; null stays null.
+        /// </summary>
         public CDContext(global::CDContext* native, bool ownNativeInstance)
-            : base((global::DDataContext*) native, ownNativeInstance)
+            : base(native == null ? null : (global::DDataContext*) ((byte*) native + 4), ownNativeInstance)
         {
         }
 
         public CDContext(global::CDContext* native)
-            : base((global::DDataContext*) native)
+            : base(native == null ? null : (global::DDataContext*) ((byte*) native + 4))
         {
         }
 
@@ -73,7 +77,7 @@ namespace DalbeZa
         {
             if (this.__ownsNativeInstance && this.NativePtr != null)
             {
-                var __native = this.NativePtr;
+                var __native = (byte*) this.NativePtr - 4;
                 this.NativePtr = null;
                 global::Module1.delete((void*) __native, (uint) sizeof(global::CDContext));
             }

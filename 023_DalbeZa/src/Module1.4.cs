@@ -5,15 +5,8 @@ using System.Security;
 
 internal partial class Module1
 {
-	/// <summary>
-	/// DisposeDriveOnboarding calls this native release routine when bit 0 of its flags is set.
-	/// Because SetLastError is true, the Win32 error code can be read afterwards through
-	/// Marshal.GetLastWin32Error.
-	/// </summary>
-	[DllImport("msvcr120_clr0400.dll", CallingConvention = CallingConvention.Winapi, CharSet = CharSet.None, EntryPoint = "??3@YAXPAX@Z", ExactSpelling = true, PreserveSig = true, SetLastError = true)]
-	[MethodImpl(MethodCodeType = MethodCodeType.Native)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* pointer, uint size);
+	// delete(void*, uint), the C runtime's delete operator, has its body in the accounts engine
+	// stand-in (stubs/DalbeZa.Native/AccountsEngineStandIn.cs).
 
 	/// <summary>
 	/// ThisCall passes onboarding to the native side as its this pointer, so it must point at a

@@ -4,7 +4,8 @@
 // the calling user (the sign-in stand-in hands out the user's e-mail as the token); a business can
 // only be changed by one of its users with the "User Management" role (else 403). A repeated
 // X-Idempotency-Key gets the first answer again; a new sign-up is first answered 202 (Retry-After: 1)
-// and its account comes with the repeat. Errors come as {"code", "details":[{field, code}]}.
+// and its account comes with the repeat; with a drive address set, the new account's dataset is made
+// in that management centre. Errors come as {"code", "details":[{field, code}]}.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -34,6 +35,12 @@ namespace ConnectedBridgeServer
         }
 
         public string BaseAddress { get; }
+
+        /// <summary>
+        /// The drive management centre a new account's dataset is made in (none: the dataset id is
+        /// only handed back).
+        /// </summary>
+        public string DriveAddress { get; set; }
 
         /// <summary>
         /// Adds a user who belongs to no business, as a user the service knows from elsewhere.
@@ -217,6 +224,15 @@ namespace ConnectedBridgeServer
             if (GuidOrEmpty(drive["datasetIdentifier"]) == Guid.Empty)
             {
                 drive["datasetIdentifier"] = Guid.NewGuid();
+                if (!string.IsNullOrEmpty(DriveAddress))
+                {
+                    using (var web = new WebClient())
+                    {
+                        web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                        web.UploadString(DriveAddress.TrimEnd('/') + "/api/managementCentre/datasets",
+                            new JObject { ["id"] = drive["datasetIdentifier"], ["name"] = business["name"], ["status"] = 0 }.ToString());
+                    }
+                }
             }
 
             var fabric = body["serviceFabric"] ?? new JObject();

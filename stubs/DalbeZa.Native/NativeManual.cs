@@ -8,8 +8,6 @@ using System.Runtime.CompilerServices;
 partial class Module1
 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe std.StdString* AssignCStringToStdString(std.StdString* text, sbyte* source, uint length);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void AssignVectorRange(std.NativeBuffer* vector, byte* first, byte* last, std.forward_iterator_tag tag);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe int GetType(tagINVRECURMAP* a0);

@@ -1,7 +1,8 @@
 // Declares the native accounts engine's entry points for DalbeZa: the native functions the wrappers
 // call on Module1 (the one holder; the other holder names were pointed at it).
 // The engine is a native host that cannot be had here; these declarations only join the wrappers
-// to it, and a call into one throws MissingMethodException. Generated from the wrappers' uses by
+// to it, and a call into one throws BadImageFormatException ("Method has zero rva") under Mono (the
+// ones 012's jobs reach have bodies in AccountsEngineStandIn.cs instead). Generated from the wrappers' uses by
 // ../shared/tools/native-decl-gen (stubgen, 4 type rounds + 3 member rounds over 023_DalbeZa/src,
 // with the net48 build's reference set), then post-processed by a script: the attribute style of
 // 028_part/src/Module1.cs; return and field types the tool left open taken from the use the
@@ -5177,8 +5178,6 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe short alkz(global::queuemap* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe void* Allocate(uint a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void* AllocateMemory(uint a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void AllocatePriceTypeCache(global::DDataContext* a0);
@@ -7473,8 +7472,6 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void CBBankFeedPostingCollection_UpdateProgressOnMoveNext(__CBBankFeedPostingCollection* a0, bool a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe void* CBBusContext_Construct(global::CBBusContext* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe uint CBCalendarRecurrencePattern_GetMasterEventID(global::CBCalendarRecurrencePattern* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void* CBCFlowTranDetailsEnumerator_MoveNext(NativeCBCFlowTranDetailsEnumerator* a0);
@@ -8317,8 +8314,6 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void CDDataResourceManager_ObtainResources(global::CDDataResourceManager* a0, global::CacheHint a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe void CDDataResourceManager_ObtainResources(global::CDDataResourceManager* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void CDDataResourceManager_ReleaseResources(global::CDDataResourceManager* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void* CDDataResourceManager_s_bAllFilesAreExclusivelyOpened_GetPointer();
@@ -8377,8 +8372,6 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void* CDIndexSequence_Index(NativeSequenceHandle2* a0, int a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe short CDPersistentAccess_GetCanManageOtherUsers(global::CDPersistentAccess* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe short CDPersistentAccess_GetHasRemoteAccess(global::CDPersistentAccess* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe double CDPersistentAccess_GetLastLoginTime(global::CDPersistentAccess* a0);
@@ -8389,21 +8382,15 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe global::accessmap* CDPersistentAccess_GetpStruct(global::CDPersistentAccess* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe global::nseUserType.eUserType CDPersistentAccess_GetUserType(global::CDPersistentAccess* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe global::accessoptionsmap* CDPersistentAccess_RefOptions(global::CDPersistentAccess* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void CDPersistentAccess_SetCanManageOtherUsers(global::CDPersistentAccess* a0, short a1);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe void CDPersistentAccess_SetHasRemoteAccess(global::CDPersistentAccess* a0, short a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void CDPersistentAccess_SetLastLoginTime(global::CDPersistentAccess* a0, double a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void CDPersistentAccess_SetMustChangePasswordAtLogin(global::CDPersistentAccess* a0, short a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void CDPersistentAccess_SetPasswordNotRequired(global::CDPersistentAccess* a0, short a1);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe void CDPersistentAccess_SetUserType(global::CDPersistentAccess* a0, global::nseUserType.eUserType a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe short CDPersistentAccLinkChangeBase_GetApplied(global::CDPersistentAccLinkChangeBase* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -10151,8 +10138,6 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void ConnectedCloudSettings_AddSpacePadding(global::ConnectedCloudSettings* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe int ConnectedCloudSettings_GetRegistrationCount(global::ConnectedCloudSettings* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void ConnectedCloudSettings_Initialise(global::ConnectedCloudSettings* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void ConnectedCloudSettings_RemoveSpacePadding(global::ConnectedCloudSettings* a0);
@@ -10168,8 +10153,6 @@ unsafe partial class Module1 {
   internal static extern unsafe global::CBASWizard* ConstructCBASWizard(global::CBASWizard* a0, global::CDContext* a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe global::DynamoClientLib.Client* ConstructClient(global::DynamoClientLib.Client* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe global::DynamoClientLib.Dataset* ConstructDataset(global::DynamoClientLib.Dataset* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe global::BDriveOnboarding* ConstructDriveOnboarding(global::BDriveOnboarding* a0, global::CDContext* a1, global::IDriveOnBoardingUIHandler* a2);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -10697,8 +10680,6 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void Deallocate(global::CBASWizard* a0, uint a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe void Deallocate(global::DynamoClientLib.Dataset* a0, uint a1);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void Delete(global::accidxmap* a0, uint a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void Delete(global::accLinkChange* a0, uint a1);
@@ -10830,8 +10811,6 @@ unsafe partial class Module1 {
   internal static extern unsafe void DestructCBASWizard(global::CBASWizard* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void DestructClient(global::DynamoClientLib.Client* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe void DestructDataset(global::DynamoClientLib.Dataset* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void DestructGetUpdatePartResult(global::BusinessObjects.GetUpdatePartResult* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -13099,15 +13078,11 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void NativeValue_Destroy(NativeValue* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe void* @new(uint a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void* @new(int a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe uint NextAutoNumber(global::DDataContext* a0, int a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void ngd(global::ClientUpdateInfo* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe void ngg(global::DatabaseLib.CloudConnectionInfo* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void ngy(global::datafilemap* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -13650,8 +13625,6 @@ unsafe partial class Module1 {
   internal static extern unsafe bool pjv(global::CBConnectedCloud* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe bool pjw(global::CBConnectedCloud* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe bool pjx(global::CBConnectedCloud* a0, global::DatabaseLib.CloudConnectionInfo* a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void pjz(global::CBConnectedCloudPromptState* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -17285,10 +17258,6 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe bool smu(global::CBBusContext* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe bool smv(global::CBBusContext* a0, global::DynamoClientLib.Dataset* a1);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe double smw(global::CBBusContext* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe int snc(global::CBBusContext* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe bool sng(global::CBBusContext* a0, global::tagUSERFILEMAP* a1);
@@ -17316,8 +17285,6 @@ unsafe partial class Module1 {
   internal static extern unsafe bool sns(global::CBBusContext* a0, bool a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe bool sns(global::CBBusContext* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe global::DalbeZa.CloudStatus.eCloudStatus snw(global::CBBusContext* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe bool snx(global::CBBusContext* a0, global::CloudClientLib.SolviVanDetails* a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -18292,8 +18259,6 @@ unsafe partial class Module1 {
   internal static extern unsafe uint tpl(global::CDPersistentObject* a0, uint a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void tpm(global::CDPersistentObject* a0, global::CDPersistentObject* a1);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe bool tpn(global::CDPersistentObject* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe bool tpo(global::CDPersistentObject* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -19923,8 +19888,6 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe int xib(global::CDPersistentSetup* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe global::ConnectedCloudSettings* xic(global::CDPersistentSetup* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void xig(global::CDPersistentSetup* a0, short a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe short xih(global::CDPersistentSetup* a0);
@@ -19980,8 +19943,6 @@ unsafe partial class Module1 {
   internal static extern unsafe int xjj(global::CDPersistentSetup* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe global::InvoicePaymentsSetup* xjk(global::CDPersistentSetup* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe global::AuthServiceSetup* xjl(global::CDPersistentSetup* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void xjm(global::CDPersistentSetup* a0, int a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -20735,8 +20696,6 @@ unsafe partial class Module1 {
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe int yfl(global::CDPersistentSetup* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe global::companysetup* yfr(global::CDPersistentSetup* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void yfs(global::CDPersistentSetup* a0, sbyte a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe sbyte yft(global::CDPersistentSetup* a0);
@@ -20748,8 +20707,6 @@ unsafe partial class Module1 {
   internal static extern unsafe void yfw(global::CDPersistentSetup* a0, sbyte a1);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe sbyte yfx(global::CDPersistentSetup* a0);
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-  internal static extern unsafe global::setupmap* yfy(global::CDPersistentSetup* a0);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   internal static extern unsafe void ygn(global::CDPersistentSettlementFailures* a0, byte a1, int a2);
   [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]

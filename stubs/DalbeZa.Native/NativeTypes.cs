@@ -1198,9 +1198,6 @@ public unsafe partial struct CBCompanyDelAddCollection {
 public unsafe partial struct CBCompanyFolderHelper {
 }
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-public unsafe partial struct CBConnectedCloud {
-}
-[StructLayout(LayoutKind.Sequential, Size = 4)]
 public unsafe partial struct CBConnectedCloudPromptState {
 }
 [StructLayout(LayoutKind.Sequential, Size = 4)]
@@ -1828,9 +1825,6 @@ public unsafe partial struct CBSettlementFailures {
 public unsafe partial struct CBSettlementFailuresCollection {
 }
 [StructLayout(LayoutKind.Sequential, Size = 4)]
-public unsafe partial struct CBSetup {
-}
-[StructLayout(LayoutKind.Sequential, Size = 4)]
 public unsafe partial struct CBSetupCollection {
 }
 [StructLayout(LayoutKind.Sequential, Size = 4)]
@@ -2073,12 +2067,6 @@ public unsafe partial struct CDCashTransactionFilter {
 }
 [StructLayout(LayoutKind.Sequential, Size = 4)]
 public unsafe partial struct CDCashTransactionGroupFilter {
-}
-[StructLayout(LayoutKind.Sequential, Size = 4)]
-public unsafe partial struct CDDataResourceManager {
-}
-[StructLayout(LayoutKind.Sequential, Size = 4)]
-public unsafe partial struct CDDataResources {
 }
 [StructLayout(LayoutKind.Sequential, Size = 4)]
 public unsafe partial struct CDEventLogger {

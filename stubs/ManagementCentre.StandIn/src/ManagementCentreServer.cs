@@ -202,6 +202,20 @@ namespace ManagementCentre.StandIn
 				return (int)HttpStatusCode.OK;
 			}
 
+			// A new account's dataset, made by the service that provisions the account.
+			if (rest.Length == 0 && method == "POST")
+			{
+				var created = JsonConvert.DeserializeObject<Dataset>(ReadBody(request));
+				if (string.IsNullOrEmpty(created?.Id) || _datasets.ContainsKey(created.Id))
+				{
+					return Error(HttpStatusCode.BadRequest, "A new dataset needs an id of its own.", out body);
+				}
+
+				AddDataset(created, new User[0], new[] { "Accounts" });
+				body = created;
+				return (int)HttpStatusCode.Created;
+			}
+
 			if (rest.Length == 0 || !_datasets.TryGetValue(rest[0], out var dataset))
 			{
 				return Error(HttpStatusCode.NotFound, "Dataset '" + rest.FirstOrDefault() + "' not found.", out body);
