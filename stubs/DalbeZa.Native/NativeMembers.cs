@@ -1,7 +1,7 @@
 // Declares the native accounts engine's entry points for DalbeZa: the native functions on the
 // part's other holders and the native structs' fields and member functions the wrappers reach.
 // The engine is a native host that cannot be had here; these declarations only join the wrappers
-// to it, and a call into one throws MissingMethodException. Generated from the wrappers' uses by
+// to it, and a call into one throws BadImageFormatException ("Method has zero rva") under Mono. Generated from the wrappers' uses by
 // ../shared/tools/native-decl-gen (stubgen, 4 type rounds + 3 member rounds over 023_DalbeZa/src,
 // with the net48 build's reference set), then post-processed by a script: the attribute style of
 // 028_part/src/Module1.cs; return and field types the tool left open taken from the use the

@@ -2,7 +2,7 @@
 // only through pointers (empty structs of the native size, where the code gives it by a
 // Module1.@new(N) call, else 4) and the native enums it casts to.
 // The engine is a native host that cannot be had here; these declarations only join the wrappers
-// to it, and a call into one throws MissingMethodException. Generated from the wrappers' uses by
+// to it, and a call into one throws BadImageFormatException ("Method has zero rva") under Mono. Generated from the wrappers' uses by
 // ../shared/tools/native-decl-gen (stubgen, 4 type rounds + 3 member rounds over 023_DalbeZa/src,
 // with the net48 build's reference set), then post-processed by a script: the attribute style of
 // 028_part/src/Module1.cs; return and field types the tool left open taken from the use the
