@@ -33,7 +33,7 @@ namespace Sage.Accounts.Office.Adapter
             // _objectStore is set only in OnInitialise; calling this before initialisation fails
             // on a null store.
             if (!(_objectStore.TryGetValue<Config>(Domain, KeyConfig, out var cfg)))
-                cfg = new Config();
+                cfg = new Config { DataSources = new DataSource[0] };
 
             return cfg;
         }

@@ -100,7 +100,7 @@ namespace teldaLix
         BackupStatus,
         SourcePath,
         tagBackups_Status = BackupStatus,
-        tagBackups_ExportPath = BackupPath,
+        tagBackups_ExportPath = SourcePath,
     }
 
     public enum DataServiceDiagResult

@@ -1,7 +1,6 @@
 // Stand-in for the outside assembly Sage.Data.Exchange.Odbc: a dataset read over ODBC
 // (System.Data.Odbc), written from the members its callers use.
 using System.Data;
-using System.Data.Odbc;
 using System.Text;
 using Sage.Data.Exchange.Model;
 
@@ -9,7 +8,7 @@ namespace Sage.Data.Exchange.Odbc
 {
     /// <summary>
     /// A dataset behind an ODBC data source name. The connection string is DSN, UID and PWD;
-    /// a subclass may add to it.
+    /// a subclass may add to it. The connection reads "SELECT TOP n" on a SQLite data source too.
     /// </summary>
     public class OdbcDataset : Dataset, IDbDataset
     {
@@ -33,7 +32,7 @@ namespace Sage.Data.Exchange.Odbc
 
         public IDbConnection CreateConnection()
         {
-            return new OdbcConnection(ConnectionString);
+            return new OdbcDialectConnection(ConnectionString);
         }
 
         protected virtual string OnGetConnectionString()

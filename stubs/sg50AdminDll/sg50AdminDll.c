@@ -7,7 +7,10 @@
  * -DADMIN_VERSION=21 ... 28, see sg50AdminDll.targets), and reached under Mono through the
  * <dllmap> entries in teldaLix.dll.config.
  *
- * What it keeps, in memory, per library:
+ * What it keeps, in memory, per library (the data service is one server for every process on the
+ * machine, so companies, settings and backup locations are kept in one small file, "state", in the
+ * folder the environment variable SG50ADMIN_STANDIN_FOLDER names, by default sg50AdminDll under
+ * the user's local data folder; every call reads it first and every change writes it):
  * - connection slots (SelectConnection picks one): an admin connection (AdminConnect) that also
  *   holds a control link, and a control connection (ControlConnect). Only this machine's names
  *   ("", ".", "localhost", 127.x.x.x, "::1" or the host name) answer; any other host gives
@@ -20,7 +23,9 @@
  *   with the filter and sort criteria: Company (added by BecomeMainSite), User (one row per open
  *   connection), EmailNotification (the flushed notification list), CheckDataResult (nothing
  *   fills it here) and Backup: the files found under <main backup location>/<subfolder>, one
- *   folder per company; deleting a backup deletes its file.
+ *   folder per company, named as the company; a backup's source path is the company's path as the
+ *   service writes a folder, ending in '\', and its status is Pending while the company backs up
+ *   to OneDrive, else Not Applicable; deleting a backup deletes its file.
  * - upload and download copy files on this machine; server threads and memory figures are the
  *   calling process's own (from /proc/self); call counts are the counts of calls into this
  *   library, by entry point.
@@ -30,6 +35,8 @@
  */
 #define _GNU_SOURCE /* strcasestr */
 #include <dirent.h>
+#include <dlfcn.h>
+#include <link.h>
 #include <errno.h>
 #include <pwd.h>
 #include <stdint.h>
@@ -118,12 +125,39 @@ typedef struct { uint32_t id; char path[PATH], company[TEXT], time[32]; int64_t 
 typedef struct { uint32_t id; char email[TEXT]; } email;
 typedef struct { int scope, zone, type; char dataPath[PATH], param[TEXT]; } event;
 
-static connection conns[32];
-static int current;                       /* selected slot */
-static uint32_t nextConnId = 1, nextCompanyId = 1, nextBackupId = 1, nextObserver = 1;
-static int serviceStatus = S_RUNNING, pendingClientType = -1;
+/*
+ * The connections and the service state are the service's, not a library version's: every version
+ * of this library loaded in a process uses the table of the one loaded first (found through the
+ * loader's list), so a connection made through one version answers through another.
+ */
+typedef struct {
+  connection conns[32];
+  int current;                            /* selected slot */
+  uint32_t nextConnId;
+  int serviceStatus, pendingClientType;
+  closed_cb onClosed;
+} process_state;
+EXPORT process_state sg50AdminProcessState = { .nextConnId = 1, .serviceStatus = S_RUNNING, .pendingClientType = -1 };
+static process_state *proc;
+#define conns (proc->conns)
+#define current (proc->current)
+#define nextConnId (proc->nextConnId)
+#define serviceStatus (proc->serviceStatus)
+#define pendingClientType (proc->pendingClientType)
+#define onClosed (proc->onClosed)
+
+static int find_process_state(struct dl_phdr_info *info, size_t size, void *found)
+{
+  (void) size;
+  void *handle = strstr(info->dlpi_name, "sg50AdminDll") ? dlopen(info->dlpi_name, RTLD_LAZY | RTLD_NOLOAD) : NULL;
+  void *state = handle ? dlsym(handle, "sg50AdminProcessState") : NULL;
+  if (handle) dlclose(handle);
+  if (state) *(process_state **) found = state;
+  return state != NULL;
+}
+
+static uint32_t nextCompanyId = 1, nextBackupId = 1, nextObserver = 1;
 static time_t loaded;
-static closed_cb onClosed;
 static discovery_cb onDiscovery;
 static backup_restore_cb observers[16];
 
@@ -148,9 +182,14 @@ static struct { int column, op; char value[TEXT]; } filters[16]; static int nFil
 
 static const char *callNames[96]; static uint32_t callCounts[96]; static int nCallNames;
 
-/* Counts a call into this library under its entry point's name. */
+static void load_state(void);
+
+/* Counts a call into this library under its entry point's name, and reads the shared state. */
 static void count_call(const char *name)
 {
+  if (!proc) dl_iterate_phdr(find_process_state, &proc);
+  if (!proc) proc = &sg50AdminProcessState;
+  load_state();
   for (int i = 0; i < nCallNames; i++)
     if (callNames[i] == name) { callCounts[i]++; return; }
   if (nCallNames < 96) { callNames[nCallNames] = name; callCounts[nCallNames++] = 1; }
@@ -160,6 +199,63 @@ static void count_call(const char *name)
 static int copy(char *dst, const char *src, size_t n)
 {
   return snprintf(dst, n, "%s", src ? src : "");
+}
+
+/* Creates the folder and the folders above it. */
+static int make_dirs(char *path)
+{
+  for (char *p = path + 1; *p; p++)
+    if (*p == '/') { *p = 0; mkdir(path, 0777); *p = '/'; }
+  return *path && (mkdir(path, 0777) == 0 || errno == EEXIST);
+}
+
+/* ---- the state every process shares: companies, settings, backup locations ---- */
+static const char stateMagic[8] = "ADMST01";
+
+static void state_file(char *buf, size_t n, int makeFolder)
+{
+  char folder[PATH];
+  const char *env = getenv("SG50ADMIN_STANDIN_FOLDER"), *data = getenv("XDG_DATA_HOME"), *home = getenv("HOME");
+  if (env && *env) copy(folder, env, sizeof folder);
+  else if (data && *data) snprintf(folder, sizeof folder, "%s/sg50AdminDll", data);
+  else snprintf(folder, sizeof folder, "%s/.local/share/sg50AdminDll", home ? home : "/tmp");
+  if (makeFolder) make_dirs(folder);
+  snprintf(buf, n, "%s/state", folder);
+}
+
+static void load_state(void)
+{
+  char path[PATH + 8], magic[8];
+  state_file(path, sizeof path, 0);
+  FILE *f = fopen(path, "rb");
+  if (!f) return;
+  int ok = fread(magic, sizeof magic, 1, f) == 1 && !memcmp(magic, stateMagic, sizeof magic)
+    && fread(&settings, sizeof settings, 1, f) == 1 && fread(&nextCompanyId, sizeof nextCompanyId, 1, f) == 1
+    && fread(&nCompanies, sizeof nCompanies, 1, f) == 1 && nCompanies >= 0 && nCompanies <= MAX_ROWS
+    && fread(companies, sizeof(company), nCompanies, f) == (size_t) nCompanies
+    && fread(&nLocations, sizeof nLocations, 1, f) == 1 && nLocations >= 0 && nLocations <= 16
+    && fread(locations, PATH, nLocations, f) == (size_t) nLocations;
+  if (!ok) nCompanies = nLocations = 0;
+  fclose(f);
+}
+
+/* Written to a file of this process's own, then put in place, so a reader never sees half. */
+static void save_state(void)
+{
+  char path[PATH + 8], temp[PATH + 32];
+  state_file(path, sizeof path, 1);
+  snprintf(temp, sizeof temp, "%s.%d", path, (int) getpid());
+  FILE *f = fopen(temp, "wb");
+  if (!f) return;
+  fwrite(stateMagic, sizeof stateMagic, 1, f);
+  fwrite(&settings, sizeof settings, 1, f);
+  fwrite(&nextCompanyId, sizeof nextCompanyId, 1, f);
+  fwrite(&nCompanies, sizeof nCompanies, 1, f);
+  fwrite(companies, sizeof(company), nCompanies, f);
+  fwrite(&nLocations, sizeof nLocations, 1, f);
+  fwrite(locations, PATH, nLocations, f);
+  if (fclose(f) == 0) rename(temp, path);
+  else unlink(temp);
 }
 
 static connection *slot(int id)
@@ -348,8 +444,8 @@ static int cell(int table, void *row, int column, char *text, size_t n, double *
     case C_COMPANY_ID: return NUM(c ? c->id : 0);
     case C_SNAPSHOT_ID: return NUM(0);
     case C_DATA_VERSION: return STR("");
-    case C_ONE_DRIVE_BACKUP_STATUS: case C_BACKUP_STATUS: return STR(one_drive_status_text(0));
-    case C_BACKUP_SOURCE: case C_SOURCE_PATH: return STR(c ? c->path : "");
+    case C_ONE_DRIVE_BACKUP_STATUS: case C_BACKUP_STATUS: return STR(one_drive_status_text(c && c->oneDrive));
+    case C_BACKUP_SOURCE: case C_SOURCE_PATH: snprintf(text, n, "%s\\", c ? c->path : ""); return 1;
     }
   } else if (table == T_COMPANY) {
     company *c = row;
@@ -538,7 +634,7 @@ EXPORT int AdminQueryData(void *callback, const char *type, uint32_t startId, ui
     } else if (table == T_BACKUP) {
       backup *b = rows[i]; company *c = company_named(b->company);
       ((query_cb) callback)(type, b->id, c ? c->id : 0, "", "", b->time, b->company, c ? c->backupEnabled : 0,
-        b->path, c ? c->path : "", 0, b->size, 0, 0, 0, "", 0, 0, c ? c->oneDrive : 0, 0, c ? c->priority : 0, "",
+        b->path, c ? c->path : "", 0, b->size, 0, 0, 0, "", 0, 0, c ? c->oneDrive : 0, c && c->oneDrive, c ? c->priority : 0, "",
         0, 0, 0, 0, 0);
     } else if (table == T_COMPANY) {
       company *c = rows[i];
@@ -591,7 +687,7 @@ EXPORT int AdminDeleteDataFlush(const char *type, int idsSelected)
     if (table == T_COMPANY && !drop) companies[kept++] = companies[i];
     if (table == T_EMAIL && !drop) emails[kept++] = emails[i];
   }
-  if (table == T_COMPANY) nCompanies = kept;
+  if (table == T_COMPANY) { nCompanies = kept; save_state(); }
   if (table == T_EMAIL) nEmails = kept;
   return R_SUCCESS;
 }
@@ -608,6 +704,7 @@ static int flush_company_flag(int oneDrive)
       }
     if (!found) return R_NOT_FOUND;
   }
+  save_state();
   return R_SUCCESS;
 }
 
@@ -647,6 +744,7 @@ static int set_settings(uint32_t scheduledTasks, int dailyEnabled, const char *d
   if (mainLocation) copy(settings.mainLocation, mainLocation, sizeof settings.mainLocation);
   if (subfolder) copy(settings.subfolder, subfolder, sizeof settings.subfolder);
   settings.emailEnabled = emailEnabled;
+  save_state();
   return R_SUCCESS;
 }
 
@@ -810,12 +908,11 @@ EXPORT int AdminCreateBackupLocation(const char *location)
   NEED_CONNECTION(R_NOT_CONNECTED);
   char path[PATH];
   copy(path, location, sizeof path);
-  for (char *p = path + 1; *p; p++)
-    if (*p == '/') { *p = 0; mkdir(path, 0777); *p = '/'; }
-  if (!*path || (mkdir(path, 0777) != 0 && errno != EEXIST)) return R_ACCESS_DENIED;
+  if (!make_dirs(path)) return R_ACCESS_DENIED;
   for (int i = 0; i < nLocations; i++)
     if (!strcmp(locations[i], path)) return R_SUCCESS;
   if (nLocations < 16) copy(locations[nLocations++], path, PATH);
+  save_state();
   return R_SUCCESS;
 }
 
@@ -1023,6 +1120,7 @@ EXPORT int BecomeMainSite(const char *dataPath, int priorityLevel)
     copy(c->name, name, sizeof c->name);
   }
   c->priority = priorityLevel;
+  save_state();
   return 1;
 }
 
@@ -1042,6 +1140,7 @@ static int unlink_company(const char *dataPath)
   company *c = company_at(dataPath);
   if (!c) return R_NOT_FOUND;
   c->oneDrive = 0;
+  save_state();
   return R_SUCCESS;
 }
 

@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using Sage.Accounts.Data.Exchange.Adapter;
+using Sage.Accounts.Data.Exchange.Adapter.Legacy;
 using Sage.Accounts.Data.Exchange.Adapter.Tests;
 using Sage.Accounts.Data.Exchange.Launcher;
 using Sage.Data.Exchange.Engine;
@@ -14,14 +15,15 @@ using Sage.Data.Exchange.GraphExcelAPI;
 using Sage.Data.Exchange.Model;
 using Sage.Data.Exchange.Sdi;
 using Sdi.StandIn;
+using teldaLix;
 using Xunit;
 
 namespace Sage.Accounts.Data.Exchange.Launcher.Tests
 {
     /// <summary>
     /// The launchers as the accounts program calls them: each call starts SydeMex, which loads the
-    /// adapters from beside it and works against an SDI stand-in, with the engine's store in a
-    /// folder of its own.
+    /// adapters from beside it and works against an SDI stand-in, with the engine's store and the
+    /// data service stand-in's state in a folder of its own.
     /// </summary>
     public class LauncherTests : IDisposable
     {
@@ -41,6 +43,7 @@ namespace Sage.Accounts.Data.Exchange.Launcher.Tests
             _server.Start();
 
             EngineLauncher.DataFolder = _folder;
+            Environment.SetEnvironmentVariable("SG50ADMIN_STANDIN_FOLDER", Path.Combine(_folder, "data-service"));
             new AppAdapterLauncher().Initialise();
             EngineLauncher.SetConnectivityAdapterConfig(SdiConnectivityAdapter.AdapterId, new SdiConfig { ServiceRoot = _server.Root });
         }
@@ -109,11 +112,25 @@ namespace Sage.Accounts.Data.Exchange.Launcher.Tests
         }
 
         [Fact]
-        public void AnAdapterThatIsNotInstalledIsRefused()
+        public void TheVersion23OfficeAdapterKeepsItsConfigAndSyncsButTakesNoBackups()
         {
-            var error = Assert.Throws<EngineException>(() => new LegacyAppAdapterLauncher(28).GetAppAdapterConfig());
+            using (var company = new TestCompany())
+            {
+                company.Execute("INSERT INTO company (NAME, FINANCIAL_YEAR, START_MONTH) VALUES (?, ?, ?)", "Test Company", 2024, 4);
+                var legacy = new LegacyAppAdapterLauncher(23);
+                legacy.SetAppAdapterConfig(new LegacyConfig { DataSources = new[] { new LegacyDataSource { Identifier = Dataset, Name = "Test Company", DSN = company.Dsn, Path = company.Folder, DataSyncConnectivityAdapter = GraphExcelConnectivityAdapter.AdapterId } } });
+                new OfficeAdapterLauncher().SetConnectivityAdapterConfig(new Sage.Core.Microsoft.Graph.Entities.Config { TenantName = "contoso", TokenCache = "cache" });
+                const string adapter = "Sage.Accounts.Office.Adapter.AppAdapter";
 
-            Assert.Equal("AdapterNotFound", error.ApplicationCode);
+                Assert.Equal(company.Dsn, legacy.GetAppAdapterConfig().DataSources.Single().DSN);
+                EngineLauncher.RunDataSync(adapter, GraphExcelConnectivityAdapter.AdapterId, Dataset, null);
+                var refused = Assert.Throws<EngineException>(() => EngineLauncher.RunBackup(adapter, GraphExcelConnectivityAdapter.AdapterId, Dataset, null));
+
+                var drive = Path.Combine(_folder, GraphExcelConnectivityAdapter.AdapterId, "Drive", Dataset);
+                var tables = Directory.GetFiles(drive, "*.json", SearchOption.AllDirectories).Select(f => JObject.Parse(File.ReadAllText(f)));
+                Assert.Equal("Test Company", (string)tables.Select(t => t["companyRaw"]).Single(t => t != null).Single()["name"]);
+                Assert.Equal("AdapterNotConfigured", refused.ApplicationCode);
+            }
         }
 
         [Fact]
@@ -145,16 +162,22 @@ namespace Sage.Accounts.Data.Exchange.Launcher.Tests
         {
             using (var company = new TestCompany())
             {
+                company.Execute("INSERT INTO company (NAME, FINANCIAL_YEAR, START_MONTH) VALUES (?, ?, ?)", "Test Company", 2024, 4);
                 company.Execute("INSERT INTO department (NAME, NUMBER, REFERENCE) VALUES (?, ?, ?)", "Sales", 1, "D1");
+                company.Execute("INSERT INTO nominal_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "4000", "Sales Type A");
                 var launcher = new SdiAdapterLauncher();
                 launcher.SetAppAdapterConfig(SdiCompany(company.Dsn, company.Folder));
 
                 launcher.RunSync(Dataset, "virtualcfo");
+                launcher.RunSync(Dataset, "comp-nominalv1");
 
                 var uploads = Control("GET", "uploads");
-                Assert.All(uploads, u => Assert.Equal("virtualcfo", (string)u["domain"]));
-                var departments = JArray.Parse((string)uploads.Single(u => (string)u["scope"] == "departments")["content"]);
-                Assert.Equal("Sales", (string)departments.Single()["name"]);
+                Func<string, string, JArray> content = (domain, scope) => JArray.Parse((string)uploads.Single(u => (string)u["domain"] == domain && (string)u["scope"] == scope)["content"]);
+                Assert.Equal(new[] { "comp-nominalv1", "virtualcfo" }, uploads.Select(u => (string)u["domain"]).Distinct().OrderBy(d => d));
+                Assert.Equal("Sales", (string)content("virtualcfo", "departments").Single()["name"]);
+                Assert.Equal("2024", (string)content("virtualcfo", "financialsettings").Single()["financialYear"]);
+                Assert.Equal("4000", (string)content("virtualcfo", "nominalaccounts").Single()["nominalCode"]);
+                Assert.Equal("4000", (string)content("comp-nominalv1", "nominalaccounts").Single()["nominalCode"]);
                 Assert.True(launcher.GetJobStatusState(Dataset, AdapterJobType.DataSync).LastRunSucceeded);
             }
         }
@@ -178,6 +201,7 @@ namespace Sage.Accounts.Data.Exchange.Launcher.Tests
         {
             using (var company = new TestCompany())
             {
+                company.Execute("INSERT INTO company (NAME, FINANCIAL_YEAR, START_MONTH) VALUES (?, ?, ?)", "Test Company", 2024, 4);
                 company.Execute("INSERT INTO sales_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "C1", "Acme");
                 var invoice = Path.Combine(company.Folder, "INV1.pdf");
                 File.WriteAllText(invoice, "invoice");
@@ -197,14 +221,46 @@ namespace Sage.Accounts.Data.Exchange.Launcher.Tests
                 launcher.AddFilesToQueue(Dataset, new[] { new FileUploadItem("F1", Dataset, invoice, "Invoices", "INV1.pdf", null, FileUploadConflictMode.Replace) });
                 launcher.RunSync(Dataset);
                 launcher.RunBackup(Dataset);
+                Assert.False(launcher.GetJobStatusState(Dataset, AdapterJobType.Backup).LastRunSucceeded);
+                var backupFile = TakeDataServiceBackup(company.Folder);
+                launcher.RunBackup(Dataset);
 
                 var drive = Path.Combine(_folder, GraphExcelConnectivityAdapter.AdapterId, "Drive", Dataset);
                 var rows = Directory.GetFiles(drive, "*.json", SearchOption.AllDirectories).SelectMany(f => JObject.Parse(File.ReadAllText(f)).PropertyValues().SelectMany(table => table));
                 Assert.Contains(rows, row => (string)row["name"] == "Acme");
                 Assert.Equal("invoice", File.ReadAllText(Path.Combine(drive, "Invoices", "INV1.pdf")));
                 Assert.Empty(EngineStore.GetQueuedFiles("Sage.Accounts.Data.Exchange.Adapter.AppAdapter.V28", Dataset));
-                Assert.Single(launcher.ListBackup(Dataset));
+                var backup = launcher.ListBackup(Dataset).Last();
+                Assert.True(backup.Succeeded);
+                Assert.Equal(backupFile, backup.Files.Single());
+                Assert.Equal(backupFile, launcher.GetBackup(Dataset, backup.Date));
+                Assert.True(launcher.GetJobStatusState(Dataset, AdapterJobType.Backup).LastRunSucceeded);
             }
+        }
+
+        /// <summary>
+        /// What the data service holds for a company that backs up to OneDrive: the company, the
+        /// backup location and one backup in it, not uploaded yet.
+        /// </summary>
+        private string TakeDataServiceBackup(string companyPath)
+        {
+            var admin = new AdminClient();
+            admin.Connect("localhost", "tests", ClientType.UnitTests);
+            admin.BecomeMainSite(companyPath, 1);
+            var settings = new Settings();
+            admin.GetSettings(ref settings);
+            settings.MainBackupLocation = Path.Combine(_folder, "backups");
+            admin.SetSettings(settings);
+            var companies = new System.Collections.Generic.List<Company>();
+            uint count = 0;
+            admin.QueryData(0, 10, ref companies, ref count, null, null);
+            admin.SetOneDriveBackupEnabled(companies.Select(c => { c.IsOneDriveBackupEnabled = true; return c; }).ToList());
+            admin.Disconnect();
+
+            var file = Path.Combine(settings.MainBackupLocation, Path.GetFileName(companyPath), "company.001");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllText(file, "backup");
+            return file;
         }
     }
 }

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using teldaLix;
 using Xunit;
 
@@ -6,10 +8,16 @@ namespace teldaLix.Tests
 {
     /// <summary>
     /// Runs the clients against the stand-in admin library (stubs/sg50AdminDll). Its state is
-    /// process-wide, so the tests share one class and run one after another.
+    /// process-wide, so the tests share one class and run one after another; what it keeps for
+    /// every process goes to a folder of the tests' own.
     /// </summary>
     public class AdminClientTests
     {
+        static AdminClientTests()
+        {
+            Environment.SetEnvironmentVariable("SG50ADMIN_STANDIN_FOLDER", Path.Combine(Path.GetTempPath(), "admin-tests-" + Guid.NewGuid().ToString("N")));
+        }
+
         [Fact]
         public void ConnectsAndDisconnects()
         {

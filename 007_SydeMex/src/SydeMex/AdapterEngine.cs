@@ -233,6 +233,10 @@ namespace SydeMex
         {
             GetDataSyncService(appAdapter, out IDataset dataset);
             IBackupAppService backupService = appAdapter.GetService<IBackupAppService>();
+            if (backupService == null)
+            {
+                throw new ApplicationCodeException(string.Format(Resources.AdapterNotConfigured, _options.AppAdapter, _options.Dataset), nameof(Resources.AdapterNotConfigured));
+            }
             PersistentScheduledTaskState state = new PersistentScheduledTaskState { LastRunStart = DateTime.UtcNow };
             BackupStatus backup = new BackupStatus { Date = state.LastRunStart.Value };
             try
@@ -241,7 +245,7 @@ namespace SydeMex
                 backup.Succeeded = run.Run(new TraceProgress(), out string notificationText);
                 backup.Message = notificationText;
                 backup.Files.AddRange(run.FilesList);
-                state.LastRunSucceeded = true;
+                state.LastRunSucceeded = backup.Succeeded;
             }
             catch (Exception e)
             {
