@@ -1,9 +1,14 @@
 // Stand-in for the SDO engine itself (the COM server "SDOEngine.NN", which Mono cannot create).
-// It keeps each company's records in memory, keyed by the company's data path, so that the app
-// adapters' verbs post through it; the adapters take it through SdoConnectionManager.SetEngine.
-// A company is opened when its data path names an existing folder.
+// It opens a company at its data path from the company database there (the SQLite file that the
+// company's ODBC data source names, reached through the same SQLite3 ODBC driver): customers,
+// suppliers and nominal accounts are found in their tables, and what the app adapters' verbs post
+// (transaction headers and splits, customer and supplier records, the contact on an account's own
+// address, allocations) is written back to those tables. Other records (document links, further
+// addresses) are kept in memory for the process. SydeMex hands it to the adapters through their
+// own SdoConnectionManager.SetEngine.
 using System;
 using System.Collections.Generic;
+using System.Data.Odbc;
 using System.IO;
 using System.Linq;
 
@@ -24,16 +29,19 @@ namespace Sage.Accounts.SdoInterfaces
         }
 
         /// <summary>
-        /// The records of the company at a data path, made empty on first use.
+        /// The company at a data path, read from the database file there; null when there is none.
         /// </summary>
         public SdoCompany GetCompany(string dataPath)
         {
+            string database = string.IsNullOrEmpty(dataPath) || !Directory.Exists(dataPath) ? null : Directory.GetFiles(dataPath, "*.db").FirstOrDefault();
+            if (database == null)
+                return null;
             lock (_companies)
             {
                 SdoCompany company;
                 if (!_companies.TryGetValue(Path.GetFullPath(dataPath), out company))
                 {
-                    company = new SdoCompany();
+                    company = new SdoCompany("Driver=SQLite3;Database=" + database);
                     _companies[Path.GetFullPath(dataPath)] = company;
                 }
                 return company;
@@ -61,12 +69,43 @@ namespace Sage.Accounts.SdoInterfaces
     }
 
     /// <summary>
-    /// One company's tables: rows of field values by table name (SalesRecord, PurchaseRecord,
-    /// HeaderData, SplitData, DocumentLink, CurrencyData, AccountStatusData...).
+    /// One company's tables: rows of field values by SDO table name (SalesRecord, PurchaseRecord,
+    /// NominalRecord, HeaderData, SplitData, DocumentLink, CustomerAddress...). The tables the
+    /// company database holds are read from it on first use after a connect, and written back.
     /// </summary>
     public class SdoCompany
     {
+        // SDO table: the company database's table and its key column.
+        private static readonly Dictionary<string, string[]> CompanyTables = new Dictionary<string, string[]>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "SalesRecord", new[] { "sales_ledger", "ACCOUNT_REF" } },
+            { "PurchaseRecord", new[] { "purchase_ledger", "ACCOUNT_REF" } },
+            { "NominalRecord", new[] { "nominal_ledger", "ACCOUNT_REF" } },
+            { "HeaderData", new[] { "audit_header", "HEADER_NUMBER" } },
+            { "SplitData", new[] { "audit_split", "SPLIT_NUMBER" } },
+            { "Usage", new[] { "audit_usage", "USAGE_NUMBER" } },
+        };
+
+        // The codes the company tables hold for the transaction types.
+        private static readonly Dictionary<TransactionTypes, string> TypeCodes = new Dictionary<TransactionTypes, string>
+        {
+            { TransactionTypes.tixtSALESINVOICE, "SI" }, { TransactionTypes.tixtSALESCREDIT, "SC" },
+            { TransactionTypes.tixtSALESRECEIPT, "SR" }, { TransactionTypes.tixtSALESRECEIPTONACCOUNT, "SA" },
+            { TransactionTypes.tixtPURCHASEINVOICE, "PI" }, { TransactionTypes.tixtPURCHASECREDIT, "PC" },
+            { TransactionTypes.tixtPURCHASEPAYMENT, "PP" }, { TransactionTypes.tixtPURCHASEPAYMENTONACCOUNT, "PA" },
+            { TransactionTypes.tixtBANKPAYMENT, "BP" }, { TransactionTypes.tixtBANKRECEIPT, "BR" },
+            { TransactionTypes.tixtCASHPAYMENT, "CP" }, { TransactionTypes.tixtCASHRECEIPT, "CR" },
+            { TransactionTypes.tixtCREDITCARDPAYMENT, "VP" }, { TransactionTypes.tixtCREDITCARDRECEIPT, "VR" },
+        };
+
+        private readonly string _connectionString;
         private readonly Dictionary<string, List<Dictionary<string, object>>> _tables = new Dictionary<string, List<Dictionary<string, object>>>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, HashSet<string>> _columns = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
+
+        public SdoCompany(string connectionString)
+        {
+            _connectionString = connectionString;
+        }
 
         public List<Dictionary<string, object>> Table(string name)
         {
@@ -76,6 +115,9 @@ namespace Sage.Accounts.SdoInterfaces
                 if (!_tables.TryGetValue(name, out rows))
                 {
                     rows = new List<Dictionary<string, object>>();
+                    string[] mapping;
+                    if (CompanyTables.TryGetValue(name, out mapping))
+                        Load(mapping[0], rows);
                     _tables[name] = rows;
                 }
                 return rows;
@@ -83,15 +125,86 @@ namespace Sage.Accounts.SdoInterfaces
         }
 
         /// <summary>
-        /// Adds a row, e.g. Add("SalesRecord", "ACCOUNT_REF", "ABC001", "NAME", "ABC Ltd").
+        /// A connect reads the company database's tables again on their next use.
         /// </summary>
-        public Dictionary<string, object> Add(string table, params object[] fieldsAndValues)
+        internal void Reopen()
         {
-            var row = NewRow();
-            for (int i = 0; i + 1 < fieldsAndValues.Length; i += 2)
-                row[(string)fieldsAndValues[i]] = fieldsAndValues[i + 1];
-            Table(table).Add(row);
-            return row;
+            lock (_tables)
+            {
+                foreach (var name in CompanyTables.Keys)
+                    _tables.Remove(name);
+            }
+        }
+
+        private void Load(string table, List<Dictionary<string, object>> rows)
+        {
+            using (var connection = new OdbcConnection(_connectionString))
+            using (var command = new OdbcCommand("SELECT * FROM " + table, connection))
+            {
+                connection.Open();
+                using (var reader = command.ExecuteReader())
+                {
+                    var names = Enumerable.Range(0, reader.FieldCount).Select(reader.GetName).ToList();
+                    _columns[table] = new HashSet<string>(names, StringComparer.OrdinalIgnoreCase);
+                    while (reader.Read())
+                    {
+                        var row = NewRow();
+                        for (int i = 0; i < names.Count; i++)
+                            row[names[i]] = reader.IsDBNull(i) ? null : reader.GetValue(i);
+                        rows.Add(row);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Writes a row of a table the company database holds: a new row is inserted, another one
+        /// updated by its key. Only the columns the table has are written, and the row's
+        /// modification date is set.
+        /// </summary>
+        internal void Save(string name, Dictionary<string, object> row, bool isNew)
+        {
+            string[] mapping;
+            if (!CompanyTables.TryGetValue(name, out mapping))
+                return;
+            Table(name);
+            var columns = _columns[mapping[0]];
+            if (columns.Contains("RECORD_MODIFY_DATE"))
+                row["RECORD_MODIFY_DATE"] = DateTime.Now;
+            var names = row.Keys.Where(columns.Contains).ToList();
+            var sql = isNew
+                ? $"INSERT INTO {mapping[0]} ({string.Join(", ", names)}) VALUES ({string.Join(", ", names.Select(n => "?"))})"
+                : $"UPDATE {mapping[0]} SET {string.Join(", ", names.Select(n => n + " = ?"))} WHERE {mapping[1]} = ?";
+
+            Execute(sql, names.Select(n => row[n]).Concat(isNew ? new object[0] : new[] { row[mapping[1]] }));
+        }
+
+        internal void Delete(string name, Dictionary<string, object> row)
+        {
+            string[] mapping;
+            if (CompanyTables.TryGetValue(name, out mapping))
+                Execute($"DELETE FROM {mapping[0]} WHERE {mapping[1]} = ?", new[] { row[mapping[1]] });
+        }
+
+        private void Execute(string sql, IEnumerable<object> values)
+        {
+            using (var connection = new OdbcConnection(_connectionString))
+            using (var command = new OdbcCommand(sql, connection))
+            {
+                foreach (var value in values)
+                    command.Parameters.AddWithValue("p" + command.Parameters.Count, ToColumnValue(value));
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        private static object ToColumnValue(object value)
+        {
+            if (value is TransactionTypes)
+                return TypeCodes[(TransactionTypes)value];
+            if (value is Enum || value is bool)
+                return Convert.ToInt32(value);
+            return value ?? DBNull.Value;
         }
 
         internal static Dictionary<string, object> NewRow()
@@ -116,9 +229,10 @@ namespace Sage.Accounts.SdoInterfaces
 
         public bool Connect(string dataPath, string username, string password, string unique)
         {
-            if (string.IsNullOrEmpty(dataPath) || !Directory.Exists(dataPath))
-                return _engine.Fail(ErrorCode.ERROR_NOT_CONNECTED, $"Company data not found at {dataPath}");
             Company = _engine.GetCompany(dataPath);
+            if (Company == null)
+                return _engine.Fail(ErrorCode.ERROR_NOT_CONNECTED, $"Company data not found at {dataPath}");
+            Company.Reopen();
             _engine.Succeed();
             return true;
         }
@@ -263,6 +377,7 @@ namespace Sage.Accounts.SdoInterfaces
                 if (KeyField != null && Rows.Any(r => SameValue(r, KeyField, key)))
                     return Workspace.Engine.Fail(ErrorCode.ERROR_DUPLICATE_RECORD, $"{TableName} {key} already exists");
                 _current = new Dictionary<string, object>(_buffer, StringComparer.OrdinalIgnoreCase);
+                Workspace.Company.Save(TableName, _current, true);
                 Rows.Add(_current);
                 _adding = false;
             }
@@ -272,6 +387,7 @@ namespace Sage.Accounts.SdoInterfaces
                     return Workspace.Engine.Fail(ErrorCode.ERROR_RECORD_NOT_FOUND, $"No {TableName} record is selected");
                 foreach (var pair in _buffer)
                     _current[pair.Key] = pair.Value;
+                Workspace.Company.Save(TableName, _current, false);
             }
             Workspace.Engine.Succeed();
             return true;
@@ -297,21 +413,36 @@ namespace Sage.Accounts.SdoInterfaces
         {
             if (_current == null || !Rows.Remove(_current))
                 return Workspace.Engine.Fail(ErrorCode.ERROR_RECORD_NOT_FOUND, $"No {TableName} record is selected");
+            Workspace.Company.Delete(TableName, _current);
             _current = null;
             return true;
         }
 
+        /// <summary>
+        /// The row a record number names: its position, or for headers and splits their number.
+        /// </summary>
+        private Dictionary<string, object> Numbered(int recordNumber)
+        {
+            if (NumberedByKey)
+                return Rows.FirstOrDefault(r => SameValue(r, KeyField, recordNumber));
+            return recordNumber >= 1 && recordNumber <= Rows.Count ? Rows[recordNumber - 1] : null;
+        }
+
+        protected virtual bool NumberedByKey { get { return false; } }
+
         public bool Read(int recordNumber)
         {
-            return Select(recordNumber >= 1 && recordNumber <= Rows.Count ? Rows[recordNumber - 1] : null);
+            return Select(Numbered(recordNumber));
         }
 
         public bool Write(int recordNumber)
         {
-            if (recordNumber < 1 || recordNumber > Rows.Count)
+            var row = Numbered(recordNumber);
+            if (row == null)
                 return Workspace.Engine.Fail(ErrorCode.ERROR_RECORD_NOT_FOUND, $"{TableName} record {recordNumber} not found");
             foreach (var pair in _buffer)
-                Rows[recordNumber - 1][pair.Key] = pair.Value;
+                row[pair.Key] = pair.Value;
+            Workspace.Company.Save(TableName, row, false);
             return true;
         }
 
@@ -333,6 +464,8 @@ namespace Sage.Accounts.SdoInterfaces
 
         public int RecordNumber()
         {
+            if (_current != null && NumberedByKey)
+                return Convert.ToInt32(Value(_current, KeyField));
             return _current == null ? 0 : Rows.IndexOf(_current) + 1;
         }
 
@@ -362,8 +495,18 @@ namespace Sage.Accounts.SdoInterfaces
     internal class PurchaseRecord : SdoRecord, IPurchaseRecord { public PurchaseRecord(SdoWorkspace w, string t, string k) : base(w, t, k) { } }
     internal class InvoiceRecord : SdoRecord, IInvoiceRecord { public InvoiceRecord(SdoWorkspace w, string t, string k) : base(w, t, k) { } }
     internal class PopRecord : SdoRecord, IPopRecord { public PopRecord(SdoWorkspace w, string t, string k) : base(w, t, k) { } }
-    internal class HeaderData : SdoRecord, IHeaderData { public HeaderData(SdoWorkspace w, string t, string k) : base(w, t, k) { } }
-    internal class SplitData : SdoRecord, ISplitData { public SplitData(SdoWorkspace w, string t, string k) : base(w, t, k) { } }
+    internal class HeaderData : SdoRecord, IHeaderData
+    {
+        public HeaderData(SdoWorkspace w, string t, string k) : base(w, t, k) { }
+        protected override bool NumberedByKey { get { return true; } }
+    }
+
+    internal class SplitData : SdoRecord, ISplitData
+    {
+        public SplitData(SdoWorkspace w, string t, string k) : base(w, t, k) { }
+        protected override bool NumberedByKey { get { return true; } }
+    }
+
     internal class CurrencyData : SdoRecord, ICurrencyData { public CurrencyData(SdoWorkspace w, string t, string k) : base(w, t, k) { } }
     internal class AccountStatusData : SdoRecord, IAccountStatusData { public AccountStatusData(SdoWorkspace w, string t, string k) : base(w, t, k) { } }
 
@@ -418,23 +561,28 @@ namespace Sage.Accounts.SdoInterfaces
             var company = _workspace.Company;
             var headers = company.Table("HeaderData");
             var splits = company.Table("SplitData");
-            PostingNumber = headers.Count + 1;
+            PostingNumber = NextNumber(headers, "HEADER_NUMBER");
+            int firstSplit = NextNumber(splits, "SPLIT_NUMBER");
 
             var header = new Dictionary<string, object>(_header.Buffer, StringComparer.OrdinalIgnoreCase);
             header["HEADER_NUMBER"] = PostingNumber;
-            header["FIRST_SPLIT"] = splits.Count + 1;
+            header["FIRST_SPLIT"] = firstSplit;
             header["DELETED_FLAG"] = 0;
+            company.Save("HeaderData", header, true);
             headers.Add(header);
 
             foreach (var split in _splits)
             {
                 var row = new Dictionary<string, object>(split.Buffer, StringComparer.OrdinalIgnoreCase);
-                row["SPLIT_NUMBER"] = splits.Count + 1;
-                row["TRAN_NUMBER"] = splits.Count + 1;
+                row["SPLIT_NUMBER"] = firstSplit;
+                row["TRAN_NUMBER"] = firstSplit++;
                 row["HEADER_NUMBER"] = PostingNumber;
                 row["TYPE"] = SdoRecord.Value(header, "TYPE");
-                if (!row.ContainsKey("ACCOUNT_REF"))
-                    row["ACCOUNT_REF"] = SdoRecord.Value(header, "ACCOUNT_REF");
+                row["DELETED_FLAG"] = 0;
+                foreach (var field in new[] { "ACCOUNT_REF", "BANK_CODE" })
+                    if (!row.ContainsKey(field) && header.ContainsKey(field))
+                        row[field] = SdoRecord.Value(header, field);
+                company.Save("SplitData", row, true);
                 splits.Add(row);
             }
             _workspace.Engine.Succeed();
@@ -448,17 +596,32 @@ namespace Sage.Accounts.SdoInterfaces
             var second = splits.FirstOrDefault(s => SdoRecord.SameValue(s, "SPLIT_NUMBER", secondSplitNumber));
             if (first == null || second == null)
                 return _workspace.Engine.Fail(ErrorCode.ERROR_RECORD_NOT_FOUND, "Split not found");
-            _workspace.Company.Table("Usage").Add(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
+            var usages = _workspace.Company.Table("Usage");
+            var usage = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
             {
-                { "SPLIT_NUMBER", firstSplitNumber }, { "SPLIT_CROSSREF", secondSplitNumber }, { "AMOUNT", amount }, { "DATE", date }
-            });
+                { "USAGE_NUMBER", NextNumber(usages, "USAGE_NUMBER") }, { "SPLIT_NUMBER", firstSplitNumber }, { "SPLIT_CROSSREF", secondSplitNumber }, { "AMOUNT", amount }, { "DATE", date }
+            };
+            _workspace.Company.Save("Usage", usage, true);
+            usages.Add(usage);
             return true;
+        }
+
+        private static int NextNumber(List<Dictionary<string, object>> rows, string field)
+        {
+            return rows.Select(r => Convert.ToInt32(SdoRecord.Value(r, field) ?? 0)).DefaultIfEmpty(0).Max() + 1;
         }
 
         private string Check()
         {
             if (_splits.Count == 0)
                 return "A transaction needs at least one split";
+            var nominalAccounts = _workspace.Company.Table("NominalRecord");
+            foreach (var split in _splits)
+            {
+                var nominalCode = SdoRecord.Value(split.Buffer, "NOMINAL_CODE");
+                if (!nominalAccounts.Any(r => SdoRecord.SameValue(r, "ACCOUNT_REF", nominalCode)))
+                    return $"Nominal code {nominalCode} does not exist";
+            }
             object typeValue = SdoRecord.Value(_header.Buffer, "TYPE");
             if (typeValue == null)
                 return "The transaction type is missing";
@@ -563,20 +726,24 @@ namespace Sage.Accounts.SdoInterfaces
     }
 
     /// <summary>
-    /// One of a trader's addresses, by account and position (1 upwards). The contact verbs set
-    /// its ContactName, Email, Telephone and PostCode by name.
+    /// One of a trader's addresses, by account and position (1 upwards). The first is the
+    /// account's own (registered) address, held on its customer or supplier record; the contact
+    /// verbs set its ContactName, Email, Telephone and PostCode by name.
     /// </summary>
     internal class TraderAddress : ICustomerAddress, ISupplierAddress
     {
         private readonly SdoWorkspace _workspace;
         private readonly string _table;
+        private readonly string _ledger;
         private Dictionary<string, object> _row = SdoCompany.NewRow();
         private bool _loaded;
+        private bool _onLedger;
 
         public TraderAddress(SdoWorkspace workspace, string table)
         {
             _workspace = workspace;
             _table = table;
+            _ledger = table == "CustomerAddress" ? "SalesRecord" : "PurchaseRecord";
             Fields = new SdoFields(() => _row);
         }
 
@@ -586,6 +753,13 @@ namespace Sage.Accounts.SdoInterfaces
         {
             var account = accountRef;
             var position = Convert.ToInt32(index);
+            var record = _workspace.Company.Table(_ledger).FirstOrDefault(r => SdoRecord.SameValue(r, "ACCOUNT_REF", account));
+            _onLedger = position == 1 && record != null;
+            if (_onLedger)
+            {
+                _row = record;
+                return _loaded = true;
+            }
             var row = _workspace.Company.Table(_table).FirstOrDefault(r => SdoRecord.SameValue(r, "ACCOUNT_REF", account) && SdoRecord.SameValue(r, "INDEX", position));
             _loaded = row != null;
             _row = row ?? SdoCompany.NewRow();
@@ -596,7 +770,7 @@ namespace Sage.Accounts.SdoInterfaces
 
         public AddressTypes AddressType
         {
-            get { var v = SdoRecord.Value(_row, "ADDRESS_TYPE"); return v == null ? AddressTypes.Standard : (AddressTypes)Convert.ToInt32(v); }
+            get { var v = SdoRecord.Value(_row, "ADDRESS_TYPE"); return v == null ? (_onLedger ? AddressTypes.Registered : AddressTypes.Standard) : (AddressTypes)Convert.ToInt32(v); }
             set { _row["ADDRESS_TYPE"] = (int)value; }
         }
 
@@ -605,11 +779,13 @@ namespace Sage.Accounts.SdoInterfaces
         public string ContactName { get { return (string)SdoRecord.Value(_row, "CONTACT_NAME"); } set { _row["CONTACT_NAME"] = value; } }
         public string Email { get { return (string)SdoRecord.Value(_row, "E_MAIL"); } set { _row["E_MAIL"] = value; } }
         public string Telephone { get { return (string)SdoRecord.Value(_row, "TELEPHONE"); } set { _row["TELEPHONE"] = value; } }
-        public string PostCode { get { return (string)SdoRecord.Value(_row, "POST_CODE"); } set { _row["POST_CODE"] = value; } }
+        public string PostCode { get { return (string)SdoRecord.Value(_row, "ADDRESS_5"); } set { _row["ADDRESS_5"] = value; } }
 
         public bool Update()
         {
-            if (!_loaded)
+            if (_onLedger)
+                _workspace.Company.Save(_ledger, _row, false);
+            else if (!_loaded)
             {
                 _workspace.Company.Table(_table).Add(_row);
                 _loaded = true;
@@ -644,7 +820,12 @@ namespace Sage.Accounts.SdoInterfaces
 
         public int Count
         {
-            get { return _workspace.Company.Table(_table).Count(r => _accountRef == null || SdoRecord.SameValue(r, "ACCOUNT_REF", _accountRef)); }
+            get
+            {
+                string ledger = _table == "CustomerAddress" ? "SalesRecord" : "PurchaseRecord";
+                return _workspace.Company.Table(ledger).Count(r => SdoRecord.SameValue(r, "ACCOUNT_REF", _accountRef))
+                    + _workspace.Company.Table(_table).Count(r => SdoRecord.SameValue(r, "ACCOUNT_REF", _accountRef));
+            }
         }
     }
 }

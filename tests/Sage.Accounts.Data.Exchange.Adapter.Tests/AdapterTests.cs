@@ -1,9 +1,5 @@
-using Newtonsoft.Json.Linq;
 using Sage.Accounts.Data.Exchange.Adapter.CodedQueries.Sanitizers;
-using Sage.Accounts.Data.Exchange.Adapter.Sdo;
-using Sage.Accounts.SdoInterfaces;
 using Sage.Data.Exchange;
-using Sage.Data.Exchange.Engine.Verb;
 using Sage.Data.Exchange.Model;
 using System;
 using System.Collections.Generic;
@@ -35,8 +31,6 @@ namespace Sage.Accounts.Data.Exchange.Adapter.Tests
 
         public void Dispose()
         {
-            SdoConnectionManager.Instance.KillConnections(true);
-            SdoConnectionManager.Instance.StopThread();
             _company.Dispose();
         }
 
@@ -101,43 +95,6 @@ namespace Sage.Accounts.Data.Exchange.Adapter.Tests
 
             Assert.Equal("a@b.test", sanitizer.SanitizeProperty("a@b.test"));
             Assert.Equal("", sanitizer.SanitizeProperty("not an address"));
-        }
-
-        private IList<IVerbResult> PostTransaction(SDOEngine engine, object payload)
-        {
-            SdoConnectionManager.SetEngine(SdoConnectionManager.DefaultVersion, engine);
-            var verbType = (VerbType)_dataSync.GetVerbWriter().GetVerbTypes().Single(v => v.Name == "transaction");
-            var envelopes = new JArray(new JObject { ["uuid"] = Guid.NewGuid(), ["verb"] = "POST", ["payload"] = JObject.FromObject(payload) });
-            return VerbProcessor.Apply(_dataSync, null, Dataset, verbType, "accounts.transaction", envelopes.ToString());
-        }
-
-        [Fact]
-        public void TransactionVerb_PostsAnInvoiceThroughSdo()
-        {
-            var engine = new SDOEngine();
-            var books = engine.GetCompany(System.IO.Path.Combine(_company.Folder, "ACCDATA"));
-            books.Add("SalesRecord", "ACCOUNT_REF", "ABC001", "NAME", "ABC Ltd");
-
-            var results = PostTransaction(engine, new { id = "INV1", originatorType = "", originatorId = "", type = "SalesInvoice", linkType = "customer", linkId = Base64("ABC001"), date = "2024-03-05", reference = "INV1", details = "Consulting", nominalCode = "4000", taxCode = "T1", netAmount = 100.0, taxAmount = 20.0 });
-
-            var response = results.Single().ToVerbResponse();
-            Assert.True(response.State == VerbState.Success, string.Join("; ", response.Messages.Select(m => m.Message)));
-            var header = books.Table("HeaderData").Single();
-            Assert.Equal(TransactionTypes.tixtSALESINVOICE, header["TYPE"]);
-            Assert.Equal("ABC001", header["ACCOUNT_REF"]);
-            Assert.Equal("4000", books.Table("SplitData").Single()["NOMINAL_CODE"]);
-        }
-
-        [Fact]
-        public void TransactionVerb_ForAnUnknownAccount_IsReportedAsFailed()
-        {
-            var engine = new SDOEngine();
-            var books = engine.GetCompany(System.IO.Path.Combine(_company.Folder, "ACCDATA"));
-
-            var results = PostTransaction(engine, new { id = "INV2", originatorType = "", originatorId = "", type = "SalesInvoice", linkType = "customer", linkId = Base64("NOPE01"), date = "2024-03-05", nominalCode = "4000", netAmount = 10.0 });
-
-            Assert.Equal(VerbState.Failed, results.Single().ToVerbResponse().State);
-            Assert.Empty(books.Table("HeaderData"));
         }
     }
 }

@@ -18,8 +18,6 @@ namespace Sage.Accounts.Office.Adapter.Tests
         private readonly AppAdapter _adapter = new AppAdapter();
         private readonly IDataSyncAppService _dataSync;
         private readonly IObjectStore _objectStore;
-        private readonly SDOEngine _engine = new SDOEngine();
-        private readonly SdoCompany _books;
 
         public OfficeAdapterTests()
         {
@@ -29,8 +27,9 @@ namespace Sage.Accounts.Office.Adapter.Tests
             _adapter.SaveConfig(new Config { DataSources = new[] { new DataSource { Identifier = "1", DSN = _company.Dsn, Path = _company.Folder } } });
             _dataSync = _adapter.GetService<IDataSyncAppService>();
 
-            SdoConnectionManager.SetEngine(SdoHelper.Version, _engine);
-            _books = _engine.GetCompany(Path.Combine(_company.Folder, "ACCDATA"));
+            // These tests host the adapter themselves, as SydeMex does: where COM is absent, the
+            // engine stand-in goes in through the adapter's own seam.
+            SdoConnectionManager.SetEngine(SdoHelper.Version, new SDOEngine());
         }
 
         public TService GetService<TService>() where TService : class
@@ -43,6 +42,16 @@ namespace Sage.Accounts.Office.Adapter.Tests
             SdoConnectionManager.Instance.KillConnections(true);
             SdoConnectionManager.Instance.StopThread();
             _company.Dispose();
+        }
+
+        private string Read(string sql)
+        {
+            using (var connection = new System.Data.Odbc.OdbcConnection(_company.ConnectionString))
+            using (var command = new System.Data.Odbc.OdbcCommand(sql, connection))
+            {
+                connection.Open();
+                return Convert.ToString(command.ExecuteScalar());
+            }
         }
 
         private IVerbResult Apply(string verb, object payload, string name = "customer")
@@ -67,10 +76,7 @@ namespace Sage.Accounts.Office.Adapter.Tests
             var patched = Apply("PATCH", new { id = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("NEW001")), name = "Renamed Ltd" });
             Assert.Equal(VerbState.Success, patched.ToVerbResponse().State);
 
-            var record = _books.Table("SalesRecord").Single();
-            Assert.Equal("NEW001", record["ACCOUNT_REF"]);
-            Assert.Equal("Renamed Ltd", record["NAME"]);
-            Assert.Equal(2, record["CREDIT_POSITION"]);
+            Assert.Equal("NEW001 Renamed Ltd 2", Read("SELECT ACCOUNT_REF || ' ' || NAME || ' ' || CREDIT_POSITION FROM sales_ledger"));
         }
 
         [Fact]
@@ -82,14 +88,12 @@ namespace Sage.Accounts.Office.Adapter.Tests
 
             var response = posted.ToVerbResponse();
             Assert.Equal(VerbState.Success, response.State);
-            var address = _books.Table("CustomerAddress").Single();
-            Assert.Equal("NEW001", address["ACCOUNT_REF"]);
-            Assert.Equal("Jo Bloggs", address["CONTACT_NAME"]);
+            Assert.Equal("NEW001 Jo Bloggs jo@new.test", Read("SELECT ACCOUNT_REF || ' ' || CONTACT_NAME || ' ' || E_MAIL FROM sales_ledger"), ignoreCase: true);
 
             // The id the post hands back names the contact for a later patch.
             var patched = Apply("PATCH", new { id = (string)response.CreatedObjectId, linkType = "customer", linkId = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("NEW001")), contactName = "Jo Smith" }, "contact");
             Assert.Equal(VerbState.Success, patched.ToVerbResponse().State);
-            Assert.Equal("Jo Smith", _books.Table("CustomerAddress").Single()["CONTACT_NAME"]);
+            Assert.Equal("Jo Smith", Read("SELECT CONTACT_NAME FROM sales_ledger"));
         }
 
         [Fact]
@@ -98,7 +102,7 @@ namespace Sage.Accounts.Office.Adapter.Tests
             var patched = Apply("PATCH", new { id = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("NOPE01")), name = "Nobody" });
 
             Assert.Equal(VerbState.Failed, patched.ToVerbResponse().State);
-            Assert.Empty(_books.Table("SalesRecord"));
+            Assert.Equal("0", Read("SELECT COUNT(*) FROM sales_ledger"));
         }
     }
 }

@@ -78,6 +78,7 @@ namespace SydeMex
                 throw new ApplicationCodeException(string.Format(Resources.AdapterNotFound, id), nameof(Resources.AdapterNotFound));
             }
 
+            SdoEngines.HandTo(assembly);
             IAdapter adapter = (IAdapter)Activator.CreateInstance(type);
             adapter.Initialise(new EngineHost(id));
             return adapter;
@@ -173,7 +174,8 @@ namespace SydeMex
                     {
                         foreach (VerbType verbType in service.GetVerbWriter().GetVerbTypes().OfType<VerbType>())
                         {
-                            string source = verbType.GetVerb();
+                            // The connectivity adapters read a verb source as "domain.scope".
+                            string source = $"{verbType.Domain}.{verbType.Scope}";
                             string envelopes = download.DownloadVerbs(source).GetAwaiter().GetResult();
                             verbResults.AddRange(VerbProcessor.Apply(service, connectivityAdapter, dataset, verbType, source, envelopes));
                         }
