@@ -246,8 +246,8 @@ namespace Sage.Accounts.Data.Exchange.Adapter
             JSonSdoVerbType.JSonVerbPropertyDetails originatorTypeDetails = VerbSchema.First(x => x.PropertyName == _originatorType);
             JSonSdoVerbType.JSonVerbPropertyDetails originatorIdDetails = VerbSchema.First(x => x.PropertyName == _originatorId);
 
-            string originatorType = GetValue(context, json, originatorTypeDetails).ToString();
-            string originatorId = GetValue(context, json, originatorIdDetails).ToString();
+            string originatorType = GetValue(context, json, originatorTypeDetails)?.ToString();
+            string originatorId = GetValue(context, json, originatorIdDetails)?.ToString();
 
             // A payload counts as linked only when both originatorType and originatorId are
             // non-empty; with either one missing, it is posted on its own.

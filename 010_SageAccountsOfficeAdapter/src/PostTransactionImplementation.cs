@@ -194,8 +194,8 @@ namespace Sage.Accounts.Office.Adapter
 			var originatorTypeDetails = VerbSchema.First(x => x.PropertyName == _originatorType);
 			var originatorIdDetails = VerbSchema.First(x => x.PropertyName == _originatorId);
 
-			var originatorType = GetValue(context, json, originatorTypeDetails).ToString();
-			var originatorId = GetValue(context, json, originatorIdDetails).ToString();
+			var originatorType = GetValue(context, json, originatorTypeDetails)?.ToString();
+			var originatorId = GetValue(context, json, originatorIdDetails)?.ToString();
 
 			// A payload counts as linked only when both originatorType and originatorId are
 			// non-empty; if either is empty, the payload is posted on its own.

@@ -68,7 +68,7 @@ namespace Sage.Accounts.Data.Exchange.Launcher.Tests
         {
             var payload = new JObject
             {
-                ["id"] = id, ["originatorType"] = "", ["originatorId"] = "", ["type"] = type, ["linkType"] = linkType,
+                ["id"] = id, ["type"] = type, ["linkType"] = linkType,
                 ["linkId"] = Convert.ToBase64String(Encoding.ASCII.GetBytes(account)), ["date"] = "2024-03-05", ["netAmount"] = netAmount
             };
             if (nominalCode != null)
@@ -79,6 +79,7 @@ namespace Sage.Accounts.Data.Exchange.Launcher.Tests
         [Fact]
         public void TransactionVerbsArePostedIntoTheCompanyAndTheirResultsUploaded()
         {
+            _company.Execute("INSERT INTO company (NAME, FINANCIAL_YEAR, START_MONTH) VALUES (?, ?, ?)", "Test Company", 2024, 4);
             _company.Execute("INSERT INTO sales_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "ABC001", "ABC Ltd");
             _company.Execute("INSERT INTO purchase_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "SUP001", "Paper Co");
             _company.Execute("INSERT INTO nominal_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "4000", "Sales");

@@ -1,7 +1,6 @@
 using Newtonsoft.Json.Linq;
 using Sage.Accounts.Data.Exchange.Adapter.Tests;
 using Sage.Accounts.Office.Adapter.Sdo;
-using Sage.Accounts.SdoInterfaces;
 using Sage.Data.Exchange.Engine.Verb;
 using Sage.Data.Exchange.Model;
 using Sage.Data.Exchange.Runtime;
@@ -27,9 +26,9 @@ namespace Sage.Accounts.Office.Adapter.Tests
             _adapter.SaveConfig(new Config { DataSources = new[] { new DataSource { Identifier = "1", DSN = _company.Dsn, Path = _company.Folder } } });
             _dataSync = _adapter.GetService<IDataSyncAppService>();
 
-            // These tests host the adapter themselves, as SydeMex does: where COM is absent, the
-            // engine stand-in goes in through the adapter's own seam.
-            SdoConnectionManager.SetEngine(SdoHelper.Version, new SDOEngine());
+            // These tests host the adapter themselves, as SydeMex does, and take the SDO engine as
+            // SydeMex hands it to the adapter it loads.
+            SydeMex.SdoEngines.HandTo(typeof(AppAdapter).Assembly);
         }
 
         public TService GetService<TService>() where TService : class

@@ -10,7 +10,7 @@ namespace SydeMex
     /// that sits beside the SDO interfaces the adapter uses is handed to the adapter through its
     /// own SdoConnectionManager.SetEngine, for the version the adapter asks for by default.
     /// </summary>
-    internal static class SdoEngines
+    public static class SdoEngines
     {
         private const string EngineStandInType = "Sage.Accounts.SdoInterfaces.SDOEngine";
 
