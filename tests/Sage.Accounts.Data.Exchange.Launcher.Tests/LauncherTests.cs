@@ -1,4 +1,5 @@
 using System;
+using System.Data.Odbc;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -17,6 +18,9 @@ using Sage.Data.Exchange.Sdi;
 using Sdi.StandIn;
 using teldaLix;
 using Xunit;
+
+// The engine's data folder is the launcher's static setting, so the test classes run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Sage.Accounts.Data.Exchange.Launcher.Tests
 {
@@ -130,6 +134,66 @@ namespace Sage.Accounts.Data.Exchange.Launcher.Tests
                 var tables = Directory.GetFiles(drive, "*.json", SearchOption.AllDirectories).Select(f => JObject.Parse(File.ReadAllText(f)));
                 Assert.Equal("Test Company", (string)tables.Select(t => t["companyRaw"]).Single(t => t != null).Single()["name"]);
                 Assert.Equal("AdapterNotConfigured", refused.ApplicationCode);
+            }
+        }
+
+        private static JObject Transaction(string id, string type, string linkType, string account, string nominalCode, double netAmount)
+        {
+            var payload = new JObject
+            {
+                ["id"] = id, ["type"] = type, ["linkType"] = linkType,
+                ["linkId"] = Convert.ToBase64String(Encoding.ASCII.GetBytes(account)), ["date"] = "2024-03-05", ["netAmount"] = netAmount
+            };
+            if (nominalCode != null)
+                payload["nominalCode"] = nominalCode;
+            return payload;
+        }
+
+        /// <summary>
+        /// Verbs from the cloud: SydeMex downloads the tracking file's transactions, posts them into
+        /// the company through the accounts engine and uploads their results.
+        /// </summary>
+        [Fact]
+        public void TransactionVerbsArePostedIntoTheCompanyAndTheirResultsUploaded()
+        {
+            using (var company = new TestCompany())
+            {
+                company.Execute("INSERT INTO company (NAME, FINANCIAL_YEAR, START_MONTH) VALUES (?, ?, ?)", "Test Company", 2024, 4);
+                company.Execute("INSERT INTO sales_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "ABC001", "ABC Ltd");
+                company.Execute("INSERT INTO purchase_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "SUP001", "Paper Co");
+                company.Execute("INSERT INTO nominal_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "4000", "Sales");
+                company.Execute("INSERT INTO nominal_ledger (ACCOUNT_REF, NAME) VALUES (?, ?)", "5000", "Purchases");
+                var launcher = new SdiAdapterLauncher();
+                launcher.SetAppAdapterConfig(SdiCompany(company.Dsn, company.Folder));
+                Control("POST", "passcodes", "{\"passcode\":\"P-1\",\"developer\":{\"name\":\"Dev\"},\"application\":{\"name\":\"Books App\",\"domain\":\"accounts\"}}");
+                launcher.SubmitPasscode(Dataset, "P-1");
+                var integration = launcher.ApproveConsent(Dataset, "P-1");
+                Control("POST", $"files/accounts/transaction?integrationId={integration.IntegrationId}", new JArray(
+                    Transaction("T1", "SalesInvoice", "customer", "ABC001", "4000", 100.0),
+                    Transaction("T2", "PurchaseInvoice", "supplier", "SUP001", "5000", 40.0),
+                    Transaction("T3", "SalesInvoice", "customer", "ABC001", null, 10.0)).ToString());
+
+                launcher.RunSync(Dataset, "virtualcfo");
+
+                var results = JArray.Parse((string)Control("GET", "results").Single()["result"]);
+                Assert.Equal(new[] { "success", "success", "failed" }, results.Select(r => (string)r["state"]));
+                Assert.Contains("nominalCode", (string)results[2]["failureReason"][0]);
+                using (var connection = new OdbcConnection(company.ConnectionString))
+                using (var command = new OdbcCommand("SELECT TYPE || ' ' || ACCOUNT_REF || ' ' || NOMINAL_CODE FROM audit_split ORDER BY SPLIT_NUMBER", connection))
+                {
+                    connection.Open();
+                    using (var reader = command.ExecuteReader())
+                    {
+                        Assert.True(reader.Read() && reader.GetString(0) == "SI ABC001 4000");
+                        Assert.True(reader.Read() && reader.GetString(0) == "PI SUP001 5000");
+                        Assert.False(reader.Read());
+                    }
+                }
+
+                launcher.RunSync(Dataset, "virtualcfo");
+
+                var splits = JArray.Parse((string)Control("GET", "uploads").Last(u => (string)u["scope"] == "transactionsplits")["content"]);
+                Assert.Equal(new[] { "ABC001", "SUP001" }, splits.Select(s => (string)s["accountReference"]).OrderBy(a => a));
             }
         }
 
