@@ -1,11 +1,11 @@
 // Stand-in for the SDO engine itself (the COM server "SDOEngine.NN", which Mono cannot create).
-// It opens a company at its data path from the company database there (the SQLite file that the
-// company's ODBC data source names, reached through the same SQLite3 ODBC driver): customers,
-// suppliers and nominal accounts are found in their tables, and what the app adapters' verbs post
-// (transaction headers and splits, customer and supplier records, the contact on an account's own
-// address, allocations) is written back to those tables. Other records (document links, further
-// addresses) are kept in memory for the process. SydeMex hands it to the adapters through their
-// own SdoConnectionManager.SetEngine.
+// It opens a company at its data path from the company database there (the first *.db file in that
+// folder, the one the company's ODBC data source names, read through the same SQLite3 ODBC driver;
+// the DSN itself is not looked up): customers, suppliers and nominal accounts are found in their
+// tables, and what the app adapters' verbs post (transaction headers and splits, customer and
+// supplier records, the contact on an account's own address, allocations) is written back to those
+// tables. Other records (document links, further addresses) are kept in memory for the process.
+// SydeMex hands it to the adapters through their own SdoConnectionManager.SetEngine.
 using System;
 using System.Collections.Generic;
 using System.Data.Odbc;
@@ -743,8 +743,14 @@ namespace Sage.Accounts.SdoInterfaces
         {
             _workspace = workspace;
             _table = table;
-            _ledger = table == "CustomerAddress" ? "SalesRecord" : "PurchaseRecord";
+            _ledger = LedgerOf(table);
             Fields = new SdoFields(() => _row);
+        }
+
+        /// <summary>The ledger whose records hold the accounts of an address table.</summary>
+        internal static string LedgerOf(string addressTable)
+        {
+            return addressTable == "CustomerAddress" ? "SalesRecord" : "PurchaseRecord";
         }
 
         public ISDOFields Fields { get; private set; }
@@ -822,8 +828,7 @@ namespace Sage.Accounts.SdoInterfaces
         {
             get
             {
-                string ledger = _table == "CustomerAddress" ? "SalesRecord" : "PurchaseRecord";
-                return _workspace.Company.Table(ledger).Count(r => SdoRecord.SameValue(r, "ACCOUNT_REF", _accountRef))
+                return _workspace.Company.Table(TraderAddress.LedgerOf(_table)).Count(r => SdoRecord.SameValue(r, "ACCOUNT_REF", _accountRef))
                     + _workspace.Company.Table(_table).Count(r => SdoRecord.SameValue(r, "ACCOUNT_REF", _accountRef));
             }
         }
