@@ -38,10 +38,11 @@ namespace Druid.MVVM.WPF4.Services
 			Result = result;
 			if (ResultAction != null)
 			{
-				ResultAction(this);
-				// Cleared after the call, so a callback that sends a result again records it
+				Action<MessageArgs> action = ResultAction;
+				// Cleared before the call, so a callback that sends a result again records it
 				// without firing again.
 				ResultAction = null;
+				action(this);
 			}
 		}
 
@@ -158,8 +159,9 @@ namespace Druid.MVVM.WPF4.Services
 			Result = result;
 			if (ResultAction != null)
 			{
-				ResultAction(this);
+				Action<MessageArgs<T>> action = ResultAction;
 				ResultAction = null;
+				action(this);
 				// Data is reset only when a callback ran, so without a callback it stays readable
 				// after the result.
 				Data = default(T);
