@@ -64,11 +64,26 @@ namespace Druid.MVVM.WPF4.Controls
         }
 
         /// <summary>
-        /// Unloading detaches both handlers, so the selector stops asking for confirmation.
+        /// Unloading detaches both handlers until the selector is loaded again.
         /// </summary>
         static void selector_Unloaded(object sender, RoutedEventArgs e)
         {
-            Unhook(sender as Selector);
+            Selector s = sender as Selector;
+            Unhook(s);
+            if (s != null)
+            {
+                s.Loaded += selector_Loaded;
+            }
+        }
+
+        static void selector_Loaded(object sender, RoutedEventArgs e)
+        {
+            Selector s = sender as Selector;
+            if (s != null && s.GetValue(SelectionConfirmationBindingProperty) != null)
+            {
+                Unhook(s);
+                Hook(s);
+            }
         }
 
         static void Unhook(Selector selector)
@@ -77,6 +92,7 @@ namespace Druid.MVVM.WPF4.Controls
             {
                 selector.SelectionChanged -= Selector_SelectionChanged;
                 selector.Unloaded -= selector_Unloaded;
+                selector.Loaded -= selector_Loaded;
             }
         }
 
