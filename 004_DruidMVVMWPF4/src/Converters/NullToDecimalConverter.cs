@@ -22,9 +22,9 @@ namespace Druid.MVVM.WPF4.Converters
 
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            // The text is parsed with the current thread culture, not with the culture argument,
+            // The value is read with the culture argument,
             // and it throws on empty or non-numeric text.
-            decimal? ret = decimal.Parse(value.ToString());
+            decimal? ret = decimal.Parse(System.Convert.ToString(value, culture), culture);
             if (ret == 0.0M && ret.HasValue)
             {
                 ret = null;
