@@ -46,7 +46,7 @@ namespace Druid.MVVM.WPF4.Extensions
                         {
                             // Grid doesn't exist yet, add it.
                             AddContainer(cc);
-                            grid = GetEmbeddingGrid(owner);
+                            grid = cc.Content as Grid;
                         }
 
                         var viewToDisplay = view as FrameworkElement;
