@@ -127,7 +127,10 @@ namespace Druid.MVVM.WPF4.View
                 Activated(this, EventArgs.Empty);
             }
             // Needs _viewModel, which is null before Initialise and after closing.
-            _viewModel.ViewActivated();
+            if (_viewModel != null)
+            {
+                _viewModel.ViewActivated();
+            }
         }
 
         public virtual void OnNavigatedFrom()
@@ -169,7 +172,7 @@ namespace Druid.MVVM.WPF4.View
         {
             // SetDataContext must come before Initialise, or no view model is hooked up. Close
             // requests from the view model go through TryClose, so they get the same confirmation.
-            if (this.ViewModel != null)
+            if (this.DataContext is ViewModelBase)
             {
                 _viewModel = this.DataContext as ViewModelBase;
                 _viewModel.Initialised += new InitialisedEventHandler(_viewModel_Initialised);
