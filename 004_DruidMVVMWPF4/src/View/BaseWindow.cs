@@ -95,6 +95,12 @@ namespace Druid.MVVM.WPF4.View
 
         protected override void OnClosing(CancelEventArgs e)
         {
+            base.OnClosing(e);
+            if (e.Cancel)
+            {
+                return;
+            }
+
             if (_viewModel != null)
             {
 
