@@ -59,8 +59,7 @@ namespace Druid.MVVM.WPF4.ViewModel
         /// <param name="Instance">Instance to return when type is called.</param>
         public void RegisterInstance<T>(T Instance) where T : class
         {
-            // Goes through the factory overload, so the instance is recorded under its runtime
-            // type name only once it is first resolved.
+            // Goes through the factory overload, so the instance is recorded under T's name.
             Register<T>(() => Instance);
         }
 
@@ -112,20 +111,11 @@ namespace Druid.MVVM.WPF4.ViewModel
             // See if ViewModel has been registered
             if (!SimpleIoc.Default.IsRegistered<T>())
             {
+                // Recorded under T's simple name at registration time, like the other overloads.
+                _registeredTypes.Add(typeof(T).Name, typeof(T));
+
                 // Register type as a ViewModel I
-                SimpleIoc.Default.Register<T>(() =>
-                {
-                    // This runs only when the container first asks for the instance, so a factory
-                    // registration appears in _registeredTypes only after its first Resolve.
-                    var instance = factory.Invoke();
-
-                    // The key is the runtime type's simple name, not T's name. Add throws
-                    // ArgumentException if another registration already used that name.
-                    _registeredTypes.Add(instance.GetType().Name,
-                        instance.GetType());
-
-                    return instance;
-                });
+                SimpleIoc.Default.Register<T>(factory);
             }
         }
 
