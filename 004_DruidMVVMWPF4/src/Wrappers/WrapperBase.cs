@@ -295,8 +295,8 @@ namespace Druid.MVVM.WPF4.Wrappers
                             // equal.
                             if (prop.PropertyType.IsEnum && write.PropertyType.IsEnum)
                             {
-                                var eCurrent = (int)Enum.Parse(prop.PropertyType, prop.GetValue(this, null).ToString());
-                                var eNew = (int)Enum.Parse(write.PropertyType, write.GetValue(this._dto, null).ToString());
+                                var eCurrent = Convert.ToDecimal(Enum.Parse(prop.PropertyType, prop.GetValue(this, null).ToString()));
+                                var eNew = Convert.ToDecimal(Enum.Parse(write.PropertyType, write.GetValue(this._dto, null).ToString()));
                                 if (eCurrent == eNew)
                                 {
                                     continue;
@@ -339,8 +339,8 @@ namespace Druid.MVVM.WPF4.Wrappers
 
                             if (prop.PropertyType.IsEnum && field.FieldType.IsEnum)
                             {
-                                var eCurrent = (int)Enum.Parse(prop.PropertyType, prop.GetValue(this, null).ToString());
-                                var eNew = (int)Enum.Parse(field.FieldType, field.GetValue(this._dto).ToString());
+                                var eCurrent = Convert.ToDecimal(Enum.Parse(prop.PropertyType, prop.GetValue(this, null).ToString()));
+                                var eNew = Convert.ToDecimal(Enum.Parse(field.FieldType, field.GetValue(this._dto).ToString()));
                                 if (eCurrent == eNew)
                                 {
                                     continue;
