@@ -66,10 +66,11 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries
 
         protected override IList<object> OnGetRowObjects(DataContext context)
         {
-            // The helpers are rebuilt on each call, but the cached _invoices list from an earlier
-            // call is kept.
+            // The helpers are rebuilt on each call, and the cached _invoices list is cleared so
+            // it is built again from them.
             _transactionHelper = new TransactionHelper(Adapter, context);
             _usageHelper = new UsageHelper(Adapter, context);
+            _invoices = null;
 
             IList<object> rows = new List<object>();
 
