@@ -76,9 +76,8 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries
         /// <returns>The subcategories from all sales categories that are not on the provided list.</returns>
         private IEnumerable<CategoriesHelper.Category> GetOtherSubCategories(IEnumerable<CategoriesHelper.Category> subCategoriesToIgnore)
         {
-            // The top set is matched by SortOrder rather than SubCategoryId. Subcategories that
-            // share a sort order with a top entry are left out of "Other" too.
-            return SalesCategories.Where(cat => !subCategoriesToIgnore.Any(toIgnore => toIgnore.SortOrder == cat.SortOrder));
+            // The top set is matched by SubCategoryId, so every other subcategory ends up in "Other".
+            return SalesCategories.Where(cat => !subCategoriesToIgnore.Any(toIgnore => toIgnore.SubCategoryId == cat.SubCategoryId));
         }
 
         /// <summary>
