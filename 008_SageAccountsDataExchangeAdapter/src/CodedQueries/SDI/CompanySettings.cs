@@ -50,7 +50,7 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries.SDI
 
         protected override string OnGetScope()
         {
-            return Constants.CS_SCOPE;
+            return Constants.COMPANY_SETTINGS_SCOPE;
         }
 
         protected override IEnumerable<string> OnGetRequiredTags()
