@@ -169,8 +169,12 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries
 			{
 					
 					// Looks up the member by its name; memInfo is empty for a value that names no
-					// single member, such as a combined flags value, and indexing it then throws.
+					// single member, such as a combined flags value, and such a value becomes null.
 					var memInfo = enumType.GetMember(enumVal.ToString());
+					if (memInfo.Length == 0)
+					{
+						return null;
+					}
 					var attr = memInfo[0].GetCustomAttributes(false).OfType<EnumMemberAttribute>().FirstOrDefault();
 					
 					if(attr != null)
