@@ -25,6 +25,8 @@ namespace Sage.Accounts.Data.Exchange.Adapter.Sdo
 
         private static SdoConnectionManager _instance;
 
+        private static readonly object _instanceLock = new object();
+
         /// <summary>
         /// Marked volatile so the cleanup loop sees the flag when StopThread sets it from another
         /// thread.
@@ -52,9 +54,12 @@ namespace Sage.Accounts.Data.Exchange.Adapter.Sdo
         {
             get
             {
-                if (_instance == null)
-                    _instance = new SdoConnectionManager();
-                return _instance;
+                lock (_instanceLock)
+                {
+                    if (_instance == null)
+                        _instance = new SdoConnectionManager();
+                    return _instance;
+                }
             }
         }
 
