@@ -20,9 +20,8 @@ namespace Sage.Accounts.Data.Exchange.Adapter.VerbImplementations.Calculators
 
             string statusString = json[property.PropertyName].Value<string>();
 
-            // Starts reading at record 1 and stops before Count(), so the record numbered Count()
-            // is never compared.
-            for (int statusIndex = 1; statusIndex < accountStatusData.Count(); statusIndex++)
+            // Starts reading at record 1 and reads up to and including the record numbered Count().
+            for (int statusIndex = 1; statusIndex <= accountStatusData.Count(); statusIndex++)
             {
                 accountStatusData.Read(statusIndex);
                 object indexString = _statusStringField;
