@@ -17,9 +17,8 @@ namespace Sage.Accounts.Data.Exchange.Adapter.VerbImplementations.Calculators
         protected override object OnGetCalculatedValue(JObject json, JSonSdoVerbType.JSonVerbPropertyDetails property)
         {
             var amount = json[_netAmountFieldName].Value<float>();
-            // This reads a top-level property whose name is literally "taxAmounts[0].amount"; the
-            // indexer does not follow a path.
-            var taxAmount = json[_taxAmountFieldName].Value<float>();
+            // This follows the path "taxAmounts[0].amount" to the first tax amount.
+            var taxAmount = json.SelectToken(_taxAmountFieldName).Value<float>();
             var outstandingBalance = json[_outstandingBalanceFieldName].Value<float>();
 
             return amount + taxAmount - outstandingBalance;

@@ -8,8 +8,8 @@ namespace Sage.Accounts.Office.Adapter.VerbImplementations.Calculators
         const string _amountFieldName = "amount";
         const string _netAmountFieldName = "netAmount";
         /// <summary>
-        /// The JObject string indexer treats this key as one literal property name, not as a path
-        /// into the taxAmounts array.
+        /// A path into the taxAmounts array, so it is read with SelectToken and not the string
+        /// indexer, which would take it as one literal property name.
         /// </summary>
         const string _taxAmountFieldName = "taxAmounts[0].amount";
         const string _outstandingBalanceFieldName = "outstandingBalance";
