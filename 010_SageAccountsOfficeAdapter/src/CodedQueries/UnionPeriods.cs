@@ -135,11 +135,27 @@ namespace Sage.Accounts.Office.Adapter.CodedQueries
             protected override object OnDoCalculation(object[] inputValues)
             {
                 string periodDescription = inputValues[0] as string;
-                string year = (System.Convert.ToInt32(inputValues[1]) - _yearOffset).ToString();
+                int financialYear = System.Convert.ToInt32(inputValues[1]) - _yearOffset;
+                string year = financialYear.ToString();
 
                 if (IsFinancialYearPeriod(periodDescription))
                 {
                     return string.Format("Financial Year {0}", year);
+                }
+
+                //Months after the calendar wrap fall into the next calendar year, as in DateCalculator.
+                int month = Array.FindIndex(_monthNames, m => periodDescription.Contains(m)) + 1;
+                if (month > 0)
+                {
+                    if (month < _lastMonth)
+                    {
+                        _hasWrapped = true;
+                    }
+                    _lastMonth = month;
+                }
+                if (_hasWrapped)
+                {
+                    year = (financialYear + 1).ToString();
                 }
 
                 // A description shorter than four characters makes Substring throw, and a null
@@ -153,6 +169,13 @@ namespace Sage.Accounts.Office.Adapter.CodedQueries
             {
                 return description.Contains("Complete");
             }
+
+            private static readonly string[] _monthNames =
+            {
+                "January", "February", "March", "April", "May", "June", "July", "August", "September", "October", "November", "December"
+            };
+            private int _lastMonth;
+            private bool _hasWrapped;
 
             private int _yearOffset;
         }
