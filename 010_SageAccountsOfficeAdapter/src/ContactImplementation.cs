@@ -189,6 +189,16 @@ namespace Sage.Accounts.Office.Adapter
             throw new VerbExecutionException(new NotificationMessage("Unknown contact type", ""), false);
         }
 
+        protected bool LoadAddresses(object addresses, object linkId)
+        {
+            ThrownIfAddressesObjectIsUnknown(addresses);
+
+            if (addresses is ICustomerAddresses)
+                return ((ICustomerAddresses)addresses).Load(ref linkId);
+            else // must be supplier as its the only other option
+                return ((ISupplierAddresses)addresses).Load(ref linkId);
+        }
+
         protected int GetAddressesCount(object addresses)
         {
             ThrownIfAddressesObjectIsUnknown(addresses);
@@ -248,6 +258,7 @@ namespace Sage.Accounts.Office.Adapter
             object address = CreateAddressObject(linkType);
 
             object addresses = CreateAddressesObject(linkType);
+            LoadAddresses(addresses, linkId);
             // Get the next index for the current addresses list, current count + 1
             int index = GetAddressesCount(addresses) + 1;
 
