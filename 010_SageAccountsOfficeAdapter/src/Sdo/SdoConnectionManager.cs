@@ -40,6 +40,11 @@ namespace Sage.Accounts.Office.Adapter.Sdo
         private static SdoConnectionManager _instance;
 
         /// <summary>
+        /// Guards creation of the singleton instance
+        /// </summary>
+        private static readonly object _instanceLock = new object();
+
+        /// <summary>
         /// Used to signal the cleanup thread to stop
         /// </summary>
         private volatile bool _shouldStopThread;
@@ -69,11 +74,14 @@ namespace Sage.Accounts.Office.Adapter.Sdo
             {
                 // Created on first access. Building the instance also starts the cleanup thread,
                 // so simply touching Instance starts background work.
-                if (_instance == null)
+                lock (_instanceLock)
                 {
-                    _instance = new SdoConnectionManager();
+                    if (_instance == null)
+                    {
+                        _instance = new SdoConnectionManager();
+                    }
+                    return _instance;
                 }
-                return _instance;
             }
         }
 
