@@ -132,14 +132,14 @@ namespace Sage.Accounts.Office.Adapter.Sdo
         {
 
             // Positive values are capped at 100,000,000. Negative values are not bounded below.
-            const float maxValue = 100000000;
+            const double maxValue = 100000000;
 
             // Parsed with the current culture, so the decimal separator depends on the machine's
             // locale settings. A non-numeric value throws FormatException.
-            float sourceValue = float.Parse(value); 
+            double sourceValue = double.Parse(value); 
 
-            // Returns a float in both cases, so a value such as 123456789.5 becomes 100000000, and
-            // smaller values keep only float precision.
+            // Returns a double in both cases, so a value such as 123456789.5 becomes 100000000, and
+            // smaller values keep double precision.
             return sourceValue > maxValue ? maxValue : sourceValue;
         }
 
