@@ -14,9 +14,9 @@ namespace Sage.Accounts.Office.Adapter.VerbImplementations.Calculators
             IAccountStatusData statusData = SdoWorkspace.CreateObject(_statusDataObject) as IAccountStatusData;
             string value = json[property.PropertyName].Value<string>();
 
-            // Compares records 1 to Count()-1. A match at record n returns n-1, so STATUS found at
+            // Compares records 1 to Count(). A match at record n returns n-1, so STATUS found at
             // record 3 gives 2.
-            for (int index = 1; index < statusData.Count(); index++)
+            for (int index = 1; index <= statusData.Count(); index++)
             {
                 statusData.Read(index);
                 object field = _statusStringField;
