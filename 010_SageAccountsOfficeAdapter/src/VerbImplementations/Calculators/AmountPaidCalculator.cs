@@ -17,7 +17,7 @@ namespace Sage.Accounts.Office.Adapter.VerbImplementations.Calculators
         protected override object OnGetCalculatedValue(JObject json, JSonSdoVerbType.JSonVerbPropertyDetails property)
         {
             float netAmount = json[_netAmountFieldName].Value<float>();
-            float taxAmount = json[_taxAmountFieldName].Value<float>();
+            float taxAmount = json.SelectToken(_taxAmountFieldName).Value<float>();
             float outstandingBalance = json[_outstandingBalanceFieldName].Value<float>();
 
             // Float arithmetic. Example: net 100, tax 20 and outstanding 30 give 90 paid.
