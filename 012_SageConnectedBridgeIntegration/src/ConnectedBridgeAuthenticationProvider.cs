@@ -120,6 +120,7 @@ namespace Sage.ConnectedBridge.Integration
             // Interaction is allowed here, so Authorise may show a sign-in prompt and block until
             // the user responds.
             SuppressUserInteraction = false;
+            Options.SupressUserInteraction = false;
             return Authorise();
         }
 
