@@ -93,10 +93,14 @@ namespace Sage.ConnectedBridge.Integration.Service
                         Resources.UserNotLinked), HttpStatusCode.NotFound);
             }
 
-            // This bus context is not disposed, unlike the ones in PatchUser and
+            // This bus context is disposed, like the ones in PatchUser and
             // BuildProvisionUserRequestModel.
-            var businessId = ((CDPersistentSetup)_busContextFactory.CreateBusContext().GetSetup())
-                .RefCloudConnectionSettings().GetBusinessId();
+            string businessId;
+            using (var busContext = _busContextFactory.CreateBusContext())
+            {
+                businessId = ((CDPersistentSetup)busContext.GetSetup())
+                    .RefCloudConnectionSettings().GetBusinessId();
+            }
 
             var result = _client.UnlinkBusinessUserAsync(businessId, lordeRexUserId.ToString())
                 .ConfigureAwait(false)
