@@ -215,12 +215,12 @@ namespace Sage.Data.Exchange.Sdi
                     break;
 
                 case JsonToken.Date:
-                    IgnoreIfSuspended(() => _target.WriteValue(DateTime.Parse(_source.Value.ToString())));
+                    IgnoreIfSuspended(() => _target.WriteValue(_source.Value));
                     _parseState.Pop();
                     break;
 
                 case JsonToken.Float:
-                    IgnoreIfSuspended(() => _target.WriteValue(Decimal.Parse(_source.Value.ToString())));
+                    IgnoreIfSuspended(() => _target.WriteValue(_source.Value));
                     _parseState.Pop();
                     break;
                 case JsonToken.Integer:
