@@ -245,7 +245,7 @@ namespace Sage.PI.Client.Controllers
                 // The account controller is given this wrapper, so the key request goes out
                 // through the same client and headers as every other call.
                 var accountController = new AccountController(this, _jsonSerializationWrapper, _logger);
-                var signingKey = accountController.GetSigningKey().Result;
+                var signingKey = Task.Run(() => accountController.GetSigningKey()).Result;
 
                 if (signingKey != null)
                 {
