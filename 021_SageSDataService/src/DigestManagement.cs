@@ -18,11 +18,12 @@ namespace Sage.SData.Service
         {
             lock (_oRequestToDetails)
             {
-                if (_oRequestToDetails.Count == 0)
+                if (_oStaleThread == null)
                 {
                     _oAbortRequested = new ManualResetEvent(false);
                     _oCompleted = new ManualResetEvent(false);
-                    _oStaleThread = new Thread(StaleThread);
+                    ManualResetEvent abort = _oAbortRequested, completed = _oCompleted;
+                    _oStaleThread = new Thread(() => StaleThread(abort, completed));
                     _oStaleThread.Start();
                 }
                 DigestDetails details = new DigestDetails(request.GetRemoteAddress());
@@ -50,26 +51,34 @@ namespace Sage.SData.Service
 
         public static void Stop()
         {
+            ManualResetEvent abort = null;
+            ManualResetEvent completed = null;
             lock (_oRequestToDetails)
             {
-                if (_oAbortRequested != null)
+                if (_oStaleThread != null)
                 {
-                    _oAbortRequested.Set();
-                    _oCompleted.WaitOne(-1, true);
-                    _oAbortRequested.Close();
-                    _oCompleted.Close();
+                    abort = _oAbortRequested;
+                    completed = _oCompleted;
+                    _oStaleThread = null;
                 }
+            }
+            if (abort != null)
+            {
+                abort.Set();
+                completed.WaitOne(-1, true);
+                abort.Close();
+                completed.Close();
             }
         }
 
-        private static void StaleThread()
+        private static void StaleThread(ManualResetEvent abort, ManualResetEvent completed)
         {
             int iTimeout = (int)(Sage.SData.Service.Properties.Settings.Default.DigestTimeout / 10000);
-            while (!_oAbortRequested.WaitOne(iTimeout, true))
+            while (!abort.WaitOne(iTimeout, true))
             {
                 RemoveStale();
             }
-            _oCompleted.Set();
+            completed.Set();
         }
 
         private static void RemoveStale()
