@@ -36,6 +36,7 @@ namespace Sage.SData.Service
             /// other HTTP verb is answered with 501 in OnPreProcess.
             /// </summary>
             private static IDictionary<string, RequestVerb> _oNameToVerb;
+            private static readonly object _oSslLock = new object();
         #endregion
         #region Locals
             private RequestVerb _eVerb;
@@ -139,10 +140,6 @@ namespace Sage.SData.Service
 
             private bool OnPreProcess()
             {
-                // The SSL flag goes on shared static configuration and is set from this connection
-                // before the URI below is built.
-                Sage.Common.Syndication.Configuration.UseSSL = Connection.IsSSL;
-
                 // convert verb 
                 if (_oNameToVerb.TryGetValue(GetHttpVerbName(), out _eVerb) == false)
                 {
@@ -170,9 +167,15 @@ namespace Sage.SData.Service
                     sPath = sPath.Substring(1);
                 }
 
-                _oUri = new SDataUri();
-                _oUri.BuildLocalPath(sPath);
-                _oUri.Query = GetQueryString();
+                // The SSL flag goes on shared static configuration, so it is set from this
+                // connection and the URI built from it under one lock.
+                lock (_oSslLock)
+                {
+                    Sage.Common.Syndication.Configuration.UseSSL = Connection.IsSSL;
+                    _oUri = new SDataUri();
+                    _oUri.BuildLocalPath(sPath);
+                    _oUri.Query = GetQueryString();
+                }
 
                 // convert content type
                 _eRequestContentType = MediaType.Atom;
