@@ -75,7 +75,7 @@ namespace DalbeZa
             }
             set
             {
-                ((global::CBContactHistory*) this.NativePtr)->m_pMemoPtr = ((global::CBMemo*) value.NativePtr);
+                ((global::CBContactHistory*) this.NativePtr)->m_pMemoPtr = (ReferenceEquals(value, null) ? (global::CBMemo*) null : (global::CBMemo*) value.NativePtr);
             }
         }
         
