@@ -59,8 +59,8 @@ namespace DalbeZa
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// The cast throws for an object of another type instead of returning false.
-			return op_Equality(this, (CBProjectCostType)obj);
+			// An object of another type yields null here, so the comparison returns false.
+			return op_Equality(this, obj as CBProjectCostType);
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
