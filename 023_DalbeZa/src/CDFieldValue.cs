@@ -335,7 +335,7 @@ namespace DalbeZa
         /// </summary>
         public override bool Equals(object obj)
         {
-            return this == (CDFieldValue) obj;
+            return this == (obj as CDFieldValue);
         }
 
         /// <summary>
