@@ -128,6 +128,12 @@ namespace DalbeZa
             return op_Equality(this, obj as CGroupKey);
         }
         
+        public override int GetHashCode()
+        {
+            // Built from the same key fields the native equality operator compares.
+            return ((int) GetCISGroup() * 397) ^ GetVatRate();
+        }
+        
         public global::DalbeZa.eCISTaxGroup GetCISGroup()
         {
             var __ret = Module1.CGroupKey_GetCISGroup(nativeInstance);
