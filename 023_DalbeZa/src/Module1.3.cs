@@ -1050,7 +1050,7 @@ internal partial class Module1
 		MoveRangeAndAdvance(_First, _Last, _Dest, (axq*)self);
 	}
 
-	internal unsafe static uint GetSize(NativeUintVector* self)
+	internal unsafe static uint GetCapacity(NativeUintVector* self)
 	{
 		return (uint)(*(int*)((byte*)self + 8) - *(int*)self >> 2);
 	}
