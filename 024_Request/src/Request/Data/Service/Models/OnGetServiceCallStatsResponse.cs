@@ -186,9 +186,9 @@ namespace Request.Data.Service.Models
           this.Result = new Request.Lib.Models.REQUEST_RESULT();
         this.Result.MergeFrom(other.Result);
       }
-      // Add throws ArgumentException for a key already in this map instead of overwriting it, so
-      // merging maps with overlapping keys fails.
-      this.callStats_.Add((IDictionary<int, long>) other.callStats_);
+      // Entries from the other map overwrite any value already held under the same key.
+      foreach (KeyValuePair<int, long> entry in other.callStats_)
+        this.callStats_[entry.Key] = entry.Value;
       this._unknownFields = UnknownFieldSet.MergeFrom(this._unknownFields, other._unknownFields);
     }
 
