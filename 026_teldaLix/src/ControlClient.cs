@@ -440,11 +440,21 @@ namespace teldaLix
         }
 
         /// <summary>
-        /// Always calls the v28 library, whatever _majorVersion holds.
+        /// Calls the library of _majorVersion, and the v28 library when no version is connected.
         /// </summary>
         public void SelectControlConnectionActive()
         {
-            SelectConnection_v28(_controlConnectionId);
+            switch (_majorVersion)
+            {
+                case 21: SelectConnection_v21(_controlConnectionId); break;
+                case 22: SelectConnection_v22(_controlConnectionId); break;
+                case 23: SelectConnection_v23(_controlConnectionId); break;
+                case 24: SelectConnection_v24(_controlConnectionId); break;
+                case 25: SelectConnection_v25(_controlConnectionId); break;
+                case 26: SelectConnection_v26(_controlConnectionId); break;
+                case 27: SelectConnection_v27(_controlConnectionId); break;
+                default: SelectConnection_v28(_controlConnectionId); break;
+            }
         }
 
         /// <summary>
