@@ -35,6 +35,20 @@ namespace Druid.MVVM.WPF4.Tests
         }
     }
 
+    public enum Priority : byte { Low, High }
+
+    public class TaskDto
+    {
+        public Priority Priority { get; set; }
+    }
+
+    public class TaskWrapper : WrapperBase<TaskDto>
+    {
+        public TaskWrapper(TaskDto dto) : base(dto) { }
+
+        public Priority Priority { get; set; }
+    }
+
     [Flags]
     public enum Access
     {
@@ -82,6 +96,15 @@ namespace Druid.MVVM.WPF4.Tests
             Assert.Equal("Bob", dto.Name);
             Assert.True(customer.HasSaved);
             Assert.False(customer.HasChanged);
+        }
+
+        [Fact]
+        public void WrapperTracksAByteEnum()
+        {
+            var task = new TaskWrapper(new TaskDto { Priority = Priority.Low });
+            Assert.False(task.HasChanged);
+            task.Priority = Priority.High;
+            Assert.True(task.HasChanged);
         }
 
         [Fact]
