@@ -49,6 +49,10 @@ namespace Druid.MVVM.WPF4.Tests
         public Priority Priority { get; set; }
     }
 
+    public interface IGreeter { }
+    public interface IFarewell { }
+    public class Greeter : IGreeter, IFarewell { }
+
     [Flags]
     public enum Access
     {
@@ -105,6 +109,19 @@ namespace Druid.MVVM.WPF4.Tests
             Assert.False(task.HasChanged);
             task.Priority = Priority.High;
             Assert.True(task.HasChanged);
+        }
+
+        [Fact]
+        public void LocatorRecordsFactoryRegistrationsAtOnce()
+        {
+            using (var locator = new ViewModelLocator())
+            {
+                locator.Register<IGreeter>(() => new Greeter());
+                locator.RegisterInstance<IFarewell>(new Greeter());
+                Assert.True(locator.IsTypeRegistered(typeof(IFarewell)));
+                Assert.IsType<Greeter>(locator.Resolve<IGreeter>());
+                Assert.IsType<Greeter>(locator.Resolve<IFarewell>());
+            }
         }
 
         [Fact]
