@@ -34,17 +34,21 @@ namespace Sage.Accounts.Data.Exchange.Adapter.Sdo
 
 		#region singleton
 		static SdoConnectionManager _instance;
+		static readonly object _instanceLock = new object();
 
 		public static SdoConnectionManager Instance
 		{
 			get
 			{
-				if (_instance == null)
+				lock (_instanceLock)
 				{
-					_instance = new SdoConnectionManager();
-				}
+					if (_instance == null)
+					{
+						_instance = new SdoConnectionManager();
+					}
 
-				return _instance;
+					return _instance;
+				}
 			}
 		}
 		#endregion singleton
