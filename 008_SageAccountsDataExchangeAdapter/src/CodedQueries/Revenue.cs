@@ -1,4 +1,5 @@
 using Sage.Accounts.Data.Exchange.Adapter.CodedQueries.Helpers;
+using Sage.Data.Exchange;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -28,11 +29,18 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries
         {
         }
 
+        protected override IList<object> OnGetRowObjects(DataContext context)
+        {
+            // The categories are calculated again on each run, from that run's helpers.
+            _categories = null;
+            return base.OnGetRowObjects(context);
+        }
+
         protected override IEnumerable<DashboardCategory> GetCategories()
         {
             if(_categories == null)
             {
-                // Calculated once per instance and reused on later calls.
+                // Calculated once per run and reused on later calls within it.
                 _categories = CalculateCategories();
             }
             return _categories;
