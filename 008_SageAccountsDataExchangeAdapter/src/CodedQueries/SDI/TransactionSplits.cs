@@ -57,9 +57,8 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries.SDI
         }
 
         /// <summary>
-        /// Builds the map from split number to usage numbers once and keeps it for later calls; the
-        /// usages read on the first call are reused, not reloaded. If the helper is null, the map
-        /// stays empty but is still kept.
+        /// Builds the map from split number to usage numbers once per run, from that run's context.
+        /// If the helper is null, the map stays empty.
         /// </summary>
         private IDictionary<int, IList<int>> CreateUsagesMap(DataContext context)
         {
@@ -183,6 +182,7 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries.SDI
 
         protected override IList<object> OnGetRowObjects(DataContext context)
         {
+            _usagesMap = null;
             return MapODBCTransactionSplitsToSDI(context).ToArray<TransactionSplit>();
         }
     }
