@@ -45,7 +45,7 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries.SDI
 
         protected override string OnGetScope()
         {
-            return Constants.CA_SCOPE;
+            return Constants.CONTROL_ACCOUNTS_SCOPE;
         }
 
         protected override IEnumerable<string> OnGetRequiredTags()
