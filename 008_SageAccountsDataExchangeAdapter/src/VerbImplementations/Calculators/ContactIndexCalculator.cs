@@ -35,8 +35,8 @@ namespace Sage.Accounts.Data.Exchange.Adapter.VerbImplementations.Calculators
         }
 
         /// <summary>
-        /// Builds "{linkType}-{reference padded or cut to 8}{index as 4 digits})", e.g. ("CU",
-        /// "ABC", 12) gives "CU-ABC     0012)".
+        /// Builds "{linkType}-{reference padded or cut to 8}{index as 4 digits}", e.g. ("CU",
+        /// "ABC", 12) gives "CU-ABC     0012".
         /// </summary>
         public static string CreateContactId(string linkType, string accountReference, int index)
         {
