@@ -89,6 +89,16 @@ namespace Sage.Accounts.Data.Exchange.Adapter.Tests
         }
 
         [Fact]
+        public void ReceivableQuery_CountsAnInvoicePostedSinceItsLastRun()
+        {
+            Assert.Equal(0.0, Run("receivable").Max(r => Convert.ToDouble(r["overdue"])));
+
+            _company.Execute("INSERT INTO audit_split (SPLIT_NUMBER, HEADER_NUMBER, TYPE, ACCOUNT_REF, DATE, DUE_DATE, GROSS_AMOUNT) VALUES (?, ?, ?, ?, ?, ?, ?)", 1, 1, "SI", "ABC001", DateTime.Today.AddDays(-40), DateTime.Today.AddDays(-10), 120.0);
+
+            Assert.Equal(120.0, Run("receivable").Max(r => Convert.ToDouble(r["overdue"])));
+        }
+
+        [Fact]
         public void EmailSanitizer_BlanksAnAddressThatIsNotOne()
         {
             var sanitizer = new EmailSanitizer(new[] { "email" });
