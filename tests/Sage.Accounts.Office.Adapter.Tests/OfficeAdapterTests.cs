@@ -53,6 +53,11 @@ namespace Sage.Accounts.Office.Adapter.Tests
             }
         }
 
+        private static string Base64(string id)
+        {
+            return Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes(id));
+        }
+
         private IVerbResult Apply(string verb, object payload, string name = "customer")
         {
             var verbType = _dataSync.GetVerbWriter().GetVerbTypes().Cast<VerbType>().Single(v => v.Name == name && v.GetVerb() == verb);
@@ -93,6 +98,19 @@ namespace Sage.Accounts.Office.Adapter.Tests
             var patched = Apply("PATCH", new { id = (string)response.CreatedObjectId, linkType = "customer", linkId = Convert.ToBase64String(System.Text.Encoding.ASCII.GetBytes("NEW001")), contactName = "Jo Smith" }, "contact");
             Assert.Equal(VerbState.Success, patched.ToVerbResponse().State);
             Assert.Equal("Jo Smith", Read("SELECT CONTACT_NAME FROM sales_ledger"));
+        }
+
+        [Fact]
+        public void Contacts_PostedToAnExistingCustomer_TakeNewSlotsAndLeaveItsOwnAddress()
+        {
+            _company.Execute("INSERT INTO sales_ledger (ACCOUNT_REF, NAME, CONTACT_NAME) VALUES (?, ?, ?)", "ABC001", "ABC Ltd", "Ann Owner");
+
+            var first = Apply("POST", new { id = "verb-1", linkType = "customer", linkId = Base64("ABC001"), contactName = "Jo Bloggs" }, "contact");
+            var second = Apply("POST", new { id = "verb-2", linkType = "customer", linkId = Base64("ABC001"), contactName = "Sam Smith" }, "contact");
+
+            Assert.Equal("customer-ABC001  0002", (string)first.ToVerbResponse().CreatedObjectId);
+            Assert.Equal("customer-ABC001  0003", (string)second.ToVerbResponse().CreatedObjectId);
+            Assert.Equal("Ann Owner", Read("SELECT CONTACT_NAME FROM sales_ledger"));
         }
 
         [Fact]
