@@ -101,6 +101,14 @@ namespace Sage.Accounts.Office.Adapter.Tests
         }
 
         [Fact]
+        public void Customer_CreditLimit_KeepsItsPenceAboveSevenDigits()
+        {
+            Apply("POST", new { id = Guid.NewGuid().ToString(), code = "BIG001", name = "Big Customer Ltd", creditLimit = 12345678.91 });
+
+            Assert.Equal("12345678.91", Read("SELECT CREDIT_LIMIT FROM sales_ledger"));
+        }
+
+        [Fact]
         public void Contacts_PostedToAnExistingCustomer_TakeNewSlotsAndLeaveItsOwnAddress()
         {
             _company.Execute("INSERT INTO sales_ledger (ACCOUNT_REF, NAME, CONTACT_NAME) VALUES (?, ?, ?)", "ABC001", "ABC Ltd", "Ann Owner");
