@@ -4,6 +4,7 @@ using Sage.Accounts.Office.Adapter.Sdo;
 using Sage.Data.Exchange.Engine.Verb;
 using Sage.Data.Exchange.Model;
 using Sage.Data.Exchange.Runtime;
+using Sage.Data.Exchange;
 using System;
 using System.IO;
 using System.Linq;
@@ -128,6 +129,30 @@ namespace Sage.Accounts.Office.Adapter.Tests
 
             Assert.Equal(VerbState.Failed, patched.ToVerbResponse().State);
             Assert.Equal("0", Read("SELECT COUNT(*) FROM sales_ledger"));
+        }
+
+        [Fact]
+        public void Periods_AfterTheCalendarWrap_AreNamedAfterTheYearOfTheirDates()
+        {
+            _company.Execute("UPDATE company SET FINANCIAL_YEAR = ?", 2024);
+            string[] months = { "April", "May", "June", "July", "August", "September", "October", "November", "December", "January", "February", "March" };
+            for (int i = 0; i < months.Length; i++)
+                _company.Execute("INSERT INTO period (PERIOD_ID, DESCRIPTION) VALUES (?, ?)", i + 1, months[i] + (i < 9 ? " 2024" : " 2025"));
+
+            var query = _dataSync.GetExtractor().GetQueries().Single(q => q.Name == "period");
+            using (var reader = query.Run(new DataContext(_dataSync, null, _dataSync.GetDatasets().Single(), query), null))
+            {
+                var names = reader.GetSchema().Properties.Select(p => p.Name).ToList();
+                var rows = new System.Collections.Generic.List<object[]>();
+                while (reader.Read())
+                    rows.Add(reader.GetValues());
+
+                var december = rows.Single(r => (string)r[names.IndexOf("id")] == Base64("(2023,9)"));
+                var january = rows.Single(r => (string)r[names.IndexOf("id")] == Base64("(2023,10)"));
+                Assert.Equal("December 2023", december[names.IndexOf("name")]);
+                Assert.Equal("January 2024", january[names.IndexOf("name")]);
+                Assert.Equal(new DateTime(2024, 1, 1), Convert.ToDateTime(january[names.IndexOf("start")]));
+            }
         }
     }
 }
