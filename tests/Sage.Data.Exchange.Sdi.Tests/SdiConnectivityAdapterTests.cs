@@ -67,6 +67,23 @@ namespace Sage.Data.Exchange.Sdi.Tests
         }
 
         [Fact]
+        public async Task QueryResultKeepsUtcTimesAndExponentNumbersAsGiven()
+        {
+            var schema = new ObjectSchema
+            {
+                Name = "rates",
+                Domain = "accounting",
+                Scope = "rates",
+                Properties = new[] { new PropertySchema("at", typeof(DateTime)), new PropertySchema("rate", typeof(double)) }
+            };
+            await Upload(new DataQueryResult(schema, "[{\"at\":\"2024-05-01T10:20:30.123Z\",\"rate\":1E-07}]", () => { }));
+
+            var content = (string)((JObject)_sdi.Control("GET", "uploads").Single())["content"];
+            Assert.Contains("\"2024-05-01T10:20:30.123Z\"", content);
+            Assert.Equal(1E-07, (double)JArray.Parse(content)[0]["rate"]);
+        }
+
+        [Fact]
         public async Task VerbsAreDownloadedAndTheirResultsUploaded()
         {
             var integration = await Approve("P-1");
