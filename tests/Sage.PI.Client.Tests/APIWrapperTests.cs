@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
 using PaymentsApi.StandIn;
@@ -308,6 +310,46 @@ namespace Sage.PI.Client.Tests
                 var refused = await Assert.ThrowsAsync<PIServiceException>(() => stale.GetServerTimeNow());
                 Assert.Equal(HttpStatusCode.Unauthorized, refused.StatusCode);
             }
+        }
+
+        [Fact]
+        public async Task Key_rotation_on_a_thread_that_runs_its_own_continuations_does_not_hang()
+        {
+            using (var server = StandInFixture.Start(2))
+            {
+                var (api, keys, _) = await SignedIn(server.BaseUrl);
+                var firstKey = keys.Key;
+
+                Assert.True(EndsOnOneThread(() => api.GetServerTimeNow()));
+                Assert.NotEqual(firstKey, keys.Key);
+            }
+        }
+
+        /// <summary>Runs the call on a thread that runs its continuations itself, as a UI thread does; false if it has not ended in ten seconds.</summary>
+        private static bool EndsOnOneThread(Func<Task> call)
+        {
+            var queue = new BlockingCollection<Action>();
+            var thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new QueueContext(queue));
+                var task = call();
+                while (!task.IsCompleted)
+                {
+                    if (queue.TryTake(out var work, 100))
+                    {
+                        work();
+                    }
+                }
+            }) { IsBackground = true };
+            thread.Start();
+            return thread.Join(TimeSpan.FromSeconds(10));
+        }
+
+        private class QueueContext : SynchronizationContext
+        {
+            private readonly BlockingCollection<Action> _queue;
+            public QueueContext(BlockingCollection<Action> queue) { _queue = queue; }
+            public override void Post(SendOrPostCallback d, object state) { _queue.Add(() => d(state)); }
         }
     }
 }
