@@ -57,9 +57,9 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException when obj is some other type. A null obj becomes
-            // a null comparison and returns false, because this is never null.
-            return this == (global::DalbeZa.CBCurrency)obj;
+            // An obj that is null or of some other type becomes a null comparison and returns
+            // false, because this is never null.
+            return this == (obj as global::DalbeZa.CBCurrency);
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -62,9 +62,9 @@ using System;
 
             public override bool Equals(object obj)
             {
-                // An object of any other type makes this cast throw InvalidCastException instead
-                // of returning false; a null argument follows the null rules of the == operator.
-                return this == (CBInvoice) obj;
+                // An object of any other type becomes null, so it follows the null rules of the
+                // == operator like a null argument and gives false.
+                return this == (obj as CBInvoice);
             }
 
             public new void SetVatCashBasePaid(double dfVatCashBasePaid)

@@ -63,7 +63,7 @@ using System;
 
             public override bool Equals(object obj)
             {
-                return this == (CBInvoiceUpdateInfo) obj;
+                return this == (obj as CBInvoiceUpdateInfo);
             }
 
             public ushort GetDateAsAccDate()

@@ -73,9 +73,8 @@ namespace DalbeZa
 		[return: MarshalAs(UnmanagedType.U1)]
 		public override bool Equals(object obj)
 		{
-			// The cast throws InvalidCastException when obj is not a CBProjectBudget, rather than
-			// returning false.
-			return op_Equality(this, (CBProjectBudget)obj);
+			// An obj that is not a CBProjectBudget becomes null here, so the result is false.
+			return op_Equality(this, obj as CBProjectBudget);
 		}
 
 		/// <summary>

@@ -60,9 +60,8 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException when obj is some other type, rather than
-            // returning false.
-            return op_Equality(this, ((global::DalbeZa.CBProjectCostCode)(obj)));
+            // An obj of some other type becomes null here, so the result is false.
+            return op_Equality(this, (obj as global::DalbeZa.CBProjectCostCode));
         }
         
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]

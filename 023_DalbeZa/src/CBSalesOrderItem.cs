@@ -86,13 +86,12 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// The cast throws InvalidCastException when obj is not a CBSalesOrderItem; a null obj is
-        /// passed on as null.
+        /// An obj that is not a CBSalesOrderItem is passed on as null, like a null obj.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return op_Equality(this, ((CBSalesOrderItem) obj));
+            return op_Equality(this, obj as CBSalesOrderItem);
         }
 
         /// <summary>

@@ -93,7 +93,7 @@ namespace DalbeZa
 
         public override bool Equals(object obj)
         {
-            return this == (CBStockAllocation) obj;
+            return this == (obj as CBStockAllocation);
         }
 
         public void _SetQtyAllocated(double dfQtyAllocated)

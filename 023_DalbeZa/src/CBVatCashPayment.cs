@@ -111,7 +111,7 @@ namespace DalbeZa
         [return: MarshalAsAttribute(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            return this == ((global::DalbeZa.CBVatCashPayment)(obj));
+            return this == (obj as global::DalbeZa.CBVatCashPayment);
         }
 
         /// <summary>

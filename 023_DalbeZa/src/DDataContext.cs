@@ -494,9 +494,9 @@ namespace DalbeZa
         
         public override bool Equals(object obj)
         {
-            // obj is cast directly, so it must be null or a DDataContext. Null gives false,
-            // because this is never null inside an instance method.
-            return this == (DDataContext) obj;
+            // An obj that is null or not a DDataContext gives false, because this is never null
+            // inside an instance method.
+            return this == (obj as DDataContext);
         }
         
         public unsafe bool IsBrandTypeInstant()

@@ -394,9 +394,8 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // A non-CBTax argument makes this cast throw InvalidCastException rather than return
-            // false; a null argument reaches op_Equality and yields false.
-            return (CBTax.op_Equality(this, (CBTax)obj));
+            // A null or non-CBTax argument reaches op_Equality as null and yields false.
+            return (CBTax.op_Equality(this, obj as CBTax));
         }
 
         [return: MarshalAs(UnmanagedType.U1)]

@@ -82,7 +82,7 @@ namespace DalbeZa
         public override bool Equals(object obj)
         {
             // Equality delegates to the native operator through ==.
-            return this == (CBProjectResource) obj;
+            return this == (obj as CBProjectResource);
         }
 
         // Methods

@@ -605,9 +605,9 @@ namespace DalbeZa
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj)
         {
-            // Equality delegates to the == operator after casting obj to CBPurchaseOrderItem. A
-            // null obj casts to null and is passed to the operator.
-            return this == (global::DalbeZa.CBPurchaseOrderItem)obj;
+            // Equality delegates to the == operator; an obj that is null or of another type
+            // becomes null and compares unequal.
+            return this == (obj as global::DalbeZa.CBPurchaseOrderItem);
         }
         
         [return: MarshalAs(UnmanagedType.U1)]

@@ -131,9 +131,8 @@ namespace DalbeZa {
         /// </returns>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            // The cast throws InvalidCastException when obj is not a CBInvitemBase; a null obj
-            // casts without error.
-            return this == ((CBInvitemBase)(obj));
+            // An obj that is not a CBInvitemBase becomes null and compares unequal.
+            return this == (obj as CBInvitemBase);
         }
         
         /// <summary>

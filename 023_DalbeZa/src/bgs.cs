@@ -275,8 +275,8 @@ namespace DalbeZa
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
         public override bool Equals(object obj)
         {
-            // The cast throws InvalidCastException for a non-CBProjectRecord argument.
-            return op_Equality(this, ((global::DalbeZa.CBProjectRecord)(obj)));
+            // A non-CBProjectRecord argument becomes null here, so the result is false.
+            return op_Equality(this, (obj as global::DalbeZa.CBProjectRecord));
         }
         
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.I1)]
