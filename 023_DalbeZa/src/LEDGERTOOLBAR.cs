@@ -121,11 +121,11 @@ namespace DalbeZa
                 // A null pointer yields null.
                 return __native == null ? null : new LEDGERBARMAP(__native);
             }
-            // Stores only the wrapper's pointer, so value must not be null. The bar does not take
+            // Stores only the wrapper's pointer, or null for a null value. The bar does not take
             // ownership of the map.
             set
             {
-                *(global::LEDGERBARMAP**) ((byte*) NativePtr + 12) = value.NativePtr;
+                *(global::LEDGERBARMAP**) ((byte*) NativePtr + 12) = value == null ? null : value.NativePtr;
             }
         }
         
@@ -152,7 +152,7 @@ namespace DalbeZa
             }
             set
             {
-                *(global::LEDGERBARGROUP**) ((byte*) NativePtr + 20) = value.NativePtr;
+                *(global::LEDGERBARGROUP**) ((byte*) NativePtr + 20) = value == null ? null : value.NativePtr;
             }
         }
         

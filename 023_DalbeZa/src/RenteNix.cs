@@ -936,7 +936,7 @@ namespace DalbeZa.MetaData
             // Stores only the native pointer of value; the values it points to are not copied.
             set
             {
-                *(global::MetaData.CDEnumerationValueStruct**)((byte*)__nativePtr + 8 ) = value.NativePtr;
+                *(global::MetaData.CDEnumerationValueStruct**)((byte*)__nativePtr + 8 ) = value == null ? null : value.NativePtr;
             }
         }
 

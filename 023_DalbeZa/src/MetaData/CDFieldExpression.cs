@@ -107,11 +107,11 @@ namespace DalbeZa.MetaData
                 return new CDFieldExpression((global::MetaData.CDFieldExpression*) __ptr);
             }
 
-            // value must not be null, because its NativePtr is read. Only the address is stored,
-            // so value's native node has to stay allocated while this link uses it.
+            // A null value clears the link. Only the address is stored, so value's native node
+            // has to stay allocated while this link uses it.
             set
             {
-                NativePtr->pArg1 = value.NativePtr;
+                NativePtr->pArg1 = value == null ? null : value.NativePtr;
             }
         }
 
@@ -125,11 +125,10 @@ namespace DalbeZa.MetaData
                 return new CDFieldExpression((global::MetaData.CDFieldExpression*) __ptr);
             }
 
-            // The same rule as for pArg1: the value must be non-null, and its node must outlive
-            // the link.
+            // The same rule as for pArg1: null clears the link, and the node must outlive it.
             set
             {
-                NativePtr->pArg2 = value.NativePtr;
+                NativePtr->pArg2 = value == null ? null : value.NativePtr;
             }
         }
 

@@ -265,10 +265,10 @@ namespace DalbeZa.MetaData
                 return new CDEnumerationStruct((global::MetaData.CDEnumerationStruct*) __ptr);
             }
 
-            // value must be non-null, since its NativePtr is read. Only the address is stored.
+            // A null value clears the link. Only the address is stored.
             set
             {
-                NativePtr->pEnumeration = value.NativePtr;
+                NativePtr->pEnumeration = value == null ? null : value.NativePtr;
             }
         }
 

@@ -147,9 +147,8 @@ namespace DalbeZa.MetaData
             set
             {
                 {
-                    // A null value throws here, before the native field is written. Only the
-                    // pointer is copied.
-                    var __arg0 = value.NativePtr;
+                    // A null value stores a null pointer. Only the pointer is copied.
+                    var __arg0 = value == null ? null : value.NativePtr;
                     __native->pField = __arg0;
                 }
             }

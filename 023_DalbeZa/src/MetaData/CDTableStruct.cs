@@ -164,7 +164,7 @@ namespace DalbeZa.MetaData
             // long as the table refers to it.
             set
             {
-                *(global::MetaData.CDFlatFileStruct**)((byte*)this.nativeInstance + 8) = value.NativePtr;
+                *(global::MetaData.CDFlatFileStruct**)((byte*)this.nativeInstance + 8) = value == null ? null : value.NativePtr;
             }
         }
         
@@ -185,7 +185,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                *(global::MetaData.CDFlatFileStruct**)((byte*)this.nativeInstance + 12) = value.NativePtr;
+                *(global::MetaData.CDFlatFileStruct**)((byte*)this.nativeInstance + 12) = value == null ? null : value.NativePtr;
             }
         }
         
@@ -264,7 +264,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                *(global::MetaData.CDIndexStruct**)((byte*)this.nativeInstance + 32) = value.NativePtr;
+                *(global::MetaData.CDIndexStruct**)((byte*)this.nativeInstance + 32) = value == null ? null : value.NativePtr;
             }
         }
         
@@ -317,7 +317,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                *(global::MetaData.CDFieldStruct**)((byte*)this.nativeInstance + 44) = value.NativePtr;
+                *(global::MetaData.CDFieldStruct**)((byte*)this.nativeInstance + 44) = value == null ? null : value.NativePtr;
             }
         }
         
@@ -338,7 +338,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                *(global::MetaData.CDMetaDataStruct**)((byte*)this.nativeInstance + 48) = value.NativePtr;
+                *(global::MetaData.CDMetaDataStruct**)((byte*)this.nativeInstance + 48) = value == null ? null : value.NativePtr;
             }
         }
         
@@ -385,7 +385,7 @@ namespace DalbeZa.MetaData
             }
             set
             {
-                *(global::MetaData.CDFieldStruct**)((byte*)this.nativeInstance + 57) = value.NativePtr;
+                *(global::MetaData.CDFieldStruct**)((byte*)this.nativeInstance + 57) = value == null ? null : value.NativePtr;
             }
         }
         

@@ -285,12 +285,12 @@ namespace DalbeZa.MetaData
                 return __ret;
             }
             
-            // This stores value's native address without taking ownership. The field is left
-            // pointing at memory that stays valid only while value's owner keeps it. value must
-            // not be null, because its NativePtr is read.
+            // This stores value's native address, or zero for a null value, without taking
+            // ownership. The field is left pointing at memory that stays valid only while value's
+            // owner keeps it.
             set
             {
-                 *(int*)((IntPtr) NativePtr + 20) = (int) value.NativePtr;
+                 *(int*)((IntPtr) NativePtr + 20) = value == null ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -317,7 +317,7 @@ namespace DalbeZa.MetaData
             
             set
             {
-                 *(int*)((IntPtr) NativePtr + 28) = (int) value.NativePtr;
+                 *(int*)((IntPtr) NativePtr + 28) = value == null ? 0 : (int) value.NativePtr;
             }
         }
         
@@ -648,11 +648,11 @@ namespace DalbeZa.MetaData
                 return __ret;
             }
             
-            // Only the address is stored, and value must be non-null. The index struct does not
+            // Only the address is stored, and a null value stores zero. The index struct does not
             // take over freeing it.
             set
             {
-                 *(int*)((IntPtr) NativePtr + 14) = (int) value.NativePtr;
+                 *(int*)((IntPtr) NativePtr + 14) = value == null ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -680,7 +680,7 @@ namespace DalbeZa.MetaData
             
             set
             {
-                 *(int*)((IntPtr) NativePtr + 22) = (int) value.NativePtr;
+                 *(int*)((IntPtr) NativePtr + 22) = value == null ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -801,11 +801,11 @@ namespace DalbeZa.MetaData
                 return __ret;
             }
             
-            // Stores the address only. value must be non-null, and nTableCount is not updated to
+            // Stores the address only, or zero for a null value; nTableCount is not updated to
             // match.
             set
             {
-                 *(int*)NativePtr = (int) value.NativePtr;
+                 *(int*)NativePtr = value == null ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -834,7 +834,7 @@ namespace DalbeZa.MetaData
             
             set
             {
-                 *(int*)((IntPtr) NativePtr + 8) = (int) value.NativePtr;
+                 *(int*)((IntPtr) NativePtr + 8) = value == null ? 0 : (int) value.NativePtr;
             }
         }
 
@@ -861,7 +861,7 @@ namespace DalbeZa.MetaData
             
             set
             {
-                 *(int*)((IntPtr) NativePtr + 16) = (int) value.NativePtr;
+                 *(int*)((IntPtr) NativePtr + 16) = value == null ? 0 : (int) value.NativePtr;
             }
         }
 
