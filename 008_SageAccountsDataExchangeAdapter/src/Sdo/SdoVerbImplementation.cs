@@ -110,13 +110,13 @@ namespace Sage.Accounts.Data.Exchange.Adapter.Sdo
 
         /// <summary>
         /// Values above 99999999 become the cap, e.g. "123456789.5" is capped. Smaller and negative
-        /// values pass through unchanged. float.Parse uses the current culture and throws on text
+        /// values pass through unchanged. double.Parse uses the current culture and throws on text
         /// that is not a number.
         /// </summary>
         private object TruncateMoneyToMaxValue(string value)
         {
-            const float MAX_VALUE = 99999999.00f;
-            var doubleValue = float.Parse(value);
+            const double MAX_VALUE = 99999999.00;
+            var doubleValue = double.Parse(value);
             return doubleValue > MAX_VALUE ? MAX_VALUE : doubleValue;
 
         }
