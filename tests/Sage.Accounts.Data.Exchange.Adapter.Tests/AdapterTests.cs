@@ -99,6 +99,21 @@ namespace Sage.Accounts.Data.Exchange.Adapter.Tests
         }
 
         [Fact]
+        public void Periods_AfterTheCalendarWrap_AreNamedAfterTheYearOfTheirDates()
+        {
+            string[] months = { "April", "May", "June", "July", "August", "September", "October", "November", "December", "January", "February", "March" };
+            for (int i = 0; i < months.Length; i++)
+                _company.Execute("INSERT INTO period (PERIOD_ID, DESCRIPTION) VALUES (?, ?)", i + 1, months[i] + (i < 9 ? " 2024" : " 2025"));
+
+            var rows = Run("period");
+
+            var january = rows.Single(r => (string)r["id"] == Base64("(2023,10)"));
+            Assert.Equal("December 2023", rows.Single(r => (string)r["id"] == Base64("(2023,9)"))["name"]);
+            Assert.Equal("January 2024", january["name"]);
+            Assert.Equal(new DateTime(2024, 1, 1), Convert.ToDateTime(january["start"]));
+        }
+
+        [Fact]
         public void EmailSanitizer_BlanksAnAddressThatIsNotOne()
         {
             var sanitizer = new EmailSanitizer(new[] { "email" });

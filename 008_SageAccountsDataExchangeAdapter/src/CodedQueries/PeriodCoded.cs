@@ -143,6 +143,14 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries
         private class NameCalculator : CalculatingDataQuery.Calculator
         {
             private int _yearOffset;
+            private int _lastMonth;
+            private bool _hasWrapped;
+
+            private static readonly string[] _months =
+            {
+                "January", "February", "March", "April", "May", "June", "July", "August", "September", "October",
+                "November", "December"
+            };
 
             public NameCalculator(int yearOffset) : base(new[] {"desc", "currentFinancialYear"}, typeof(String))
             {
@@ -160,7 +168,22 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries
                     return $"Financial Year {offsetFinancialYear}";
                 }
 
-                // Otherwise append the Financial year to the description
+                // Months after the calendar wrap fall into the next calendar year, as in DateCalculator.
+                var monthNumber = Array.FindIndex(_months, m => desc.Contains(m)) + 1;
+                if (monthNumber > 0)
+                {
+                    if (monthNumber < _lastMonth)
+                    {
+                        _hasWrapped = true;
+                    }
+                    _lastMonth = monthNumber;
+                }
+                if (_hasWrapped)
+                {
+                    offsetFinancialYear = (Convert.ToInt32(inputValues[1]) - _yearOffset + 1).ToString();
+                }
+
+                // Otherwise append the year to the description
                 desc = desc.Substring(0, desc.Length - 4);
                 return $"{desc}{offsetFinancialYear}";
             }
