@@ -138,6 +138,28 @@ namespace Sage.SData.Service.Tests
         }
 
         [Fact]
+        public void StopsAndRestartsWhileStaleDigestsAreSwept()
+        {
+            SettingsBase settings = (SettingsBase)typeof(SDataService).Assembly.GetType("Sage.SData.Service.Properties.Settings").GetProperty("Default").GetValue(null);
+            object timeout = settings["DigestTimeout"];
+            settings["DigestTimeout"] = 1L; // every digest is stale at once and swept without pause
+            try
+            {
+                // A stop that waits for the sweep while holding what the sweep needs never ends.
+                for (int i = 0; i < 30; i++)
+                {
+                    _oService.Start("Port=" + _iPort);
+                    Assert.Equal(HttpStatusCode.Unauthorized, Send("GET", null, null, null).StatusCode);
+                    _oService.End();
+                }
+            }
+            finally
+            {
+                settings["DigestTimeout"] = timeout;
+            }
+        }
+
+        [Fact]
         public void SamePortsFailTheStart()
         {
             Exception exc = Assert.ThrowsAny<Exception>(() => _oService.Start("Port=" + _iPort, "EnableSSLPort=true", "SSLPort=" + _iPort));
