@@ -178,9 +178,10 @@ namespace Request.Bank.Cloud.Models {
       if (other == null) {
         return;
       }
-      // Add throws if a key is already in this map rather than overwriting it. So merging two
-      // requests that carry the same bank account field key fails instead of combining them.
-      bankAccountFields_.Add(other.bankAccountFields_);
+      // A key already in this map takes the other request's value.
+      foreach (var entry in other.bankAccountFields_) {
+        bankAccountFields_[entry.Key] = entry.Value;
+      }
       // Only a non-empty id overwrites. Proto3 cannot tell "" from unset, so a merge can never
       // clear CompanyId back to empty.
       if (other.CompanyId.Length != 0) {
