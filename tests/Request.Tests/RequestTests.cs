@@ -55,6 +55,25 @@ namespace Request.Tests
         }
 
         [Fact]
+        public void MergeOfAMessageWithMapsAgreesWithMergeOfItsBytes()
+        {
+            var withMaps = Files().SelectMany(f => f.MessageTypes).Where(m => m.Fields.InDeclarationOrder().Any(f => f.IsMap)).ToArray();
+            Assert.Contains(withMaps, m => m.ClrType == typeof(Request.Data.Service.Models.OnGetServiceCallStatsResponse));
+            foreach (var descriptor in withMaps)
+            {
+                // Both copies hold the same map keys; the merged-in value takes each key's place.
+                var message = Fill(descriptor, 0);
+                var bytes = message.ToByteArray();
+                var fromBytes = descriptor.Parser.ParseFrom(bytes);
+                fromBytes.MergeFrom(bytes);
+
+                var merged = descriptor.Parser.ParseFrom(bytes);
+                descriptor.ClrType.GetMethod("MergeFrom", new[] { descriptor.ClrType }).Invoke(merged, new object[] { message });
+                Assert.Equal(fromBytes, merged);
+            }
+        }
+
+        [Fact]
         public void ServiceNamesAndMethodsAgreeWithTheirDescriptors()
         {
             var services = LibTypes.Where(t => t.GetProperty("Descriptor", BindingFlags.Public | BindingFlags.Static)?.PropertyType == typeof(ServiceDescriptor)).ToArray();
