@@ -31,14 +31,12 @@ namespace Sage.Data.Exchange.Sdi
             if (resultWithContext == null)
                 return;
 
-            if (!SourceHelper.TryParseSource(resultWithContext.VerbSource, out string scope, out string integrationId))
+            if (!SourceHelper.TryParseSource(resultWithContext.VerbSource, out string domain, out string scope))
                 return;
 
-            string domain = resultWithContext.Location;
+            string integrationId = resultWithContext.Location;
 
-            // Arguments are passed in scope, integration id, domain order against parameters named
-            // domain, scope, integrationId.
-            await AddVerbResultToFile(scope, integrationId, domain, result);
+            await AddVerbResultToFile(domain, scope, integrationId, result);
 
             result.OnUploadComplete();
         }
