@@ -1,6 +1,6 @@
 // Stand-in for the connected-bridge REST service, which cannot be had: a loopback HTTP server that
 // keeps accounts, businesses and users in memory and answers the calls of the API classes in
-// 011_SageConnectedBridge. Any path prefix is accepted before /v1 or /v2. The bearer token names
+// Sage.ConnectedBridge. Any path prefix is accepted before /v1 or /v2. The bearer token names
 // the calling user (the sign-in stand-in hands out the user's e-mail as the token); a business can
 // only be changed by one of its users with the "User Management" role (else 403). A repeated
 // X-Idempotency-Key gets the first answer again; a new sign-up is first answered 202 (Retry-After: 1)
