@@ -1,5 +1,5 @@
 -- Schema of the test company that stands in for the accounts data read over ODBC: one table per
--- Sage.ODBC.Net table class (018_SageODBCNet/src), with the columns the coded and embedded queries
+-- Sage.ODBC.Net table class (Sage.ODBC.Net/src), with the columns the coded and embedded queries
 -- read. Run it with sqlite3 and reach the file through an ODBC DSN on the SQLite3 driver.
 
 CREATE TABLE audit_header (
