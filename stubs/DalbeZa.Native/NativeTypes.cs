@@ -3,7 +3,7 @@
 // Module1.@new(N) call, else 4) and the native enums it casts to.
 // The engine is a native host that cannot be had here; these declarations only join the wrappers
 // to it, and a call into one throws BadImageFormatException ("Method has zero rva") under Mono. Generated from the wrappers' uses by
-// ../shared/tools/native-decl-gen (stubgen, 4 type rounds + 3 member rounds over 023_DalbeZa/src,
+// ../shared/tools/native-decl-gen (stubgen, 4 type rounds + 3 member rounds over DalbeZa/src,
 // with the net48 build's reference set), then post-processed by a script: the attribute style of
 // 028_part/src/Module1.cs; return and field types the tool left open taken from the use the
 // compiler reports next; RecordFooter's size (33) from the code's comments; native enums that
