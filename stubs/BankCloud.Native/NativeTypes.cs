@@ -1,7 +1,7 @@
-// Declares the native side of BankCloud (028_part): the native types the part uses only through pointers (empty structs of the native size, where the code gives it by a Module1.@new(N) call, else 4) and the native enums it casts to.
+// Declares the native side of BankCloud: the native types the part uses only through pointers (empty structs of the native size, where the code gives it by a Module1.@new(N) call, else 4) and the native enums it casts to.
 // The native code itself is not part of this repository; these declarations only join the
 // managed code to it. Generated mechanically from the part's uses by ../shared/tools/native-decl-gen
-// (stubgen, 4 type rounds + 3 member rounds over 028_part/src, with the Sage.BankingCloud.Client stand-in as a reference), then shortened by a script (attribute style of 028_part/src/Module1.cs).
+// (stubgen, 4 type rounds + 3 member rounds over BankCloud/src, with the Sage.BankingCloud.Client stand-in as a reference), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
 // Mended by hand: AccountsPostingType and BankTransactionType are native enums (parsed from and
 // written to text by the native side), declared as enums rather than the tool's 4-byte structs.
 #pragma warning disable

@@ -5,7 +5,7 @@
 // to it, and a call into one throws BadImageFormatException ("Method has zero rva") under Mono. Generated from the wrappers' uses by
 // ../shared/tools/native-decl-gen (stubgen, 4 type rounds + 3 member rounds over DalbeZa/src,
 // with the net48 build's reference set), then post-processed by a script: the attribute style of
-// 028_part/src/Module1.cs; return and field types the tool left open taken from the use the
+// BankCloud/src/Module1.cs; return and field types the tool left open taken from the use the
 // compiler reports next; RecordFooter's size (33) from the code's comments; native enums that
 // mirror a DalbeZa enum declared as enums. Regenerate rather than edit by hand.
 #pragma warning disable
