@@ -1,6 +1,0 @@
-using System.Runtime.ExceptionServices;
-using System.Security;
-
-namespace DalbeZa
-{
-}
