@@ -1,4 +1,4 @@
-// Example host of 012's jobs, run as the accounts program runs them: provisions the cloud account of
+// Example host of Sage.ConnectedBridge.Integration's jobs, run as the accounts program runs them: provisions the cloud account of
 // the open company for the signed-in user (AccountProvisioner.ProvisionAccount), then adds a user
 // to it, changes the user's roles and unlinks the user (ExternalUserManagement), keeping each
 // user's cloud id in the company's access record as the program does; it prints each result. The

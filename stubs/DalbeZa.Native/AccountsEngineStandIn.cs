@@ -1,4 +1,4 @@
-// Stand-in for the native accounts engine, for the entry points that 012's jobs reach
+// Stand-in for the native accounts engine, for the entry points that Sage.ConnectedBridge.Integration's jobs reach
 // (AccountProvisioner.ProvisionAccount and ExternalUserManagement's add, unlink and patch): compiled
 // into DalbeZa.dll in place of their extern declarations, as the native half would be. The engine
 // itself is not rebuilt. This one serves a single company, read from company.xml in the folder that

@@ -2,7 +2,7 @@
 // call on Module1 (the one holder; the other holder names were pointed at it).
 // The engine is a native host that cannot be had here; these declarations only join the wrappers
 // to it, and a call into one throws BadImageFormatException ("Method has zero rva") under Mono (the
-// ones 012's jobs reach have bodies in AccountsEngineStandIn.cs instead). Generated from the wrappers' uses by
+// ones Sage.ConnectedBridge.Integration's jobs reach have bodies in AccountsEngineStandIn.cs instead). Generated from the wrappers' uses by
 // ../shared/tools/native-decl-gen (stubgen, 4 type rounds + 3 member rounds over DalbeZa/src,
 // with the net48 build's reference set), then post-processed by a script: the attribute style of
 // BankCloud/src/Module1.cs; return and field types the tool left open taken from the use the

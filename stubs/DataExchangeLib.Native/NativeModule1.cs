@@ -1,7 +1,7 @@
 // Declares the native side of DataExchangeLib: the native functions the part calls on Module1 that no file declares.
 // The native code itself is not part of this repository; these declarations only join the
 // managed code to it. Generated mechanically from the part's uses by ../shared/tools/native-decl-gen
-// (stubgen, 4 type rounds + 4 member rounds over DataExchangeLib/src, with 005's launcher, 008's adapter and the Sage.Data.Exchange.Model and Sage.Core stand-ins as references), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
+// (stubgen, 4 type rounds + 4 member rounds over DataExchangeLib/src, with the launcher, the adapter and the Sage.Data.Exchange.Model and Sage.Core stand-ins as references), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
 // Mended by hand: qj, which fills the fields that office and SDI data sources share, is declared
 // once over their managed base class instead of the tool's one overload per use. pw and qj build
 // managed objects: they are in the parts of the assembly that are not here.

@@ -1,8 +1,8 @@
 // Declares the native side of DataExchangeLib: the native types the part uses only through pointers (empty structs of the native size, where the code gives it by a Module1.@new(N) call, else 4) and the native enums it casts to.
 // The native code itself is not part of this repository; these declarations only join the
 // managed code to it. Generated mechanically from the part's uses by ../shared/tools/native-decl-gen
-// (stubgen, 4 type rounds + 4 member rounds over DataExchangeLib/src, with 005's launcher, 008's adapter and the Sage.Data.Exchange.Model and Sage.Core stand-ins as references), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
-// Mended by hand: the sizes of the four records whose element size 001's vector code gives
+// (stubgen, 4 type rounds + 4 member rounds over DataExchangeLib/src, with the launcher, the adapter and the Sage.Data.Exchange.Model and Sage.Core stand-ins as references), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
+// Mended by hand: the sizes of the four records whose element size DataExchangeLib's vector code gives
 // (FileUploadItem 172, legacy DataSource 244, OfficeDataSource 252, SdiDataSource 280).
 #pragma warning disable
 using System.Runtime.CompilerServices;

@@ -1,5 +1,5 @@
 // Stand-in for the models of Sage.BankingCloud.Client (outside library): the classes and members
-// that 028 (BankCloud's Module1) fills from the native records. Lowercase names are the shape the
+// that BankCloud fills from the native records. Lowercase names are the shape the
 // converters write.
 namespace Sage.BankingCloud.Client.Models
 {
@@ -108,7 +108,7 @@ namespace Sage.BankingCloud.Client.Models
     }
 
     /// <summary>
-    /// One posting instruction; the native side (the helper 028 calls <c>ss</c>) fills it.
+    /// One posting instruction; the native side (the helper BankCloud calls <c>ss</c>) fills it.
     /// </summary>
     public class BankTransactionAccountsPostingEntity
     {

@@ -1,5 +1,5 @@
 // Stand-in for Sage.CloudServices.Client.PaymentCloud.BusinessLogic.ApiWrapperFactory and ApiWrapper
-// (outside library): the factory's setters and CreateApiWrapper, which 017 calls. The wrapper
+// (outside library): the factory's setters and CreateApiWrapper, which SageInvoiceIntegrationClientWrapper calls. The wrapper
 // carries what the factory was given; the payments cloud calls it makes are not part of this.
 using Sage.CloudServices.Client.Common.Interfaces;
 

@@ -1,5 +1,5 @@
 // Stand-in for Sage.CloudServices.Client.Common.Defaults.DefaultCloudServiceDetails (outside
-// library): the details 017 fills from the native payment service details.
+// library): the details SageInvoiceIntegrationClientWrapper fills from the native payment service details.
 using Sage.CloudServices.Client.Common.Interfaces;
 
 namespace Sage.CloudServices.Client.Common.Defaults

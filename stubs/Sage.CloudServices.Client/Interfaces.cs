@@ -1,5 +1,5 @@
-// Stand-in for the service interfaces of Sage.CloudServices.Client (outside library) that 017 hands
-// to the API wrapper factory. 017 implements them over native objects and calls none of their
+// Stand-in for the service interfaces of Sage.CloudServices.Client (outside library) that SageInvoiceIntegrationClientWrapper hands
+// to the API wrapper factory. SageInvoiceIntegrationClientWrapper implements them over native objects and calls none of their
 // members, so none are declared.
 namespace Sage.CloudServices.Client.Common.Interfaces
 {

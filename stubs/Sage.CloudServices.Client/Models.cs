@@ -1,5 +1,5 @@
-// Stand-in for the models of Sage.CloudServices.Client (outside library) that 017 converts to and
-// from: the members 017 sets or casts. Lowercase names are the shape 017 writes.
+// Stand-in for the models of Sage.CloudServices.Client (outside library) that SageInvoiceIntegrationClientWrapper converts to and
+// from: the members SageInvoiceIntegrationClientWrapper sets or casts. Lowercase names are the shape SageInvoiceIntegrationClientWrapper writes.
 namespace Sage.CloudServices.Client.Common.Models
 {
     public class PatchDocument
@@ -24,7 +24,7 @@ namespace Sage.CloudServices.Client.PaymentCloud.Models
         public string outlook { get; set; }
     }
 
-    /// <summary>017 only casts between this and the native enum of the same name.</summary>
+    /// <summary>SageInvoiceIntegrationClientWrapper only casts between this and the native enum of the same name.</summary>
     public enum OfflinePaymentMethod
     {
     }

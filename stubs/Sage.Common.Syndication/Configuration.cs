@@ -1,4 +1,4 @@
-// Stand-in for Sage.Common.Syndication.Configuration (outside library): the members 021 calls.
+// Stand-in for Sage.Common.Syndication.Configuration (outside library): the members Sage.SData.Service calls.
 // The address comes from the program's appSettings key "IPAddress".
 using System.Configuration;
 

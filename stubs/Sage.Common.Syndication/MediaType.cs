@@ -1,5 +1,5 @@
 // Stand-in for Sage.Common.Syndication.MediaType and MediaTypeNames (outside library): the
-// members 021 calls.
+// members Sage.SData.Service calls.
 using System;
 using System.Collections.Generic;
 

@@ -1,5 +1,5 @@
 // Stand-in for Sage.Common.Syndication.UriFormatter and SDataUri (outside library): the members
-// 021 calls, and the SData path segments that the stand-in messaging service reads.
+// Sage.SData.Service calls, and the SData path segments that the stand-in messaging service reads.
 using System;
 using System.Collections.Generic;
 

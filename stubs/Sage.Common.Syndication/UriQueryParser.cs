@@ -1,4 +1,4 @@
-// Stand-in for Sage.Common.Syndication.UriQueryParser (outside library): the member 021 calls.
+// Stand-in for Sage.Common.Syndication.UriQueryParser (outside library): the member Sage.SData.Service calls.
 using System.Collections.Generic;
 using System.Text;
 

@@ -1,4 +1,4 @@
-// Stand-in for EngineLauncher of the outside data-exchange engine: the API the launchers (005)
+// Stand-in for EngineLauncher of the outside data-exchange engine: the API the launchers (Sage.Accounts.Data.Exchange.Launcher)
 // call. Work on adapters is done by the engine program (SydeMex), started with the operation as
 // arguments; what it answers comes back as JSON on its standard output, and a failure as an
 // EngineError. Connectivity adapter configuration, job state, backups and the file queue are read

@@ -59,7 +59,7 @@ namespace Sage.Data.Exchange.Model
         None = 0,
         Pull = 1,
         Push = 2,
-        // The older framework's name, which 010 uses.
+        // The older framework's name, which Sage.Accounts.Office.Adapter uses.
         DataSyncPush = Push
     }
 

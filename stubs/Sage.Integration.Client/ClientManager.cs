@@ -1,5 +1,5 @@
 // Stand-in for Sage.Integration.Client.ClientManager and the producer management model (outside
-// library): the members 021 calls. The users of every product and dataset are those that the
+// library): the members Sage.SData.Service calls. The users of every product and dataset are those that the
 // program's appSettings key "Users" lists as "name:password;name:password".
 using System;
 using System.Configuration;

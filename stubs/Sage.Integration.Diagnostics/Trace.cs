@@ -1,5 +1,5 @@
 // Stand-in for Sage.Integration.Diagnostics.Trace and Category (outside library): the members
-// 021 calls. Messages go to System.Diagnostics.Trace with their category in front.
+// Sage.SData.Service calls. Messages go to System.Diagnostics.Trace with their category in front.
 namespace Sage.Integration.Diagnostics
 {
     public enum Category

@@ -1,4 +1,4 @@
-// Stand-in for Sage.Integration.Messaging.Model (outside library): the types and members 021
+// Stand-in for Sage.Integration.Messaging.Model (outside library): the types and members Sage.SData.Service
 // uses and implements.
 using System;
 using System.IO;

@@ -1,4 +1,4 @@
-// Stand-in for Sage.Integration.Server.IntegrationServer (outside library): the host that 021
+// Stand-in for Sage.Integration.Server.IntegrationServer (outside library): the host that Sage.SData.Service
 // starts. Its settings are the program's appSettings keys EnableStandardPort, Port,
 // EnableSSLPort, SSLPort, CertificateLookupValue and CertificateLookupType; a start argument
 // "Name=value" overrides the setting of that name.

@@ -1,4 +1,4 @@
-// Stand-in for Sage.Utilities.ExceptionHelper (outside library): the member 021 calls.
+// Stand-in for Sage.Utilities.ExceptionHelper (outside library): the member Sage.SData.Service calls.
 using System;
 using System.Text;
 

@@ -1,4 +1,4 @@
-// Stand-in for Sage.Utilities.HashHelper (outside library): the member 021 calls.
+// Stand-in for Sage.Utilities.HashHelper (outside library): the member Sage.SData.Service calls.
 using System.Security.Cryptography;
 using System.Text;
 

@@ -1,8 +1,8 @@
 // Declares, by hand, what of SageInvoiceIntegrationClientWrapper's other side the generator
-// (../shared/tools/native-decl-gen) can't infer from 017's uses; the generated files beside this
+// (../shared/tools/native-decl-gen) can't infer from SageInvoiceIntegrationClientWrapper's uses; the generated files beside this
 // one hold the rest and were generated with this file among the inputs.
-// - The Windows types 017 names that the reference assemblies hold only as internal types.
-// - Overloads that 017 calls in a form other than the one it writes (the tool skips those).
+// - The Windows types SageInvoiceIntegrationClientWrapper names that the reference assemblies hold only as internal types.
+// - Overloads that SageInvoiceIntegrationClientWrapper calls in a form other than the one it writes (the tool skips those).
 // - Functions whose use tells no return type: cfv converts a native string to a managed one;
 //   blp is the exit handler that blo registers.
 // - The assembly's managed wrappers over the native interfaces (their code is in the parts of the

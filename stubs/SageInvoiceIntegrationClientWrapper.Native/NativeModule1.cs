@@ -1,7 +1,7 @@
 // Declares the native side of SageInvoiceIntegrationClientWrapper: the native functions the part calls on Module1 that no file declares.
 // The native code itself is not part of this repository; these declarations only join the
 // managed code to it. Generated mechanically from the part's uses by ../shared/tools/native-decl-gen
-// (stubgen, 4 type rounds + 4 member rounds over 017's src and NativeByHand.cs, with the Sage.CloudServices.Client stand-in as a reference; the functions the namespaced Module1 calls by bare name were then moved to the global Module1, which it reaches through 'using static Module1'), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
+// (stubgen, 4 type rounds + 4 member rounds over SageInvoiceIntegrationClientWrapper's src and NativeByHand.cs, with the Sage.CloudServices.Client stand-in as a reference; the functions the namespaced Module1 calls by bare name were then moved to the global Module1, which it reaches through 'using static Module1'), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
 #pragma warning disable
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

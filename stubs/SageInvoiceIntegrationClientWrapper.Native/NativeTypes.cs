@@ -1,8 +1,8 @@
 // Declares the native side of SageInvoiceIntegrationClientWrapper: the native types the part uses only through pointers (empty structs of the native size, where the code gives it by a Module1.@new(N) call, else 4) and the native enums it casts to.
 // The native code itself is not part of this repository; these declarations only join the
 // managed code to it. Generated mechanically from the part's uses by ../shared/tools/native-decl-gen
-// (stubgen, 4 type rounds + 4 member rounds over 017's src and NativeByHand.cs, with the Sage.CloudServices.Client stand-in as a reference; the functions the namespaced Module1 calls by bare name were then moved to the global Module1, which it reaches through 'using static Module1'), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
-// Mended by hand: OfflinePaymentMethod is a one-byte native enum (017 stores and narrows it as a
+// (stubgen, 4 type rounds + 4 member rounds over SageInvoiceIntegrationClientWrapper's src and NativeByHand.cs, with the Sage.CloudServices.Client stand-in as a reference; the functions the namespaced Module1 calls by bare name were then moved to the global Module1, which it reaches through 'using static Module1'), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
+// Mended by hand: OfflinePaymentMethod is a one-byte native enum (SageInvoiceIntegrationClientWrapper stores and narrows it as a
 // signed byte), declared on sbyte rather than the tool's int.
 #pragma warning disable
 using System.Runtime.CompilerServices;

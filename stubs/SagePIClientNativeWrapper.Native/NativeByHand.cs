@@ -1,10 +1,10 @@
 // Declares, by hand, what of SagePIClientNativeWrapper's other side the generator
-// (../shared/tools/native-decl-gen) can't infer from 020's uses; the generated files beside this
+// (../shared/tools/native-decl-gen) can't infer from SagePIClientNativeWrapper's uses; the generated files beside this
 // one hold the rest and were generated with this file among the inputs.
-// - The native model enums 020 converts to and from. 020 maps each managed member to the native
+// - The native model enums SagePIClientNativeWrapper converts to and from. SagePIClientNativeWrapper maps each managed member to the native
 //   member of the same name, so they carry Sage.PI.Client's member names (plus the native
-//   Unknown/NotKnown defaults 020 falls back to); their native values are not known here.
-// - Overloads that 020 calls in a form other than the one it writes (the tool skips those).
+//   Unknown/NotKnown defaults SagePIClientNativeWrapper falls back to); their native values are not known here.
+// - Overloads that SagePIClientNativeWrapper calls in a form other than the one it writes (the tool skips those).
 // - can, whose use tells no return type: it converts a native string to a managed one.
 #pragma warning disable
 using System.Runtime.CompilerServices;

@@ -1,8 +1,8 @@
 // Declares the native side of SagePIClientNativeWrapper: the native types the part uses only through pointers (empty structs of the native size, where the code gives it by a Module1.@new(N) call, else 4) and the native enums it casts to.
 // The native code itself is not part of this repository; these declarations only join the
 // managed code to it. Generated mechanically from the part's uses by ../shared/tools/native-decl-gen
-// (stubgen, 4 type rounds + 4 member rounds over SagePIClientNativeWrapper/src and NativeByHand.cs, with 019's Sage.PI.Client as a reference), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
-// Mended by hand: the sizes of the seven model structs whose element size 020's vector code gives
+// (stubgen, 4 type rounds + 4 member rounds over SagePIClientNativeWrapper/src and NativeByHand.cs, with Sage.PI.Client as a reference), then shortened by a script (attribute style of BankCloud/src/Module1.cs).
+// Mended by hand: the sizes of the seven model structs whose element size SagePIClientNativeWrapper's vector code gives
 // (DirectDebitIntegration 52, PIError 100, SettlementResponse 104, ExternalCustomerDetails 144,
 // AccountResponse 152, PaymentResponse 208, MandateResponse 216).
 #pragma warning disable

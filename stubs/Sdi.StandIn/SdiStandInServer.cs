@@ -1,4 +1,4 @@
-// Stand-in for the outside SDI REST service (the cloud side of 022 WelneVo.Client and 013
+// Stand-in for the outside SDI REST service (the cloud side of WelneVo.Client and Sage.Data.Exchange.Sdi
 // Sage.Data.Exchange.Sdi). It listens on loopback only and keeps everything in memory:
 // installations and their keys and secrets, data files uploaded to it, tracking files of verbs
 // put into it and the result files returned for them, and the passcode and consent exchange.

@@ -20,7 +20,7 @@ namespace Sage.ConnectedBridge.Integration.Tests
     using DalbeZa;
 
     /// <summary>
-    /// 012's jobs as the accounts program runs them: AccountProvisioner and ExternalUserManagement
+    /// Sage.ConnectedBridge.Integration's jobs as the accounts program runs them: AccountProvisioner and ExternalUserManagement
     /// on the accounts engine stand-in, serving a company file of the test's own, with the bridge and
     /// drive stand-ins found through the host's settings.
     /// </summary>

@@ -17,7 +17,7 @@ using Xunit;
 namespace Sage.ConnectedBridge.Integration.Tests
 {
     /// <summary>
-    /// The client jobs of 012 through its own ApiFactory and the 011 API classes, against the
+    /// The client jobs of Sage.ConnectedBridge.Integration through its own ApiFactory and the Sage.ConnectedBridge API classes, against the
     /// bridge stand-in found through the ConnectedBridgeApiEndpoint setting.
     /// </summary>
     public class ConnectedBridgeClientTests : IDisposable

@@ -10,7 +10,7 @@ using NativePayment = SagePIClientNativeWrapper.Models.Payment;
 namespace SagePIClientNativeWrapper.Tests
 {
     /// <summary>
-    /// Module1's converters between 019's models and the native ones, on managed memory laid out
+    /// Module1's converters between Sage.PI.Client's models and the native ones, on managed memory laid out
     /// like the 32-bit native objects.
     /// </summary>
     public unsafe class ConverterTests
