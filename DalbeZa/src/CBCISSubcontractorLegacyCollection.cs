@@ -1,3 +1,6 @@
+using System.Runtime.ExceptionServices;
+using System.Security;
+
 namespace DalbeZa {
     using CS = global::System;
     using System;
