@@ -116,9 +116,9 @@ namespace DalbeZa {
         /// </returns>
         [return: MarshalAs(UnmanagedType.U1)]
         public override bool Equals(object obj) {
-            // A non-null obj that is not a CBInvoiceItem, such as a plain CBInvitemBase, returns
-            // false without being cast.
-            return (obj == null || obj is CBInvoiceItem) && this == ((CBInvoiceItem)(obj));
+            // A non-null obj that is not a CBInvoiceItem, such as a plain CBInvitemBase, becomes
+            // null and compares unequal.
+            return this == (obj as CBInvoiceItem);
         }
 
         /// <summary>

@@ -34,10 +34,9 @@ public unsafe CBPrice(global::CBPrice* native, [MarshalAs(UnmanagedType.U1)] boo
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool Equals(object obj)
     {
-        // An object of another type is never equal; otherwise == compares the two wrappers by
-        // reference, as CBPrice defines no == operator of its own.
-        if (obj != null && !(obj is CBPrice)) return false;
-        return this == (CBPrice) obj;
+        // An object of another type becomes null and is never equal; otherwise == compares the
+        // two wrappers by reference, as CBPrice defines no == operator of its own.
+        return this == (obj as CBPrice);
     }
 
     [HandleProcessCorruptedStateExceptions]
