@@ -160,7 +160,8 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries
             protected override object OnDoCalculation(object[] inputValues)
             {
                 var desc = inputValues[0] as String;
-                var offsetFinancialYear = (Convert.ToInt32(inputValues[1]) - _yearOffset).ToString();
+                var financialYear = Convert.ToInt32(inputValues[1]) - _yearOffset;
+                var offsetFinancialYear = financialYear.ToString();
 
                 // If it's a financial year, just return the financial year
                 if (IsFinancialYearPeriod(desc))
@@ -180,7 +181,7 @@ namespace Sage.Accounts.Data.Exchange.Adapter.CodedQueries
                 }
                 if (_hasWrapped)
                 {
-                    offsetFinancialYear = (Convert.ToInt32(inputValues[1]) - _yearOffset + 1).ToString();
+                    offsetFinancialYear = (financialYear + 1).ToString();
                 }
 
                 // Otherwise append the year to the description
