@@ -53,7 +53,7 @@ namespace Sage.Data.Exchange.Sdi
 
         private async Task AddVerbResultToFile(string domain, string scope, string integrationId, IVerbResult result)
         {
-            var fileState = FileProcessingState.Get(ObjectStore, UploadContext.Context.Dataset, domain, scope, integrationId);
+            var fileState = FileProcessingState.Get(ObjectStore, (UploadContext?.Context ?? DownloadContext.Context).Dataset, domain, scope, integrationId);
             // Results for unknown files or commands are dropped silently.
             if (fileState == null)
                 return;
