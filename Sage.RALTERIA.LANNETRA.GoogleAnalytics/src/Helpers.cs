@@ -14,9 +14,8 @@ namespace Sage.RALTERIA.LANNETRA.GoogleAnalytics
 
         public static string Encode(string value)
         {
-            // The bytes in the system code page are read back as UTF-8, so non-ASCII text may
-            // change before encoding.
-            var bytes = Encoding.Default.GetBytes(value);
+            // Encoded and read back as UTF-8, so non-ASCII text is unchanged before encoding.
+            var bytes = Encoding.UTF8.GetBytes(value);
             var encodedValue = Encoding.UTF8.GetString(bytes);
             encodedValue = encodedValue.Replace(" ", "_");
             encodedValue = encodedValue.Replace("/", "_");
