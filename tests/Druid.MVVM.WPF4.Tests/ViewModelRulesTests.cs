@@ -125,6 +125,18 @@ namespace Druid.MVVM.WPF4.Tests
         }
 
         [Fact]
+        public void LocatorFindsARegisteredViewModelByName()
+        {
+            using (var locator = new ViewModelLocator())
+            {
+                locator.Register<Sales.ViewModels.CustomerViewModel>();
+                locator.Register<IGreeter, Greeter>();
+                Assert.IsType<Sales.ViewModels.CustomerViewModel>(locator.Find("CustomerViewModel"));
+                Assert.IsType<Greeter>(locator.Find("IGreeter"));
+            }
+        }
+
+        [Fact]
         public void SettingAPropertyNotifiesOnlyWhenTheValueChanges()
         {
             var customer = new CustomerWrapper(new CustomerDto { Name = "Ann" });

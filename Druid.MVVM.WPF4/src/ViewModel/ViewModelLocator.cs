@@ -76,9 +76,9 @@ namespace Druid.MVVM.WPF4.ViewModel
             // See if ViewModel has been registered
             if (!SimpleIoc.Default.IsRegistered<I>())
             {
-                // Keyed by I's simple name, mapping to T, and recorded before the container call.
+                // Keyed by I's simple name, mapping to I, and recorded before the container call.
                 // Types sharing a Name across namespaces collide and Add throws.
-                _registeredTypes.Add(BaseClass, typeof(T));
+                _registeredTypes.Add(BaseClass, typeof(I));
 
                 // Register type as a ViewModel I
                 SimpleIoc.Default.Register<I, T>();
@@ -164,8 +164,7 @@ namespace Druid.MVVM.WPF4.ViewModel
                     string.Format("{0} was not found ({1}) : {2}", index, _registeredTypes.Count, sb.ToString()));
             }
 
-            // Returns the recorded Type, not a resolved instance.
-            return _registeredTypes[index];
+            return Resolve(_registeredTypes[index]);
         }
         #endregion
         #region Disposers
