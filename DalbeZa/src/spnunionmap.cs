@@ -1,80 +1,80 @@
 using System.Runtime.InteropServices;
 namespace DalbeZa {
 	/// <summary>
-	/// Explicit layout places every field at offset 0, so the fields overlap like members of a
-	/// native union.
+	/// Explicit layout gives each field a slot of its own; the views they hold all wrap the same
+	/// native address, as the members of a native union share its storage.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit, Pack = 8)]
 	public struct spnunionmap
 	{
 		/// <summary>
-		/// All fields share one slot, so assigning any one of them replaces the reference seen
-		/// through every other field.
+		/// Each field holds a reference to a separate wrapper, so each has its own slot and
+		/// assigning one leaves the others as they are.
 		/// </summary>
 		[FieldOffset(0)]
 		private salpurmap __sales;
 
-		[FieldOffset(0)]
+		[FieldOffset(8)]
 		private salpurmap __purchase;
 
-		[FieldOffset(0)]
+		[FieldOffset(16)]
 		private nommap __nominal;
 
-		[FieldOffset(0)]
+		[FieldOffset(24)]
 		private stockmap __stock;
 
-		[FieldOffset(0)]
+		[FieldOffset(32)]
 		private invoicemap __invoice;
 
-		[FieldOffset(0)]
+		[FieldOffset(40)]
 		private bankmap __bank;
 
-		[FieldOffset(0)]
+		[FieldOffset(48)]
 		private tranheadmap __header;
 
-		[FieldOffset(0)]
+		[FieldOffset(56)]
 		private transplitmap __split;
 
-		[FieldOffset(0)]
+		[FieldOffset(64)]
 		private tranusagemap __usage;
 
-		[FieldOffset(0)]
+		[FieldOffset(72)]
 		private invitemmap __invitem;
 
-		[FieldOffset(0)]
+		[FieldOffset(80)]
 		private stocktranmap __stocktran;
 
-		[FieldOffset(0)]
+		[FieldOffset(88)]
 		private recurrmap __recurr;
 
-		[FieldOffset(0)]
+		[FieldOffset(96)]
 		private assetmap __asset;
 
-		[FieldOffset(0)]
+		[FieldOffset(104)]
 		private projectRecord __project;
 
-		[FieldOffset(0)]
+		[FieldOffset(112)]
 		private projectCostCode __projectCostCode;
 
-		[FieldOffset(0)]
+		[FieldOffset(120)]
 		private projectResource __projectResource;
 
-		[FieldOffset(0)]
+		[FieldOffset(128)]
 		private depmap __department;
 
-		[FieldOffset(0)]
+		[FieldOffset(136)]
 		private Fund __fund;
 
-		[FieldOffset(0)]
+		[FieldOffset(144)]
 		private FundType __fundtype;
 
-		[FieldOffset(0)]
+		[FieldOffset(152)]
 		private SofaCategory __sofacategory;
 
-		[FieldOffset(0)]
+		[FieldOffset(160)]
 		private CISSubcontractor __cisSubcontractor;
 
-		[FieldOffset(0)]
+		[FieldOffset(168)]
 		private VATLedgerRecord __vatLedgerRecord;
 
 		/// <summary>
@@ -105,8 +105,6 @@ namespace DalbeZa {
 			__fundtype = (native == null) ? null : new global::DalbeZa.FundType((global::FundType*) native);
 			__sofacategory = (native == null) ? null : new global::DalbeZa.SofaCategory((global::SofaCategory*) native);
 			__cisSubcontractor = (native == null) ? null : new global::DalbeZa.CISSubcontractor((global::CISSubcontractor*) native);
-			// Because the fields overlap, this last assignment is the one that remains in the
-			// shared slot when the constructor finishes.
 			__vatLedgerRecord = (native == null) ? null : new global::DalbeZa.VATLedgerRecord((global::VATLedgerRecord*) native);
 		}
 
@@ -140,8 +138,7 @@ namespace DalbeZa {
 		}
 
 		/// <summary>
-		/// Reads and writes the shared slot. Setting sales also changes what every other property
-		/// of this struct returns.
+		/// Reads and writes the sales view alone; the other properties keep their own wrappers.
 		/// </summary>
 		public salpurmap sales
 		{
@@ -157,8 +154,7 @@ namespace DalbeZa {
 		}
 
 		/// <summary>
-		/// Same type as sales and stored in the same slot, so the two always return the same
-		/// reference.
+		/// Same type as sales and over the same native address, but a wrapper of its own.
 		/// </summary>
 		public salpurmap purchase
 		{
@@ -174,7 +170,7 @@ namespace DalbeZa {
 		}
 
 		/// <summary>
-		/// Like every property here, this is a plain accessor over the shared offset-0 slot.
+		/// Like every property here, this is a plain accessor over its own field.
 		/// </summary>
 		public nommap nominal
 		{
@@ -216,7 +212,7 @@ namespace DalbeZa {
 		}
 
 		/// <summary>
-		/// Assigning Bank overwrites the reference the record properties read.
+		/// Assigning Bank leaves the references the record properties read as they are.
 		/// </summary>
 		public bankmap Bank
 		{
@@ -323,8 +319,8 @@ namespace DalbeZa {
 		}
 
 		/// <summary>
-		/// The project, projectCostCode and projectResource views overlap each other and all the
-		/// other views.
+		/// The project, projectCostCode and projectResource views wrap the same native address as
+		/// each other and all the other views.
 		/// </summary>
 		public projectRecord project
 		{
@@ -379,8 +375,8 @@ namespace DalbeZa {
 		}
 
 		/// <summary>
-		/// Setting fund replaces fundtype, sofacategory and the other views, since they share one
-		/// slot.
+		/// Setting fund leaves fundtype, sofacategory and the other views as they are, since each
+		/// has its own slot.
 		/// </summary>
 		public Fund fund
 		{

@@ -49,5 +49,25 @@ namespace DalbeZa.Tests
                 Marshal.FreeHGlobal(record);
             }
         }
+
+        [Fact]
+        public void EachUnionViewIsAWrapperOfItsOwnType()
+        {
+            var record = Marshal.AllocHGlobal(256);
+            try
+            {
+                for (var i = 0; i < 256; i++)
+                    Marshal.WriteByte(record, i, 0);
+                var map = new spnunionmap((global::spnunionmap*) record);
+                Assert.IsType<salpurmap>(map.sales);
+                Assert.IsType<nommap>(map.nominal);
+                Assert.IsType<Fund>(map.fund);
+                Assert.IsType<VATLedgerRecord>(map.vatLedgerRecord);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(record);
+            }
+        }
     }
 }
