@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 namespace DalbeZa
 {
     /// <summary>
-    /// Managed view of a native union. Every field sits at offset 0, so the five members overlap,
-    /// and only the one matching the current record kind holds meaningful data.
+    /// Managed view of a native union. The five members wrap the same native address, so they
+    /// overlap there, and only the one matching the current record kind holds meaningful data.
     /// </summary>
     [StructLayout(LayoutKind.Explicit, CharSet = CharSet.Ansi, Pack = 8)]
     public unsafe struct tagSTKUNIONMAP
@@ -34,23 +34,22 @@ namespace DalbeZa
         }
 
         /// <summary>
-        /// The overlapping offsets make these fields aliases of one another. Writing any one of
-        /// them replaces what the others read.
+        /// Each field holds a reference to a separate wrapper, so each has its own offset, and
+        /// writing one of them leaves what the others read as it was.
         /// </summary>
         [FieldOffset(0)]
         private tagSTOCKTAKEFILLMAP __take;
-        [FieldOffset(0)]
+        [FieldOffset(8)]
         private tagSTOCKTRANFILLMAP __transfer;
-        [FieldOffset(0)]
+        [FieldOffset(16)]
         private tagSTOCKRETURNFILLMAP __returns;
-        [FieldOffset(0)]
+        [FieldOffset(24)]
         private tagSTOCKADJINFILLMAP __adjin;
-        [FieldOffset(0)]
+        [FieldOffset(32)]
         private tagSTOCKADJOUTFILLMAP __adjout;
 
         /// <summary>
-        /// Setting StockTake overwrites the storage shared with transfer, returns, adjin and
-        /// adjout.
+        /// Setting StockTake leaves transfer, returns, adjin and adjout as they are.
         /// </summary>
         public tagSTOCKTAKEFILLMAP StockTake
         {

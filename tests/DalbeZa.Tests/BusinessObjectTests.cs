@@ -63,6 +63,10 @@ namespace DalbeZa.Tests
                 Assert.IsType<nommap>(map.nominal);
                 Assert.IsType<Fund>(map.fund);
                 Assert.IsType<VATLedgerRecord>(map.vatLedgerRecord);
+                var stock = new tagSTKUNIONMAP((global::tagSTKUNIONMAP*) record, false);
+                Assert.IsType<tagSTOCKTAKEFILLMAP>(stock.StockTake);
+                Assert.IsType<tagSTOCKTRANFILLMAP>(stock.transfer);
+                Assert.IsType<tagSTOCKADJOUTFILLMAP>(stock.adjout);
             }
             finally
             {
