@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Sage.Data.Exchange.Exceptions;
 using Sage.Data.Exchange.Model;
 
@@ -10,8 +11,9 @@ namespace Sage.Data.Exchange
 {
     /// <summary>
     /// Adds calculated columns to a source query's rows. Each calculated value is a
-    /// <see cref="Calculator"/> reading named source columns, or a fixed value. A calculated column
-    /// that has a source column's name takes its place.
+    /// <see cref="Calculator"/> reading named source columns, or a fixed value; in a fixed string each
+    /// "{name}" of a source column is filled with the row's value. A calculated column that has a
+    /// source column's name takes its place.
     /// </summary>
     public class CalculatingDataQuery : DataQuery
     {
@@ -148,7 +150,11 @@ namespace Sage.Data.Exchange
                 {
                     var calculator = _calculated[i].Value as Calculator;
                     values[_targets[i]] = calculator == null
-                        ? _calculated[i].Value
+                        ? (_calculated[i].Value is string text ? Regex.Replace(text, @"\{([^{}]+)\}", match =>
+                        {
+                            var input = Array.FindIndex(Source.GetSchema().Properties, p => p.Name == match.Groups[1].Value);
+                            return input < 0 ? match.Value : Convert.ToString(sourceValues[input]);
+                        }) : _calculated[i].Value)
                         : calculator.DoCalculation(_inputs[i].Select(input => sourceValues[input]).ToArray());
                 }
 

@@ -132,6 +132,24 @@ namespace Sage.Accounts.Office.Adapter.Tests
         }
 
         [Fact]
+        public void Contacts_OfTwoCustomers_AreIdentifiedByTheirCustomers()
+        {
+            _company.Execute("INSERT INTO sales_ledger (ACCOUNT_REF, NAME, CONTACT_NAME) VALUES (?, ?, ?)", "ABC001", "ABC Ltd", "Ann Owner");
+            _company.Execute("INSERT INTO sales_ledger (ACCOUNT_REF, NAME, CONTACT_NAME) VALUES (?, ?, ?)", "XYZ001", "XYZ Ltd", "Bob Owner");
+
+            var query = _dataSync.GetExtractor().GetQueries().Single(q => q.Name == "contact");
+            using (var reader = query.Run(new DataContext(_dataSync, null, _dataSync.GetDatasets().Single(), query), null))
+            {
+                var names = reader.GetSchema().Properties.Select(p => p.Name).ToList();
+                var ids = new System.Collections.Generic.List<object>();
+                while (reader.Read())
+                    ids.Add(reader.GetValues()[names.IndexOf("id")]);
+
+                Assert.Equal(new object[] { Base64("Customer-ABC001"), Base64("Customer-XYZ001") }, ids.OrderBy(id => id));
+            }
+        }
+
+        [Fact]
         public void Periods_AfterTheCalendarWrap_AreNamedAfterTheYearOfTheirDates()
         {
             _company.Execute("UPDATE company SET FINANCIAL_YEAR = ?", 2024);
