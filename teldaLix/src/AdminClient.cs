@@ -2720,11 +2720,12 @@ namespace teldaLix
     }
 
     /// <summary>
-    /// Runs without the lock and ignores the native result. If the callback does not fire, the name
-    /// from an earlier call is returned.
+    /// Runs without the lock and ignores the native result. If the callback does not fire, the
+    /// empty string is returned.
     /// </summary>
     public string GetServiceCallName(uint requestType)
     {
+      _serviceCallName = "";
       GetRequestName_v28(Marshal.GetFunctionPointerForDelegate(_GetServiceCallNameDelegate), requestType);
       return _serviceCallName;
     }
@@ -2758,11 +2759,11 @@ namespace teldaLix
     }
 
     /// <summary>
-    /// Runs without the lock. If the callback does not fire, the info from an earlier call is
-    /// returned.
+    /// Runs without the lock. If the callback does not fire, the empty string is returned.
     /// </summary>
     public string GetServiceInfo()
     {
+      _dataServiceInfo = "";
       QueryDataServiceInfo_v28(Marshal.GetFunctionPointerForDelegate(_GetDataServiceInfoDelegate));
       return _dataServiceInfo;
     }
@@ -2894,13 +2895,14 @@ namespace teldaLix
     }
 
     /// <summary>
-    /// Returns the value from the most recent callback. If this call produced no callback, that
-    /// value is an earlier dataset id or the initial empty string.
+    /// Returns the dataset id from this call's callback, or the empty string if this call produced
+    /// no callback.
     /// </summary>
     public string GetCloudDatasetId(string dataPath, bool checkConfig)
     {
       lock (_lock)
       {
+        _cloudDatasetId = "";
         IntPtr callbackPtr = Marshal.GetFunctionPointerForDelegate(_GetCloudDatasetIdDelegate);
         IntPtr dataPathPtr = Marshal.StringToHGlobalAnsi(dataPath);
         GetCloudDatasetId_v28(callbackPtr, dataPathPtr, checkConfig);

@@ -86,6 +86,19 @@ namespace teldaLix.Tests
         }
 
         [Fact]
+        public void LookupWithoutCallbackGivesNoEarlierValue()
+        {
+            var client = new AdminClient();
+            client.Connect("localhost", "tests", ClientType.UnitTests);
+            Assert.NotEqual("", client.GetServiceCallName(0));
+            Assert.Equal("", client.GetServiceCallName(uint.MaxValue));
+
+            Assert.NotEqual("", client.GetServiceInfo());
+            client.Disconnect();
+            Assert.Equal("", client.GetServiceInfo());
+        }
+
+        [Fact]
         public void ServiceStateFollowsStopAndStart()
         {
             var admin = new AdminClient();
