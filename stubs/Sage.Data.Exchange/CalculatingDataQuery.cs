@@ -150,15 +150,25 @@ namespace Sage.Data.Exchange
                 {
                     var calculator = _calculated[i].Value as Calculator;
                     values[_targets[i]] = calculator == null
-                        ? (_calculated[i].Value is string text ? Regex.Replace(text, @"\{([^{}]+)\}", match =>
-                        {
-                            var input = Array.FindIndex(Source.GetSchema().Properties, p => p.Name == match.Groups[1].Value);
-                            return input < 0 ? match.Value : Convert.ToString(sourceValues[input]);
-                        }) : _calculated[i].Value)
+                        ? (_calculated[i].Value is string text ? FillColumns(text, sourceValues) : _calculated[i].Value)
                         : calculator.DoCalculation(_inputs[i].Select(input => sourceValues[input]).ToArray());
                 }
 
                 return values;
+            }
+
+            /// <summary>
+            /// Fills each "{name}" of a source column in a fixed string with the row's value; any
+            /// other text stays as written.
+            /// </summary>
+            private string FillColumns(string text, object[] sourceValues)
+            {
+                var properties = Source.GetSchema().Properties;
+                return Regex.Replace(text, @"\{([^{}]+)\}", match =>
+                {
+                    var input = Array.FindIndex(properties, p => p.Name == match.Groups[1].Value);
+                    return input < 0 ? match.Value : Convert.ToString(sourceValues[input]);
+                });
             }
         }
     }
